@@ -1,0 +1,19 @@
+using VarCom10;
+using PersonnelBosEEWrapper;
+namespace PersonnelStringLists
+{
+	/// <summary>
+	/// Summary description for CalcOfAdditionalContributionsEnum.
+	/// </summary>
+	public class CalcOfAddContEnumStringList: VEnumStringList<CalcOfAddContEnum>
+	{
+
+		public override void Initialize()
+		{
+			AddVObject("keine", CalcOfAddContEnum.None);
+			AddVObject("pauschaliert AG", CalcOfAddContEnum.Lumpsum);
+			AddVObject("pauschaliert AN", CalcOfAddContEnum.EmployerLumpSum);
+			AddVObject("individuell", CalcOfAddContEnum.Individual);	
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using PersonnelBosEEWrapper;
+using VarCom10;
+using VCommonCompilerDefinitions;
+
+namespace PersonnelStringLists
+{
+	/// <summary>
+	/// Only two states are offered, and permanently separated people fall under single.
+	/// </summary>
+	public class CivilStatusStringList : VEnumStringList<CivilStatusEnum>
+	{
+		public override void Initialize()
+		{
+			AddVObject("ledig/dauernd getrennt lebend", CivilStatusEnum.ESingle);
+			AddVObject("verheiratet", CivilStatusEnum.EMarried);
+		}
+	}
+}

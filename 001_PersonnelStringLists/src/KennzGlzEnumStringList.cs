@@ -1,0 +1,37 @@
+using System.Resources;
+using System.Windows.Forms;
+
+using bravatia.utils;
+using bravatia.api;
+using bravatia.tt.gui;
+using bravatia.tt.global;
+using bravatia.applicationinterface;
+using bravatia.tt.api;
+using bravatia.tt.@base.messages;
+using bravatia.tt.@base.service;
+using bravatia.tt.@base.utils;
+using bravatia.tt.servicewrapper;
+
+using VarCom10;
+
+using PersonnelBosEEWrapper;
+using PersonnelStringLists;
+
+namespace PersonnelStringLists
+{
+    /// <summary>
+    /// Each display text here is paired with an enum member whose name does not follow the leading
+    /// digit of the text, so the digit shown is no guide to the stored value.
+    /// </summary>
+    public class KennzGlzEnumStringList : VEnumStringList<KennzGlzEnum>
+    {
+        public override void Initialize()
+        {
+            AddVObject("0 - keine Angabe", KennzGlzEnum.einsundzwanzig);
+            AddVObject("1 - Gleitzone", KennzGlzEnum.neunundzwanzig);
+            AddVObject("2 - keine Gleitzone", KennzGlzEnum.sechzig);
+            AddVObject("3 - Gleitzone ohne AV", KennzGlzEnum.neunundsechzig);
+            AddVObject("4 - keine Gleitzone ohne AV", KennzGlzEnum.neunundneunzig);
+        }
+    }
+}

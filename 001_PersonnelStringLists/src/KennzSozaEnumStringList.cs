@@ -1,0 +1,36 @@
+using System.Resources;
+using System.Windows.Forms;
+
+using bravatia.utils;
+using bravatia.api;
+using bravatia.tt.gui;
+using bravatia.tt.global;
+using bravatia.applicationinterface;
+using bravatia.tt.api;
+using bravatia.tt.@base.messages;
+using bravatia.tt.@base.service;
+using bravatia.tt.@base.utils;
+using bravatia.tt.servicewrapper;
+
+using VarCom10;
+
+using PersonnelBosEEWrapper;
+using PersonnelStringLists;
+
+namespace PersonnelStringLists
+{
+    /// <summary>
+    /// Display texts start with a code digit, but what gets stored is the paired enum member, never
+    /// the digit itself.
+    /// </summary>
+    public class KennzSozaEnumStringList : VEnumStringList<KennzSozaEnum>
+    {
+        public override void Initialize()
+        {
+            AddVObject("0 - keine Angabe", KennzSozaEnum.einsundzwanzig);
+            AddVObject("1 - Sozialausgleich", KennzSozaEnum.neunundzwanzig);
+            AddVObject("2 - kein Sozialausgleich", KennzSozaEnum.sechzig);
+            AddVObject("3 - 2% Zuschlag KV-ANA", KennzSozaEnum.neunundsechzig);
+        }
+    }
+}

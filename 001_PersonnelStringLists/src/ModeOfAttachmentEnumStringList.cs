@@ -1,0 +1,37 @@
+using System.Resources;
+using System.Windows.Forms;
+
+using bravatia.utils;
+using bravatia.api;
+using bravatia.tt.gui;
+using bravatia.tt.global;
+using bravatia.applicationinterface;
+using bravatia.tt.api;
+using bravatia.tt.@base.messages;
+using bravatia.tt.@base.service;
+using bravatia.tt.@base.utils;
+using bravatia.tt.servicewrapper;
+
+using VarCom10;
+
+using PersonnelBosEEWrapper;
+using PersonnelStringLists;
+
+namespace PersonnelStringLists
+{
+    /// <summary>
+    /// Maps each kind of garnishment to an enum member; the member names carry no meaning, so only
+    /// the pairing here ties a text to its stored value.
+    /// </summary>
+    public class ModeOfAttachmentEnumStringList : VEnumStringList<ModeOfAttachmentEnum>
+    {
+        public override void Initialize()
+        {
+            AddVObject("Abtretung", ModeOfAttachmentEnum.einsundzwanzig);
+            AddVObject("Vorpfändung", ModeOfAttachmentEnum.neunundzwanzig);
+            AddVObject("Sachpfändung", ModeOfAttachmentEnum.sechzig);
+            AddVObject("Unterhaltspfändung", ModeOfAttachmentEnum.neunundsechzig);
+            AddVObject("private Insolvenz", ModeOfAttachmentEnum.neunundneunzig);
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System.Resources;
+using System.Windows.Forms;
+
+using bravatia.utils;
+using bravatia.api;
+using bravatia.tt.gui;
+using bravatia.tt.global;
+using bravatia.applicationinterface;
+using bravatia.tt.api;
+using bravatia.tt.@base.messages;
+using bravatia.tt.@base.service;
+using bravatia.tt.@base.utils;
+using bravatia.tt.servicewrapper;
+
+using VarCom10;
+
+using PersonnelBosEEWrapper;
+using PersonnelStringLists;
+
+namespace PersonnelStringLists
+{
+    /// <summary>
+    /// Listing order differs from member order: "AVWL" maps to sechzig and "Sonstige" to
+    /// neunundzwanzig, so moving lines must keep each pairing.
+    /// </summary>
+    public class ModeOfDeductionEnumStringList : VEnumStringList<ModeOfDeductionEnum>
+    {
+        public override void Initialize()
+        {
+            AddVObject("VWL", ModeOfDeductionEnum.einsundzwanzig);
+            AddVObject("AVWL", ModeOfDeductionEnum.sechzig);
+            AddVObject("Sonstige", ModeOfDeductionEnum.neunundzwanzig);
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System.Resources;
+using System.Windows.Forms;
+
+using bravatia.utils;
+using bravatia.api;
+using bravatia.tt.gui;
+using bravatia.tt.global;
+using bravatia.applicationinterface;
+using bravatia.tt.api;
+using bravatia.tt.@base.messages;
+using bravatia.tt.@base.service;
+using bravatia.tt.@base.utils;
+using bravatia.tt.servicewrapper;
+
+using VarCom10;
+
+using PersonnelCompassignmentWrapper;
+using PersonnelStringLists;
+
+namespace PersonnelStringLists
+{
+    /// <summary>
+    /// Same texts as ModeOfPaymentEnumStringList but stores PaymentMethodEnum, so the two lists
+    /// cannot be swapped.
+    /// </summary>
+    public class PaymentMethodEnumStringList : VEnumStringList<PaymentMethodEnum>
+    {
+        public override void Initialize()
+        {
+            AddVObject("Überweisung", PaymentMethodEnum.transfer);
+            AddVObject("Scheck", PaymentMethodEnum.cheque);
+            AddVObject("Barzahlung", PaymentMethodEnum.cash);
+            AddVObject("Bankeinzug", PaymentMethodEnum.bankDebit);
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System.Windows.Forms;
+using VarCom10;
+using BaseWrapper;
+using PersonnelGlobalWrapper;
+using FrameworkWrapper;
+using PersonnelBosEEWrapper;
+
+namespace PersonnelStringLists
+{
+    /// <summary>
+    /// Filter variant of the special-category list: the first row is a labelled "no special case"
+    /// instead of a blank.
+    /// </summary>
+    public class SpecialCategoryEnumFilterStringList : VEnumStringList<SpecialCategoryEnum>
+    {
+        public override void Initialize()
+        {//nicht änder, Reihanfolge und Location
+            AddVObject("keine Besonderheit", SpecialCategoryEnum.NoSpecialCategoy);
+            // The numeric prefix is the displayed category code; the enum member names do not
+            // follow the labels, so keep each label with its member.
+            AddVObject("1-Geringverdiener", SpecialCategoryEnum.WithBelowIncomeLimitGering);
+            AddVObject("2-Übergangsbereich", SpecialCategoryEnum.InTransitionalArea);
+            AddVObject("3-Übergangsbereich nur AV", SpecialCategoryEnum.InTransitionalAreaOnlyUnemployment);
+            AddVObject("4-Förderung nach § 16a SGB II", SpecialCategoryEnum.FundingOnlyUnemployment);
+            AddVObject("5-Pflichtversicherung § 5 Abs.1 Nr. 13 SGB V", SpecialCategoryEnum.FundingPursuantToSGBIIOnlyUnemployment);
+            AddVObject("6-AV-Beitrag nach Bezugsgröße", SpecialCategoryEnum.MembershipPursuantToSGB5);
+            AddVObject("7-AV-Beitrag 1%-Bezugsgröße", SpecialCategoryEnum.UnemploymentContributionsPercentReferencesize1);
+            AddVObject("8-Förderung nach § 76 Abs. 7 SGB III", SpecialCategoryEnum.UnemploymentContributionsPercentReferencesize2);
+            AddVObject("9-GfB während Elternzeit", SpecialCategoryEnum.FundingPursuantToSGBIIIOnlyUnemployment);            
+        }
+    }
+}
