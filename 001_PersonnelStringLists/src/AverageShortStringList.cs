@@ -10,8 +10,8 @@ namespace PersonnelStringLists
 	/// </summary>
 	public class AverageShortStringList : VObjectStringList<PersonnelWrapper.AverageShort>
 	{
-		protected readonly VDate mEffectiveFrom;
-		protected readonly VDate mValidFrom;
+		protected readonly VDate mEffectiveFrom = new VDate();
+		protected readonly VDate mValidFrom = new VDate();
 		protected string mOidEmployee;
 		protected string mOidPCompany;
 		protected string mOid;

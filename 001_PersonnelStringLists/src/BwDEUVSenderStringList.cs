@@ -4,7 +4,6 @@ using VarCom10;
 using PersonnelWrapper;
 using PersonnelGlobalWrapper;
 using BaseWrapper;
-using FrameworkWrapper;
 
 namespace PersonnelStringLists {
 
@@ -14,8 +13,8 @@ namespace PersonnelStringLists {
 /// </summary>
 public class DEUVSenderObjectStringList : VObjectStringList<DEUVSender>
 {
-	protected readonly VDate mEffectiveFrom;
-	protected readonly VDate mValidFrom;
+	protected readonly VDate mEffectiveFrom = new VDate();
+	protected readonly VDate mValidFrom = new VDate();
 	protected string mOidEmployee;
 	protected string mOidPCompany;
 	protected string mOid;
@@ -25,6 +24,12 @@ public class DEUVSenderObjectStringList : VObjectStringList<DEUVSender>
 	protected TypeOfDesignationEnum mType;
 	protected ThreeStatusEnum mValue1;
 	protected ThreeStatusEnum mValue2;
+
+	public DEUVSenderObjectStringList(VDate effectiveFrom, VDate validFrom)
+	{
+		mEffectiveFrom = new VDate(effectiveFrom);
+		mValidFrom = new VDate(validFrom);
+	}
 
 	public void ReleaseResources()
 	{
@@ -70,6 +75,11 @@ public class DEUVSenderObjectStringList : VObjectStringList<DEUVSender>
 
 public class DEUVSenderForDateStringList : DEUVSenderObjectStringList
 {
+	public DEUVSenderForDateStringList(VDate effectiveFrom, VDate validFrom) : base(effectiveFrom, validFrom)
+	{
+		Reload();
+	}
+
 	/// <summary>
 	/// Loads every reporting sender valid for the two dates, with no filter, sorted first by
 	/// "choices" and then by name.

@@ -4,7 +4,6 @@ using PersonnelWrapper;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using VarCom10;
-using VCommonCompilerDefinitions;
 
 namespace PersonnelStringLists
 {
@@ -14,9 +13,9 @@ namespace PersonnelStringLists
 	/// </summary>
 	public class CompanyFoundationStringListBase : VObjectStringList<CCompanyFoundation>
 	{
-		protected readonly VDate mEffectiveFrom;
+		protected readonly VDate mEffectiveFrom = new VDate();
 
-		protected readonly VDate mValidFrom;
+		protected readonly VDate mValidFrom = new VDate();
 
 		protected string mOidEmployee;
 
@@ -35,6 +34,12 @@ namespace PersonnelStringLists
 		protected ThreeStatusEnum mValue1;
 
 		protected ThreeStatusEnum mValue2;
+
+		public CompanyFoundationStringListBase(ThreeStatusEnum value1, ThreeStatusEnum value2, bool withEmptyEntry) : base(withEmptyEntry)
+		{
+			mValue1 = value1;
+			mValue2 = value2;
+		}
 
 		public void ReleaseResources()
 		{

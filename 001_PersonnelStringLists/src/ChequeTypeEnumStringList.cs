@@ -1,6 +1,5 @@
 using PersonnelCompassignmentWrapper;
 using VarCom10;
-using VCommonCompilerDefinitions;
 
 namespace PersonnelStringLists
 {

@@ -1,5 +1,4 @@
 using VarCom10;
-using VCommonCompilerDefinitions;
 
 namespace PersonnelStringLists
 {

@@ -1,6 +1,5 @@
 using PersonnelBosEEWrapper;
 using VarCom10;
-using VCommonCompilerDefinitions;
 
 namespace PersonnelStringLists
 {

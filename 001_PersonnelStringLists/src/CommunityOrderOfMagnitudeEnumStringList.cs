@@ -1,6 +1,5 @@
 using PersonnelGlobalWrapper;
 using VarCom10;
-using VCommonCompilerDefinitions;
 
 namespace PersonnelStringLists
 {

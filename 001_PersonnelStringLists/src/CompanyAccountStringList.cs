@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using VarCom10;
-using VCommonCompilerDefinitions;
 
 namespace PersonnelStringLists
 {
@@ -15,9 +14,9 @@ namespace PersonnelStringLists
 	/// </summary>
 	public class CompanyAccountStringListBase : VObjectStringList<CompanyAccount>
 	{
-		protected readonly VDate mEffectiveFrom;
+		protected readonly VDate mEffectiveFrom = new VDate();
 
-		protected readonly VDate mValidFrom;
+		protected readonly VDate mValidFrom = new VDate();
 
 		protected string mOidEmployee;
 
@@ -36,6 +35,13 @@ namespace PersonnelStringLists
 		protected ThreeStatusEnum mValue1;
 
 		protected ThreeStatusEnum mValue2;
+
+		public CompanyAccountStringListBase(string oidCompany, VDate effectiveFrom, VDate validFrom)
+		{
+			mOidCompany = oidCompany;
+			mEffectiveFrom = new VDate(effectiveFrom);
+			mValidFrom = new VDate(validFrom);
+		}
 
 		public void ReleaseResources()
 		{
@@ -85,6 +91,12 @@ namespace PersonnelStringLists
 		private string mOidPCompany;
 
 		private string mOidPlant;
+
+		public CompanyAccountStringList(string oidPCompany, VDate effectiveFrom, VDate validFrom) : base(oidPCompany, effectiveFrom, validFrom)
+		{
+			mOidPCompany = oidPCompany;
+			Reload();
+		}
 
 		public override void Initialize()
 		{

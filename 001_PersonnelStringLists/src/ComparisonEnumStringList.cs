@@ -1,6 +1,5 @@
 using PersonnelWrapper;
 using VarCom10;
-using VCommonCompilerDefinitions;
 
 namespace PersonnelStringLists
 {

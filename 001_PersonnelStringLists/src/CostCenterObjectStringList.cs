@@ -5,8 +5,8 @@ using BaseWrapper;
 
 namespace PersonnelStringLists {
     public partial class CostCenterObjectStringList : VObjectStringList<CostCenter> {
-        protected readonly VDate mEffectiveFrom;
-        protected readonly VDate mValidFrom;
+        protected readonly VDate mEffectiveFrom = new VDate();
+        protected readonly VDate mValidFrom = new VDate();
         protected string mOidEmployee;
         protected string mOidPCompany;
         protected string mOid;

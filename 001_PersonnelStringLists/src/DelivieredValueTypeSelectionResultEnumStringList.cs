@@ -3,7 +3,6 @@ using VarCom10;
 using PersonnelWrapper;
 using PersonnelGlobalWrapper;
 using BaseWrapper;
-using FrameworkWrapper;
 
 namespace PersonnelStringLists
 {

@@ -3,7 +3,6 @@ using PersonnelWrapper;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using VarCom10;
-using VCommonCompilerDefinitions;
 
 namespace PersonnelStringLists
 {
@@ -12,9 +11,9 @@ namespace PersonnelStringLists
 	/// </summary>
 	public class DesignationStringListBase : VObjectStringList<Designation>
 	{
-		protected readonly VDate mEffectiveFrom;
+		protected readonly VDate mEffectiveFrom = new VDate();
 
-		protected readonly VDate mValidFrom;
+		protected readonly VDate mValidFrom = new VDate();
 
 		protected string mOidEmployee;
 

@@ -4,7 +4,6 @@ using PersonnelBosEEWrapper;
 using PersonnelWrapper;
 using PersonnelGlobalWrapper;
 using BaseWrapper;
-using FrameworkWrapper;
 
 namespace PersonnelStringLists
 {

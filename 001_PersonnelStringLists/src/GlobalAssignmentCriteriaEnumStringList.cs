@@ -4,7 +4,6 @@ using PersonnelCompassignmentWrapper;
 using PersonnelWrapper;
 using PersonnelGlobalWrapper;
 using BaseWrapper;
-using FrameworkWrapper;
 
 namespace PersonnelStringLists
 {

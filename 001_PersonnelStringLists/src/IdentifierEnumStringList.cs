@@ -3,7 +3,6 @@ using VarCom10;
 using PersonnelWrapper;
 using PersonnelGlobalWrapper;
 using BaseWrapper;
-using FrameworkWrapper;
 namespace PersonnelStringLists {
 /// <summary>
 /// The "00" entry for the federal statistics office comes first, followed by the sixteen federal

@@ -1,16 +1,6 @@
 using System.Resources;
 using System.Windows.Forms;
 
-using bravatia.utils;
-using bravatia.api;
-using bravatia.tt.gui;
-using bravatia.tt.global;
-using bravatia.applicationinterface;
-using bravatia.tt.api;
-using bravatia.tt.@base.messages;
-using bravatia.tt.@base.service;
-using bravatia.tt.@base.utils;
-using bravatia.tt.servicewrapper;
 
 using VarCom10;
 

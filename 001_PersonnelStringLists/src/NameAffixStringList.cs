@@ -2,16 +2,6 @@ using System;
 using System.Resources;
 using System.Windows.Forms;
 
-using bravatia.utils;
-using bravatia.api;
-using bravatia.tt.gui;
-using bravatia.tt.global;
-using bravatia.applicationinterface;
-using bravatia.tt.api;
-using bravatia.tt.@base.messages;
-using bravatia.tt.@base.service;
-using bravatia.tt.@base.utils;
-using bravatia.tt.servicewrapper;
 
 using VarCom10;
 
@@ -55,6 +45,15 @@ namespace PersonnelStringLists
 		private void DisposeGenerated()
 		{
 	    }
+
+		/// <summary>
+		/// Adds the entries of the backend's key table.
+		/// </summary>
+		private void Load()
+		{
+			foreach (string entry in KeyTables.GetEntries("NameAffix"))
+				Add(entry);
+		}
 		
 		/// <summary>
 		/// Dispose the object.

@@ -7,8 +7,8 @@ namespace PersonnelStringLists
     // Entity: PCostUnitStringListBase
     public class PCostUnitStringListBase : VObjectStringList<PCostUnit>
     {
-        protected readonly VDate mEffectiveFrom;
-        protected readonly VDate mValidFrom;
+        protected readonly VDate mEffectiveFrom = new VDate();
+        protected readonly VDate mValidFrom = new VDate();
         protected string mOidEmployee;
         protected string mOidPCompany;
         protected string mOid;

@@ -8,8 +8,8 @@ namespace PersonnelStringLists
     // Entity: PPlantFoundationStringListBase
     public class PPlantFoundationStringListBase : VObjectStringList<PPlantFoundation>
     {
-        protected readonly VDate mEffectiveFrom;
-        protected readonly VDate mValidFrom;
+        protected readonly VDate mEffectiveFrom = new VDate();
+        protected readonly VDate mValidFrom = new VDate();
         protected string mOidEmployee;
         protected string mOidPCompany;
         protected string mOid;

@@ -7,8 +7,8 @@ namespace PersonnelStringLists
     // Entity: PayScaleLevelStringListBase
     public partial class PayScaleLevelStringListBase : VObjectStringList<PayScaleLevel>
     {
-        protected readonly VDate mEffectiveFrom;
-        protected readonly VDate mValidFrom;
+        protected readonly VDate mEffectiveFrom = new VDate();
+        protected readonly VDate mValidFrom = new VDate();
         protected string mOidEmployeeBase;
         protected string mOidPCompany;
         protected string mOid;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using VarCom10;
 using BaseWrapper;
 using PersonnelGlobalWrapper;
-using FrameworkWrapper;
 
 namespace PersonnelStringLists
 {

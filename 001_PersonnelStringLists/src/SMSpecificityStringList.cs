@@ -3,7 +3,6 @@ using VarCom10;
 using BaseWrapper;
 using PersonnelGlobalWrapper;
 using PersonnelWrapper;
-using FrameworkWrapper;
 
 
 namespace PersonnelStringLists
@@ -46,8 +45,8 @@ namespace PersonnelStringLists
 
         #region object
 
-        protected readonly VDate mEffectiveFrom;
-        protected readonly VDate mValidFrom;
+        protected readonly VDate mEffectiveFrom = new VDate();
+        protected readonly VDate mValidFrom = new VDate();
 
         protected string mOidEmployee;
         protected string mOidPCompany;

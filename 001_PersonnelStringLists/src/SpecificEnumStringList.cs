@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using VarCom10;
 using BaseWrapper;
 using PersonnelGlobalWrapper;
-using FrameworkWrapper;
 using PersonnelCompassignmentWrapper;
 
 namespace PersonnelStringLists

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using BaseWrapper;
-using FrameworkWrapper;
 using PersonnelCompassignmentWrapper;
 using NorraTix10;
 

@@ -8,9 +8,9 @@ namespace PersonnelStringLists;
 
 public partial class ValueTypeShortStringList : VObjectStringList<ValueTypeShort>
 {
-    protected readonly VDate mEffectiveFrom;
+    protected readonly VDate mEffectiveFrom = new VDate();
 
-    protected readonly VDate mValidFrom;
+    protected readonly VDate mValidFrom = new VDate();
 
     protected string mOidEmployee;
 

@@ -11,9 +11,9 @@ namespace PersonnelStringLists;
 /// </summary>
 public class ValueTypeStringList : VObjectStringList<ValueType>
 {
-    protected readonly VDate mEffectiveFrom;
+    protected readonly VDate mEffectiveFrom = new VDate();
 
-    protected readonly VDate mValidFrom;
+    protected readonly VDate mValidFrom = new VDate();
 
     protected string mOidEmployee;
 
@@ -32,6 +32,11 @@ public class ValueTypeStringList : VObjectStringList<ValueType>
     protected ThreeStatusEnum mValue1;
 
     protected ThreeStatusEnum mValue2;
+
+    public ValueTypeStringList(int index)
+    {
+        mIndex = index;
+    }
 
     public void ReleaseResources()
     {

@@ -13,6 +13,11 @@ public class ValueTypeSysActiveStringList : ValueTypeStringList
 {
     private ClassificationEnumStringList mClassificationEnumStringList;
 
+    public ValueTypeSysActiveStringList(ClassificationEnum classification) : base(new ClassificationEnumStringList().GetIndex(classification))
+    {
+        Reload();
+    }
+
     public override void Initialize()
     {
         ValueTypeFilter valueTypeFilter = null;

@@ -9,8 +9,8 @@ namespace PersonnelStringLists
 {
 	public partial class EERelativeSLCache : VObjectStringList<EERelative>
 	{
-		protected readonly VDate mEffectiveFrom;
-		protected readonly VDate mValidFrom;
+		protected readonly VDate mEffectiveFrom = new VDate();
+		protected readonly VDate mValidFrom = new VDate();
 		protected string mOidEmployee;
 		protected string mOidPCompany;
 		protected string mOid;

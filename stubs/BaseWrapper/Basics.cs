@@ -1,0 +1,131 @@
+// Stand-in for the BaseWrapper library of the business-object layer: date and fixed-point values,
+// sort orders and the backend's exceptions.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+
+namespace BaseWrapper
+{
+	/// <summary>A date that may be empty; months count from 0 as in the backend.</summary>
+	public class VDate : IDisposable, IComparable<VDate>
+	{
+		public static readonly VDate MAXDATE = new VDate(new DateTime(9999, 12, 31));
+		private DateTime? mValue;
+
+		public VDate() { }
+		public VDate(VDate other) { mValue = other == null ? null : other.mValue; }
+		public VDate(DateTime value) { mValue = value.Date; }
+		public VDate(int day, int month, int year) { mValue = new DateTime(year, month + 1, day); }
+
+		public static VDate Today() { return new VDate(DateTime.Today); }
+
+		public static VDate Parse(string text)
+		{
+			DateTime d;
+			if (!string.IsNullOrEmpty(text) && DateTime.TryParseExact(text.Trim(), new[] { "dd.MM.yyyy", "d.M.yyyy", "yyyy-MM-dd" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out d))
+				return new VDate(d);
+			return new VDate();
+		}
+
+		public bool IsEmpty() { return !mValue.HasValue; }
+		public void SetEmpty() { mValue = null; }
+		public DateTime GetDateTime() { return mValue ?? DateTime.MinValue; }
+		public int GetYear() { return mValue.HasValue ? mValue.Value.Year : 0; }
+		public int GetMonth() { return mValue.HasValue ? mValue.Value.Month - 1 : 0; }
+		public int GetDay() { return mValue.HasValue ? mValue.Value.Day : 0; }
+		public void Dispose() { }
+
+		public int CompareTo(VDate other)
+		{
+			DateTime a = mValue ?? DateTime.MinValue, b = other == null ? DateTime.MinValue : other.mValue ?? DateTime.MinValue;
+			return a.CompareTo(b);
+		}
+
+		public override string ToString() { return mValue.HasValue ? mValue.Value.ToString("dd.MM.yyyy", CultureInfo.InvariantCulture) : ""; }
+		public override bool Equals(object obj) { var d = obj as VDate; return d != null && d.mValue == mValue; }
+		public override int GetHashCode() { return mValue.GetHashCode(); }
+	}
+
+	/// <summary>A fixed-point number.</summary>
+	public class VFixed : IDisposable
+	{
+		private decimal mValue;
+
+		public VFixed() { }
+		public VFixed(VFixed other) { mValue = other == null ? 0 : other.mValue; }
+		public VFixed(int value) { mValue = value; }
+		public VFixed(decimal value) { mValue = value; }
+		public VFixed(double value) { mValue = (decimal)value; }
+		public VFixed(string text) { decimal.TryParse((text ?? "").Replace(".", "").Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture, out mValue); }
+
+		public decimal GetValue() { return mValue; }
+		public double GetDouble() { return (double)mValue; }
+		public void Dispose() { }
+
+		public static bool operator ==(VFixed a, VFixed b) { return ReferenceEquals(a, b) || (!ReferenceEquals(a, null) && !ReferenceEquals(b, null) && a.mValue == b.mValue); }
+		public static bool operator !=(VFixed a, VFixed b) { return !(a == b); }
+		public static bool operator ==(VFixed a, int b) { return !ReferenceEquals(a, null) && a.mValue == b; }
+		public static bool operator !=(VFixed a, int b) { return !(a == b); }
+		public override bool Equals(object obj) { var f = obj as VFixed; return f != null && f.mValue == mValue; }
+		public override int GetHashCode() { return mValue.GetHashCode(); }
+		public override string ToString() { return mValue.ToString(CultureInfo.InvariantCulture); }
+	}
+
+	public static class FixedHelper
+	{
+		public static VFixed Format(VFixed value, int decimals) { return new VFixed(Math.Round(value == null ? 0 : value.GetValue(), decimals)); }
+
+		public static string GetViewFixed(VFixed value)
+		{
+			return value == null ? "" : value.GetValue().ToString("#,##0.##########", CultureInfo.GetCultureInfo("de-DE"));
+		}
+	}
+
+	public class SortierungElement
+	{
+		private string mAttributeName = "";
+		private bool mAscending = true;
+
+		public void SetAttributeName(string name) { mAttributeName = name; }
+		public string GetAttributeName() { return mAttributeName; }
+		public void SetOrder(bool aSort) { mAscending = aSort; }
+		public bool GetOrder() { return mAscending; }
+	}
+
+	/// <summary>A sort order: the elements are applied one after the other.</summary>
+	public class Sortierung
+	{
+		private List<SortierungElement> mElements = new List<SortierungElement>();
+
+		public void SetSortierungElements(List<SortierungElement> elements) { mElements = elements ?? new List<SortierungElement>(); }
+		public List<SortierungElement> GetSortierungElements() { return mElements; }
+	}
+
+	public class VException : Exception
+	{
+		private readonly string mDomain, mReason;
+		private readonly int mNumber;
+
+		public VException(string domain, string reason, int number) : base(reason)
+		{
+			mDomain = domain;
+			mReason = reason;
+			mNumber = number;
+		}
+
+		public string Domain() { return mDomain; }
+		public string Reason() { return mReason; }
+		public int Number() { return mNumber; }
+	}
+
+	public class AccessDeniedException : Exception
+	{
+		public AccessDeniedException(string message) : base(message) { }
+	}
+
+	/// <summary>What a business object exposes to the framework's lists.</summary>
+	public interface IObjectId
+	{
+		string GetObjectID();
+	}
+}
