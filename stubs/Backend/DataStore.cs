@@ -158,6 +158,13 @@ namespace BaseWrapper
 		/// <summary>Writes the object into the store.</summary>
 		public virtual void Save() { DataStore.Save(R); }
 
+		/// <summary>Reads the stored state of the object again.</summary>
+		public virtual void Reload()
+		{
+			Record r = DataStore.Find(R.Type, R.Oid);
+			if (r != null) R = r.Clone();
+		}
+
 		protected static List<T> Query<T>(string type, Func<Record, bool> where, Sortierung sort, Func<Record, T> make)
 		{
 			return DataStore.Sort(DataStore.All(type).Where(where), sort).Select(r => make(r.Clone())).ToList();

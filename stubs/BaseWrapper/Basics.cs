@@ -27,6 +27,8 @@ namespace BaseWrapper
 			return new VDate();
 		}
 
+		public void op_Assign(VDate other) { mValue = other == null ? null : other.mValue; }
+		public VDate GetFirstDayOfMonth() { return mValue.HasValue ? new VDate(new DateTime(mValue.Value.Year, mValue.Value.Month, 1)) : new VDate(); }
 		public bool IsEmpty() { return !mValue.HasValue; }
 		public void SetEmpty() { mValue = null; }
 		public DateTime GetDateTime() { return mValue ?? DateTime.MinValue; }
@@ -44,6 +46,29 @@ namespace BaseWrapper
 		public override string ToString() { return mValue.HasValue ? mValue.Value.ToString("dd.MM.yyyy", CultureInfo.InvariantCulture) : ""; }
 		public override bool Equals(object obj) { var d = obj as VDate; return d != null && d.mValue == mValue; }
 		public override int GetHashCode() { return mValue.GetHashCode(); }
+	}
+
+	/// <summary>A point in time.</summary>
+	public class VDateTime : IDisposable
+	{
+		private readonly DateTime? mValue;
+
+		public VDateTime() { }
+		public VDateTime(DateTime value) { mValue = value; }
+		public VDateTime(VDateTime other) { mValue = other == null ? null : other.mValue; }
+
+		public static VDateTime Parse(string text)
+		{
+			DateTime d;
+			if (!string.IsNullOrEmpty(text) && DateTime.TryParseExact(text.Trim(), new[] { "dd.MM.yyyy HH:mm:ss", "dd.MM.yyyy HH:mm", "dd.MM.yyyy" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out d))
+				return new VDateTime(d);
+			return new VDateTime();
+		}
+
+		public bool IsEmpty() { return !mValue.HasValue; }
+		public void Dispose() { }
+		public DateTime GetDateTime() { return mValue ?? DateTime.MinValue; }
+		public override string ToString() { return mValue.HasValue ? mValue.Value.ToString("dd.MM.yyyy HH:mm:ss", CultureInfo.InvariantCulture) : ""; }
 	}
 
 	/// <summary>A fixed-point number.</summary>
@@ -93,9 +118,13 @@ namespace BaseWrapper
 	}
 
 	/// <summary>A sort order: the elements are applied one after the other.</summary>
-	public class Sortierung
+	public class Sortierung : IDisposable
 	{
 		private List<SortierungElement> mElements = new List<SortierungElement>();
+
+		public Sortierung() { }
+		public Sortierung(Sortierung other) { if (other != null) mElements = new List<SortierungElement>(other.mElements); }
+		public void Dispose() { }
 
 		public void SetSortierungElements(List<SortierungElement> elements) { mElements = elements ?? new List<SortierungElement>(); }
 		public List<SortierungElement> GetSortierungElements() { return mElements; }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace VarCom10
 {
-	public static class NetHelpers
+	public static partial class NetHelpers
 	{
 		public static void delVec<T>(ref List<T> list)
 		{

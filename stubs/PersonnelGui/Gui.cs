@@ -1,0 +1,74 @@
+// Stand-in for the PersonnelGui library: the personnel documents' controller and list state on top
+// of the VarCom10 framework (current, history and effective lists), and its grid and date helpers.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using BaseWrapper;
+using PersonnelBosEEWrapper;
+using VarCom10;
+
+namespace PersonnelGui
+{
+	public enum StateType { INITIALIZE, ST_LTActual, ST_LTHistory, ST_LTEffective }
+
+	public class VPDocumentController : VDocumentController
+	{
+		protected VDate mVDate = new VDate();
+
+		public VPDocumentController() { }
+		public VPDocumentController(TVDocument document) : base(document) { }
+
+		public void SetmVDate(VDate date) { mVDate = new VDate(date); }
+		public VDate GetmVDate() { return new VDate(mVDate); }
+	}
+
+	/// <summary>A personnel list: its type picks which objects GetBos loads (the current ones, the
+	/// history of the selected object, or its values at a date).</summary>
+	public class VPListState<TBo> : VListState<TBo, EmptyData>
+	{
+		public StateType mListType = StateType.ST_LTActual;
+
+		public VPListState() { }
+		public VPListState(VDocumentController controller) : base(controller) { }
+
+		public void SetListType(StateType type) { mListType = type; }
+		public StateType GetListType() { return mListType; }
+
+		public virtual void GetActiveBos() { }
+		public virtual void GetHistoryBos() { }
+		public virtual void GetALLEffectiveBos() { }
+		public virtual void GetEffectiveBos(VDate destinationTimePoint) { }
+
+		public override List<TBo> GetBos()
+		{
+			switch (mListType)
+			{
+				case StateType.ST_LTHistory: GetHistoryBos(); break;
+				case StateType.ST_LTEffective: GetALLEffectiveBos(); break;
+				default: GetActiveBos(); break;
+			}
+			return mBos;
+		}
+	}
+
+	public static class DateHelper
+	{
+		public static string GetViewDate(VDateTime value) { return value == null ? "" : value.ToString(); }
+		public static string GetViewDate(VDate value) { return value == null ? "" : value.ToString(); }
+	}
+
+	public static class PHelper
+	{
+		/// <summary>Marks the cell of an employee who has left (withdrawal date reached).</summary>
+		public static void MarkWithDrawalEE(DataGridViewCellPaintingEventArgs e, EmployeeShort employee, VStateGrid grid)
+		{
+			VDate withdrawal = employee.GetDateOfWithDrawal();
+			if (!withdrawal.IsEmpty() && withdrawal.CompareTo(VDate.Today()) <= 0)
+			{
+				e.CellStyle.BackColor = Color.LightCoral;
+				e.CellStyle.SelectionBackColor = Color.IndianRed;
+			}
+		}
+	}
+}

@@ -1,0 +1,304 @@
+// Stand-in for the VarCom10 framework library: the state grid (a DataGridView that asks its list
+// state how to show and edit each cell) and the cell formatters.
+using System;
+using System.Collections.Specialized;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+using BaseWrapper;
+
+namespace VarCom10
+{
+	public delegate void OnCheckBoxClickEvent(object sender, int col, int row, bool state);
+
+	public class VCellFormatter
+	{
+		public virtual string Format(object value)
+		{
+			if (value == null) return "";
+			if (value is VDate) return value.ToString();
+			if (value is VFixed) return FixedHelper.GetViewFixed((VFixed)value);
+			return Convert.ToString(value, CultureInfo.GetCultureInfo("de-DE"));
+		}
+	}
+
+	public class VBoolCellFormatter : VCellFormatter
+	{
+		public override string Format(object value) { return ""; }
+	}
+
+	public class VDateCellFormatter : VCellFormatter
+	{
+		public override string Format(object value)
+		{
+			var d = value as VDate;
+			return d != null ? d.ToString() : base.Format(value);
+		}
+	}
+
+	public class VDateTimeCellFormatter : VCellFormatter { }
+
+	public class VIntCellFormatter : VCellFormatter
+	{
+		private bool mShowThousandSeparator = true;
+
+		public void SetShowThousandSeparator(bool show) { mShowThousandSeparator = show; }
+
+		public override string Format(object value)
+		{
+			if (value is int) return ((int)value).ToString(mShowThousandSeparator ? "#,##0" : "0", CultureInfo.GetCultureInfo("de-DE"));
+			return base.Format(value);
+		}
+	}
+
+	public class VFixedCellFormatter : VCellFormatter
+	{
+		private int mDecimalPlaces = 2;
+
+		public void SetDecimalPlaces(int places) { mDecimalPlaces = places; }
+
+		public override string Format(object value)
+		{
+			var f = value as VFixed;
+			return f != null ? f.GetValue().ToString("#,##0." + new string('0', mDecimalPlaces), CultureInfo.GetCultureInfo("de-DE")) : base.Format(value);
+		}
+	}
+
+	/// <summary>A cell with a look-up behind it.</summary>
+	public class VDetailCellFormatter : VCellFormatter { }
+
+	public class VIntDetailCellFormatter : VIntCellFormatter { }
+
+	public class VDataGridEditColumn : DataGridViewTextBoxColumn
+	{
+		public VDataGridEditColumn() { SortMode = DataGridViewColumnSortMode.NotSortable; }
+	}
+
+	/// <summary>The grid of a list state: cells hold the values the state sets and show them through
+	/// the state's formatter; bool cells show a check box.</summary>
+	public class VStateGrid : DataGridView
+	{
+		private VBaseListState mState;
+		private bool mFilling;
+
+		public event OnCheckBoxClickEvent OnCheckBoxClick;
+
+		public object AdditionalExcelInfo { get; set; }
+		public bool AdvanceOnEnter { get; set; }
+		public StringCollection ColumnHidden { get; set; }
+		public StringCollection ColumnHide { get; set; }
+		public bool EditorMode { get; set; }
+		public int FixedCols { get; set; }
+		public ImageList GridImages { get; set; }
+		public bool ShowMaxMinDate { get; set; }
+		public bool ShowZero { get; set; }
+		public int VFixedColumns { get; set; }
+		public bool VRowSelection { get; set; }
+
+		public VStateGrid()
+		{
+			AllowUserToAddRows = false;
+			AllowUserToDeleteRows = false;
+			RowHeadersWidth = 24;
+		}
+
+		public int RowsCount
+		{
+			get { return RowCount; }
+			set { SetRowCount(value); }
+		}
+
+		public void SetState(VBaseListState state) { mState = state; }
+		public VBaseListState GetState() { return mState; }
+
+		public void SetRowCount(int count)
+		{
+			mFilling = true;
+			try
+			{
+				if (count < 0) count = 0;
+				while (RowCount > count) Rows.RemoveAt(RowCount - 1);
+				if (RowCount < count) Rows.Add(count - RowCount);
+			}
+			finally
+			{
+				mFilling = false;
+			}
+		}
+
+		public int GetRowCount() { return RowCount; }
+
+		private VCellFormatter Formatter(int col, int row)
+		{
+			return (mState == null ? null : mState.GridGetCellFormatter(col, row)) ?? new VCellFormatter();
+		}
+
+		public void SetCellValue(int col, int row, object value)
+		{
+			if (col < 0 || col >= ColumnCount) return;
+			if (row >= RowCount) SetRowCount(row + 1);
+			mFilling = true;
+			try
+			{
+				DataGridViewCell cell = Rows[row].Cells[col];
+				cell.Tag = value;
+				cell.Value = Formatter(col, row).Format(value);
+			}
+			finally
+			{
+				mFilling = false;
+			}
+		}
+
+		public void SetCellValue(int col, int row, int value) { SetCellValue(col, row, (object)value); }
+		public void SetCellValue(int col, int row, bool value) { SetCellValue(col, row, (object)value); }
+		public void SetCellValue(int col, int row, string value) { SetCellValue(col, row, (object)(value ?? "")); }
+
+		private DataGridViewCell Cell(int col, int row)
+		{
+			return col >= 0 && col < ColumnCount && row >= 0 && row < RowCount ? Rows[row].Cells[col] : null;
+		}
+
+		public object GetCellValue(int col, int row)
+		{
+			DataGridViewCell cell = Cell(col, row);
+			return cell == null ? null : cell.Tag ?? cell.Value;
+		}
+
+		public string GetCellValueAsString(int col, int row)
+		{
+			DataGridViewCell cell = Cell(col, row);
+			if (cell == null) return "";
+			if (cell.Tag is string) return (string)cell.Tag;
+			return Convert.ToString(cell.Value) ?? "";
+		}
+
+		public string GetCellValueAsVString(int col, int row) { return GetCellValueAsString(col, row); }
+
+		public int GetCellValueAsInt(int col, int row)
+		{
+			object v = GetCellValue(col, row);
+			if (v is int) return (int)v;
+			int i;
+			int.TryParse(Convert.ToString(v).Replace(".", ""), out i);
+			return i;
+		}
+
+		public bool GetCellValueAsBool(int col, int row)
+		{
+			object v = GetCellValue(col, row);
+			return v is bool && (bool)v;
+		}
+
+		public VDate GetCellValueAsVDate(int col, int row)
+		{
+			object v = GetCellValue(col, row);
+			return v is VDate ? new VDate((VDate)v) : VDate.Parse(Convert.ToString(v));
+		}
+
+		public VFixed GetCellValueAsFixed(int col, int row)
+		{
+			object v = GetCellValue(col, row);
+			return v is VFixed ? new VFixed((VFixed)v) : new VFixed(Convert.ToString(v));
+		}
+
+		public void SelectRow(int row)
+		{
+			if (row < 0 || row >= RowCount || ColumnCount == 0) return;
+			int col = CurrentCell != null ? CurrentCell.ColumnIndex : FirstVisibleColumn();
+			if (col < 0) return;
+			CurrentCell = Rows[row].Cells[col];
+		}
+
+		private int FirstVisibleColumn()
+		{
+			foreach (DataGridViewColumn c in Columns) if (c.Visible) return c.Index;
+			return -1;
+		}
+
+		public void SelectCellAt(int col, int row)
+		{
+			DataGridViewCell cell = Cell(col, row);
+			if (cell != null && cell.Visible) CurrentCell = cell;
+		}
+
+		public void HideInplaceEdit() { if (IsCurrentCellInEditMode) EndEdit(); }
+		public void HideColumn(int col) { if (col >= 0 && col < ColumnCount) Columns[col].Visible = false; }
+		public void ShowColumn(int col) { if (col >= 0 && col < ColumnCount) Columns[col].Visible = true; }
+		public void Repaint(int row) { if (row >= 0 && row < RowCount) InvalidateRow(row); }
+		public void Empty() { SetRowCount(0); }
+		public void BeginUpdate() { SuspendLayout(); }
+		public void EndUpdate() { ResumeLayout(); Invalidate(); }
+		public int CellToDataColumnIndex(int col) { return col; }
+		public int CellToDataRowIndex(int row) { return row; }
+		public bool IsRowIndexValid(int row) { return mState != null && row >= 0 && row < mState.GetCount(); }
+
+		protected override void OnCurrentCellChanged(EventArgs e)
+		{
+			base.OnCurrentCellChanged(e);
+			if (!mFilling && mState != null && CurrentCell != null && IsRowIndexValid(CurrentCell.RowIndex) && mState.mPos != CurrentCell.RowIndex)
+				mState.GridSetSelected(CurrentCell.RowIndex);
+		}
+
+		protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+		{
+			if (mState == null || !mState.GridIsCellEditable(e.ColumnIndex, e.RowIndex) || Formatter(e.ColumnIndex, e.RowIndex) is VBoolCellFormatter)
+				e.Cancel = true;
+			base.OnCellBeginEdit(e);
+		}
+
+		protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
+		{
+			base.OnCellEndEdit(e);
+			if (mState == null) return;
+			DataGridViewCell cell = Rows[e.RowIndex].Cells[e.ColumnIndex];
+			string value = Convert.ToString(cell.Value) ?? "";
+			bool valid = true;
+			mState.GridEditorExit(e.ColumnIndex, e.RowIndex, ref value, ref valid);
+			if (!valid) return;
+			object old = cell.Tag;
+			if (old is VDate) SetCellValue(e.ColumnIndex, e.RowIndex, VDate.Parse(value));
+			else if (old is int) { int i; int.TryParse(value.Replace(".", ""), out i); SetCellValue(e.ColumnIndex, e.RowIndex, i); }
+			else if (old is VFixed) SetCellValue(e.ColumnIndex, e.RowIndex, new VFixed(value));
+			else SetCellValue(e.ColumnIndex, e.RowIndex, value);
+			mState.GridDataChanged(e.ColumnIndex, e.RowIndex);
+		}
+
+		protected override void OnCellClick(DataGridViewCellEventArgs e)
+		{
+			base.OnCellClick(e);
+			if (mState == null || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+			if (!(Formatter(e.ColumnIndex, e.RowIndex) is VBoolCellFormatter) || !mState.GridIsCellEditable(e.ColumnIndex, e.RowIndex)) return;
+			bool state = !GetCellValueAsBool(e.ColumnIndex, e.RowIndex);
+			SetCellValue(e.ColumnIndex, e.RowIndex, state);
+			if (OnCheckBoxClick != null) OnCheckBoxClick(this, e.ColumnIndex, e.RowIndex, state);
+			mState.GridCheckBoxClick(e.ColumnIndex, e.RowIndex, state);
+		}
+
+		protected override void OnCellDoubleClick(DataGridViewCellEventArgs e)
+		{
+			base.OnCellDoubleClick(e);
+			if (mState != null && e.RowIndex >= 0 && !mState.GridIsCellEditable(e.ColumnIndex, e.RowIndex)) mState.GridDoubleClick(e.RowIndex);
+		}
+
+		protected override void OnKeyDown(KeyEventArgs e)
+		{
+			base.OnKeyDown(e);
+			if (e.KeyCode == Keys.F4 && mState != null && CurrentCell != null)
+			{
+				string s = GetCellValueAsString(CurrentCell.ColumnIndex, CurrentCell.RowIndex);
+				mState.GridDetailInvoked(CurrentCell.ColumnIndex, CurrentCell.RowIndex, ref s, true);
+			}
+		}
+
+		protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+		{
+			base.OnCellPainting(e);
+			if (e.Handled || e.RowIndex < 0 || e.ColumnIndex < 0 || !(Formatter(e.ColumnIndex, e.RowIndex) is VBoolCellFormatter)) return;
+			e.PaintBackground(e.CellBounds, true);
+			var box = new Rectangle(e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2, 13, 13);
+			ControlPaint.DrawCheckBox(e.Graphics, box, GetCellValueAsBool(e.ColumnIndex, e.RowIndex) ? ButtonState.Checked : ButtonState.Normal);
+			e.Handled = true;
+		}
+	}
+}
