@@ -60,18 +60,19 @@ namespace BaseWrapper
 		{
 			string env = Environment.GetEnvironmentVariable("PERSONNEL_DATA");
 			if (!string.IsNullOrEmpty(env)) return env;
-			return Path.Combine(Path.GetDirectoryName(typeof(DataStore).Assembly.Location), "data", "Personnel.xml");
+			return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "Personnel.xml");
 		}
 
 		public static void Load(string path)
 		{
-			sRecords = new List<Record>();
+			var records = new List<Record>();
 			foreach (XElement e in XDocument.Load(path).Root.Elements())
 			{
 				var r = new Record(e.Name.LocalName);
 				foreach (XAttribute a in e.Attributes()) r.Fields[a.Name.LocalName] = a.Value;
-				sRecords.Add(r);
+				records.Add(r);
 			}
+			sRecords = records;
 		}
 
 		private static List<Record> Records
