@@ -12,9 +12,7 @@ using PersonnelStringLists;
 using PersonnelGlobalWrapper;
 using PersonnelGui;
 
-using PForms;
 
-using XLSExporter;
 
 
 namespace VCalculationCase
@@ -31,6 +29,22 @@ namespace VCalculationCase
 
 
         private ListDisplayOfEmployeeEnumStringList mListDisplayStringListForFilter = null;
+
+
+        /// <summary>
+        /// Fills the display-mode combo (starting with the active employees) and the trigger-type
+        /// combo, whose first entry is empty.
+        /// </summary>
+        public CalculationCaseListState(TVCalculationCaseListFrame frame, CalculationCaseController controller) : base(controller)
+        {
+            this.mFrame = frame;
+            this.mController = controller;
+            this.mGrid = frame.Grid;
+            this.mListDisplayStringListForFilter = new ListDisplayOfEmployeeEnumStringList();
+            this.mFrame.ListDisplayForFilterVComboBox.VItems = this.mListDisplayStringListForFilter;
+            this.mFrame.ListDisplayForFilterVComboBox.SelectedIndex = this.mListDisplayStringListForFilter.GetIndex(ListDisplayOfEmployeeEnum.ACTIVE);
+            this.mFrame.InitiateObjectTypeFilterVComboBox.VItems = controller.GetInitiateObjectTypeEnumStringList();
+        }
 
 
         /// <summary>

@@ -56,7 +56,7 @@ namespace VCalculationCase
             mCalculationCaseController.AddState(mCalculationCaseListState);
 
             mCalculationCaseListState.SetPageIndex(0);
-            VCalculationCaseListFrame1.SetState((VState)mCalculationCaseListState);
+            VCalculationCaseListFrame1.SetState(mCalculationCaseListState);
             mCalculationCaseController.SetState((VState)mCalculationCaseListState);
 
             mCalculationCaseController.InitCompanyComboBox(FirmaComboBox);

@@ -10,7 +10,7 @@ using System.Xml.Linq;
 namespace BaseWrapper
 {
 	/// <summary>One stored object: its type, its oid and its fields.</summary>
-	public class Record
+	public partial class Record
 	{
 		public readonly string Type;
 		public readonly Dictionary<string, string> Fields = new Dictionary<string, string>();
@@ -51,7 +51,7 @@ namespace BaseWrapper
 
 	/// <summary>The one store of all records. The file is named by the environment variable
 	/// PERSONNEL_DATA, else data/Personnel.xml beside the program.</summary>
-	public static class DataStore
+	public static partial class DataStore
 	{
 		private static List<Record> sRecords;
 		private static int sNextOid = 1;
@@ -145,7 +145,7 @@ namespace BaseWrapper
 	}
 
 	/// <summary>The base of the stand-in business objects: a view on one record.</summary>
-	public class BusinessObject : IObjectId, IDisposable
+	public partial class BusinessObject : IObjectId, IDisposable
 	{
 		public Record R;
 

@@ -7,7 +7,7 @@ using System.Globalization;
 namespace BaseWrapper
 {
 	/// <summary>A date that may be empty; months count from 0 as in the backend.</summary>
-	public class VDate : IDisposable, IComparable<VDate>
+	public partial class VDate : IDisposable, IComparable<VDate>
 	{
 		public static readonly VDate MAXDATE = new VDate(new DateTime(9999, 12, 31));
 		private DateTime? mValue;
@@ -72,7 +72,7 @@ namespace BaseWrapper
 	}
 
 	/// <summary>A fixed-point number.</summary>
-	public class VFixed : IDisposable
+	public partial class VFixed : IDisposable
 	{
 		private decimal mValue;
 

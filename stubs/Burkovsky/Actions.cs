@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace Burkovsky.Controls
 {
-	public class TTntAction : Component
+	public partial class TTntAction : Component
 	{
 		private bool mEnabled = true;
 		private bool mChecked;

@@ -118,9 +118,9 @@ namespace PersonnelCompassignmentWrapper
 
 	public enum ModeOfProcedureEnum
 	{
-		neunundzwanzig = 0,
-		Nachweisverfahren = 1,
-		einsundzwanzig = Nachweisverfahren,
+		einsundzwanzig = 0,
+		neunundzwanzig = 1,
+		Nachweisverfahren = einsundzwanzig,
 		vereinfachtesVerfahren = neunundzwanzig,
 	}
 

@@ -11,13 +11,13 @@ namespace VarCom10
 	public enum FormOfAddressEnum
 	{
 		NoFormOfAddress = 0,
-		Titled = 1,
+		Ladylike = 1,
 		Individual = 2,
-		Frau = 3,
+		Herr = 3,
 		NotUsed = 4,
-		Ladylike = Frau,
+		Titled = Herr,
 		NoInformation = NoFormOfAddress,
 		keineAngabe = NoFormOfAddress,
-		Herr = Titled,
+		Frau = Ladylike,
 	}
 }

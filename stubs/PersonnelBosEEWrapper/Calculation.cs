@@ -9,7 +9,7 @@ using PersonnelWrapper;
 namespace PersonnelBosEEWrapper
 {
 	/// <summary>An employee as lists show it: a view on the stored Employee record.</summary>
-	public class EmployeeShort : BusinessObject
+	public partial class EmployeeShort : BusinessObject
 	{
 		public EmployeeShort(Record r) : base(r) { }
 		public EmployeeShort(EmployeeShort other) : base(other) { }
@@ -46,7 +46,7 @@ namespace PersonnelBosEEWrapper
 		}
 	}
 
-	public class CalculationFilter : IDisposable
+	public partial class CalculationFilter : IDisposable
 	{
 		public string OidPCompany, Surname, InitiateUser;
 		public int? Personnelnumber;
@@ -116,7 +116,7 @@ namespace PersonnelBosEEWrapper
 	}
 
 	/// <summary>One calculation case: what triggered a new calculation of an employee.</summary>
-	public class CalculationCase : BusinessObject
+	public partial class CalculationCase : BusinessObject
 	{
 		public CalculationCase() : base("CalculationCase") { }
 		public CalculationCase(Record r) : base(r) { }

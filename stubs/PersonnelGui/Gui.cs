@@ -12,7 +12,7 @@ namespace PersonnelGui
 {
 	public enum StateType { INITIALIZE, ST_LTActual, ST_LTHistory, ST_LTEffective }
 
-	public class VPDocumentController : VDocumentController
+	public partial class VPDocumentController : VDocumentController
 	{
 		protected VDate mVDate = new VDate();
 
@@ -25,7 +25,7 @@ namespace PersonnelGui
 
 	/// <summary>A personnel list: its type picks which objects GetBos loads (the current ones, the
 	/// history of the selected object, or its values at a date).</summary>
-	public class VPListState<TBo> : VListState<TBo, EmptyData>
+	public partial class VPListState<TBo> : VListState<TBo, EmptyData>
 	{
 		public StateType mListType = StateType.ST_LTActual;
 

@@ -12,17 +12,18 @@ using Burkovsky.Controls;
 
 namespace VarCom10
 {
-	public class ImageListUserControl : UserControl { }
+	public partial class ImageListUserControl : UserControl { }
 
-	public class TVLabel : Label
+	public partial class TVLabel : Label
 	{
 		public bool AutoTruncate { get; set; }
+		public AutoSizeMode AutoSizeMode { get; set; }
 		public Control CheckBox { get; set; }
 		public Control FocusControl { get; set; }
 	}
 
 	/// <summary>A text box that remembers its text on entry, so IsChanged tells an edit.</summary>
-	public class TVEdit : TextBox
+	public partial class TVEdit : TextBox
 	{
 		private string mEntryText = "";
 		public bool Required { get; set; }
@@ -37,7 +38,7 @@ namespace VarCom10
 		public bool IsChanged() { return Text != mEntryText; }
 	}
 
-	public class TVMemo : TVEdit
+	public partial class TVMemo : TVEdit
 	{
 		public TVMemo() { Multiline = true; }
 		public int MaxLines { get; set; }
@@ -45,7 +46,7 @@ namespace VarCom10
 	}
 
 	/// <summary>A number field: reads its text as a German-formatted number.</summary>
-	public class TVNumberField : TVEdit
+	public partial class TVNumberField : TVEdit
 	{
 		public int DecimalPlaces { get; set; }
 		public bool EmptyValueAllowed { get; set; }
@@ -74,7 +75,7 @@ namespace VarCom10
 	}
 
 	/// <summary>A date field showing dd.MM.yyyy.</summary>
-	public class TVDateField : TVEdit
+	public partial class TVDateField : TVEdit
 	{
 		public VDate GetVDate() { return VDate.Parse(Text); }
 		public void SetDate(VDate date) { Text = date == null ? "" : date.ToString(); }
@@ -87,7 +88,7 @@ namespace VarCom10
 		}
 	}
 
-	public class TVCheckBox : CheckBox
+	public partial class TVCheckBox : CheckBox
 	{
 		public Control VLabel { get; set; }
 	}
@@ -98,7 +99,7 @@ namespace VarCom10
 	}
 
 	/// <summary>A combo box that can be filled from a framework string list.</summary>
-	public class TVComboBox : ComboBox
+	public partial class TVComboBox : ComboBox
 	{
 		private VStringList mVItems;
 		public Color AdditionalColor { get; set; }
@@ -127,13 +128,13 @@ namespace VarCom10
 		}
 	}
 
-	public class TVPanel : Panel
+	public partial class TVPanel : Panel
 	{
 		public bool ShouldTranslate { get; set; }
 		public string Caption { get; set; }
 	}
 
-	public class TVPageControl : TabControl
+	public partial class TVPageControl : TabControl
 	{
 		public TabPage ActivePage
 		{
@@ -159,7 +160,7 @@ namespace VarCom10
 		}
 	}
 
-	public class TVToolBar : ToolStrip
+	public partial class TVToolBar : ToolStrip
 	{
 		public List<string> LicensedButtons { get; set; }
 	}
@@ -170,17 +171,18 @@ namespace VarCom10
 		public TVCompanyComboBox() { DropDownStyle = ComboBoxStyle.DropDownList; }
 	}
 
-	public class TVHelpInfo : Control
+	public class TVHelpInfo : Panel
 	{
-		public TVHelpInfo() { }
-		public TVHelpInfo(IContainer container) { if (container != null) container.Add(this); }
+		public TVHelpInfo() { Visible = false; }
+		public TVHelpInfo(IContainer container) : this() { if (container != null) container.Add(this); }
 		public string HelpFile { get; set; }
 		public string HelpPage { get; set; }
 	}
 
 	/// <summary>The translator leaves every text as it is.</summary>
-	public class TVTranslator : Control, ISupportInitialize
+	public class TVTranslator : Panel, ISupportInitialize
 	{
+		public TVTranslator() { Visible = false; }
 		public string DifferentParent { get; set; }
 		public string Module { get; set; }
 		public Control ParentControl { get; set; }
@@ -220,7 +222,7 @@ namespace VarCom10
 	}
 
 	/// <summary>A list of named actions; SetAction binds an item to one of them.</summary>
-	public class TTntActionList : Control, ISupportInitialize, ActionListProvider
+	public partial class TTntActionList : Panel, ISupportInitialize, ActionListProvider
 	{
 		public readonly TTntActionCollection Actions;
 

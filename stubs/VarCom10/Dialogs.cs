@@ -10,7 +10,7 @@ namespace VarCom10
 
 	public enum MessageDefaultButton { Button1, Button2, Button3 }
 
-	public static class TVMessageDialog
+	public static partial class TVMessageDialog
 	{
 		/// <summary>When set, answers every dialog in place of the user (for tests).</summary>
 		public static Func<string, MessageBoxButtons, DialogResult> Answer;

@@ -50,7 +50,7 @@ namespace VarCom10
 		public void Dispose() { Cursor.Current = mOld; }
 	}
 
-	public abstract class VState : IDisposable
+	public abstract partial class VState : IDisposable
 	{
 		protected VDocumentController mDocumentController;
 		private readonly Dictionary<int, VState> mNavigation = new Dictionary<int, VState>();
@@ -140,7 +140,7 @@ namespace VarCom10
 	}
 
 	/// <summary>The controller of one document.</summary>
-	public class VDocumentController : IDisposable
+	public partial class VDocumentController : IDisposable
 	{
 		protected VState mState;
 		protected readonly List<VState> mStates = new List<VState>();
@@ -293,7 +293,7 @@ namespace VarCom10
 	}
 
 	/// <summary>A document window of the main window.</summary>
-	public class TVDocument : Form
+	public partial class TVDocument : Form
 	{
 		public string ID { get; set; }
 

@@ -76,7 +76,7 @@ namespace VarCom10
 
 	/// <summary>The grid of a list state: cells hold the values the state sets and show them through
 	/// the state's formatter; bool cells show a check box.</summary>
-	public class VStateGrid : DataGridView
+	public partial class VStateGrid : DataGridView
 	{
 		private VBaseListState mState;
 		private bool mFilling;

@@ -7,7 +7,7 @@ using BaseWrapper;
 
 namespace VarCom10
 {
-	public abstract class VBaseListState : VState
+	public abstract partial class VBaseListState : VState
 	{
 		protected VStateGrid mGrid;
 		public int mPos = -1;
@@ -59,7 +59,7 @@ namespace VarCom10
 		public virtual void SetmPos() { }
 	}
 
-	public class VListState<TBo, TData> : VBaseListState, DataSource<TBo, TData>
+	public partial class VListState<TBo, TData> : VBaseListState, DataSource<TBo, TData>
 	{
 		public List<TBo> mBos;
 
@@ -176,7 +176,7 @@ namespace VarCom10
 	}
 
 	/// <summary>A detail state shows the object its navigator (a list) has selected.</summary>
-	public class VDetailState<TBo, TData> : VState, DataSource<TBo, TData>
+	public partial class VDetailState<TBo, TData> : VState, DataSource<TBo, TData>
 	{
 		public TBo mBo;
 		protected DataSource<TBo, TData> mNavigator;
