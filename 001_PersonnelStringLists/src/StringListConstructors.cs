@@ -1,4 +1,5 @@
 using BaseWrapper;
+using PersonnelGlobalWrapper;
 using PersonnelWrapper;
 using System.Collections.Generic;
 
@@ -76,6 +77,23 @@ namespace PersonnelStringLists
 			mPnr = pnr;
 			mEnumLike = degreeRelationShip;
 			Reload();
+		}
+	}
+
+	public partial class PWorkflowStringList
+	{
+		/// <summary>
+		/// The workflows of the type given to the constructor.
+		/// </summary>
+		public override List<PWorkflow> GetBos()
+		{
+			return PWorkflow.GetWorkflows(mWfType);
+		}
+
+		public override bool GetViewString(PWorkflow workflow, ref string viewString)
+		{
+			viewString = workflow.GetDescription();
+			return true;
 		}
 	}
 }

@@ -126,5 +126,16 @@ namespace PersonnelGlobalWrapper
 
 	public class SMSpecificity : BusinessObject { public SMSpecificity(Record r) : base(r) { } }
 
-	public partial class PWorkflow : BusinessObject { public PWorkflow(Record r) : base(r) { } }
+	/// <summary>A personnel workflow (entry or change of an employee).</summary>
+	public partial class PWorkflow : BusinessObject
+	{
+		public PWorkflow(Record r) : base(r) { }
+		public string GetDescription() { return R.S("Description"); }
+		public PersonnelWrapper.WorkflowTypeEnum GetWorkflowType() { return R.E<PersonnelWrapper.WorkflowTypeEnum>("WorkflowType"); }
+
+		public static List<PWorkflow> GetWorkflows(PersonnelWrapper.WorkflowTypeEnum type)
+		{
+			return Query("PWorkflow", r => r.E<PersonnelWrapper.WorkflowTypeEnum>("WorkflowType") == type, null, r => new PWorkflow(r));
+		}
+	}
 }
