@@ -7,7 +7,7 @@ using VarCom10;
 namespace Personnel
 {
     /// <summary>
-    /// Starts the program: loads the backend's data file and opens the screen named on the command
+    /// Starts the program: loads the backend's data file and opens the screens named on the command
     /// line in the main window.
     /// </summary>
     public static class Program
@@ -18,6 +18,7 @@ namespace Personnel
         public static readonly Dictionary<string, Func<TVDocument>> Screens = new Dictionary<string, Func<TVDocument>>
         {
             { "VCalculationCase", () => new VCalculationCase.TVCalculationCaseForm() },
+            { "VEECalculation", () => new VEECalculation.TVEECalculationForm() },
         };
 
         [STAThread]
@@ -26,7 +27,7 @@ namespace Personnel
             Application.EnableVisualStyles();
             DataStore.Load(DataStore.DefaultPath());
             TVMainForm main = new TVMainForm();
-            main.Shown += (sender, e) => OpenScreen(main, args.Length > 0 ? args[0] : "");
+            main.Shown += (sender, e) => Array.ForEach(args.Length > 0 ? args : new[] { "" }, name => OpenScreen(main, name));
             Application.Run(main);
             return 0;
         }

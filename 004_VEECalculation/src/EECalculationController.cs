@@ -12,13 +12,17 @@ using PersonnelWrapper;
 using PersonnelCompassignmentWrapper;
 using PersonnelGlobalWrapper;
 using PersonnelBosEEWrapper;
-using FrameworkWrapper;
 
 namespace VEECalculation {
 #pragma warning disable IDE0060
 #pragma warning disable IDE0130
 
 	public class EECalculationController : VPDocumentController {
+		public EECalculationController(TVEECalculationForm form) : base(form) {
+			this.mForm = form;
+			this.mValidFrom = new VDate();
+			this.mVDate = new VDate();
+		}
 		/// <summary>
 		/// Hands back a fresh copy, so the caller may change or dispose its date without touching
 		/// the stored valid-from.

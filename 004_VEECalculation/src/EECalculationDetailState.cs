@@ -11,7 +11,6 @@ using PersonnelWrapper;
 using PersonnelCompassignmentWrapper;
 using PersonnelGlobalWrapper;
 using PersonnelBosEEWrapper;
-using FrameworkWrapper;
 
 namespace VEECalculation {
 #pragma warning disable IDE0060
@@ -22,6 +21,21 @@ namespace VEECalculation {
 	/// details of the calculation result.
 	/// </summary>
 	public class EECalculationDetailState : VDetailState<EmployeeAfterCalculate, EmptyData> {
+		/// <summary>
+		/// Shows the employee selected in the list; of the string list only entry 5, the subject of
+		/// the error mail, is read.
+		/// </summary>
+		public EECalculationDetailState(TVEECalculationDetailFrame frame, EECalculationController controller, DataSource<EmployeeAfterCalculate, EmptyData> dataSource) : base(controller) {
+			this.mFrame = frame;
+			this.mController = controller;
+			this.mDataSource = dataSource;
+			this.mRoot = new PersonnelBosEEWrapper.Employee();
+			this.mStringList = new TTntStringList();
+			for (int i = 0; i < 5; i++) {
+				this.mStringList.Add("");
+			}
+			this.mStringList.Add("Abrechnungsfehler");
+		}
 		/// <summary>
 		/// The guard on the controller is held for the whole fill and disposed in the finally
 		/// block, also when a getter throws.

@@ -29,6 +29,64 @@ namespace VEECalculation
 
 		private TCalculationInfoOkDialog mCalculationInfoOkDialog;
 
+		/// <summary>
+		/// Fills the calculation-state combos (first entry: all) and the list display (all
+		/// employees).
+		/// </summary>
+		public EECalculationListState(TVEECalculationListFrame frame, EECalculationController controller, DataSource<EmployeeAfterCalculate, EmptyData> dataSource)
+			: base(controller)
+		{
+			mFrame = frame;
+			mController = controller;
+			mGrid = frame.Grid;
+			mDataSource = dataSource;
+			mInValuationStringList = new InValuationStringList();
+			mStateOfValuationStringList = new StateOfValuationStringList();
+			mListDisplayStringListForFilter = new ListDisplayOfEmployeeEnumStringList();
+			mFrame.InValuationVComboBox.Items.AddRange(mInValuationStringList.Strings.ToArray());
+			mFrame.InValuationVComboBox.SelectedIndex = 0;
+			mFrame.StateOfValuationVComboBox.Items.AddRange(mStateOfValuationStringList.Strings.ToArray());
+			mFrame.StateOfValuationVComboBox.SelectedIndex = 0;
+			mFrame.ListDisplayForFilterVComboBox.VItems = mListDisplayStringListForFilter;
+			mFrame.ListDisplayForFilterVComboBox.SelectedIndex = mListDisplayStringListForFilter.GetIndex(ListDisplayOfEmployeeEnum.ALL);
+		}
+
+		public override void Initialize()
+		{
+			mFrame.SetState(this);
+			mGrid.SetState(this);
+			mFrame.TPEmployeeExtendedFilterPanel1.SetCompany(((BWObjectStruct)((VDocumentController)mController).GetCurrentCompany()).ObjectID);
+			ManageMoreFilterView();
+			UpdateActions();
+		}
+
+		public override List<EmployeeAfterCalculate> GetBos()
+		{
+			Sortierung sortierung = null;
+			List<EmployeeFilter> filter = GetFilter();
+			EECalculationController.GetSortierung(ref sortierung);
+			try
+			{
+				return EmployeeAfterCalculate.GetEmployeesAfterCalculate(filter, sortierung);
+			}
+			finally
+			{
+				NetHelpers.delVec(ref filter);
+				sortierung.Dispose();
+			}
+		}
+
+		/// <summary>
+		/// Puts the date of "gezielte Rückrechnung ab" into column 5 of every row.
+		/// </summary>
+		public void SetCalculationValidFromForAll()
+		{
+			for (int row = 0; row < ((VGrid)mGrid).GetRowCount(); row++)
+			{
+				((VGrid)mGrid).SetCellValue(5, row, mFrame.CalculationValidFromVDateField.GetVDate());
+			}
+		}
+
 		public override string GetId()
 		{
 			string result = STATE_ID;
@@ -145,7 +203,7 @@ namespace VEECalculation
 			}
 		}
 
-		public void FillAndSelect()
+		public override void FillAndSelect()
 		{
 			mGrid.Empty();
 			mPos = 0;

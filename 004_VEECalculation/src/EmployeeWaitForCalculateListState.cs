@@ -24,6 +24,31 @@ namespace VEECalculation {
     private InitiateObjectTypeEnumStringList mInitiateObjectTypeEnumStringList;
     private bool mDeselected;
 
+    /// <summary>Fills the list display (employees to be selected).</summary>
+    public EmployeeWaitForCalculateListState(TVEmployeeWaitForCalculateListFrame frame, EECalculationController controller, DataSource<EmployeeWaitForCalculate, EmptyData> dataSource) : base(controller) {
+      mFrame = frame;
+      mController = controller;
+      mGrid = frame.Grid;
+      mDataSource = dataSource;
+      mListDisplayStringListForFilter = new ListDisplayOfEmployeeEnumStringList();
+      mInitiateObjectTypeEnumStringList = new InitiateObjectTypeEnumStringList();
+      mFrame.ListDisplayForFilterVComboBox.VItems = mListDisplayStringListForFilter;
+      mFrame.ListDisplayForFilterVComboBox.SelectedIndex = mListDisplayStringListForFilter.GetIndex(ListDisplayOfEmployeeEnum.BESCHAEFTIGTE_SELEKTIEREN);
+    }
+
+    public override List<EmployeeWaitForCalculate> GetBos() {
+      Sortierung lSortierung = null;
+      List<EmployeeFilter> lFilter = GetFilter();
+      EECalculationController.GetSortierung(ref lSortierung);
+      try {
+        return EmployeeWaitForCalculate.GetEmployeesWaitForCalculate(lFilter, lSortierung);
+      }
+      finally {
+        NetHelpers.delVec<EmployeeFilter>(ref lFilter);
+        lSortierung.Dispose();
+      }
+    }
+
     protected override void Dispose(bool isFromUserCode) {
       if (isFromUserCode) {
         try {
@@ -134,7 +159,7 @@ namespace VEECalculation {
     }
 
     /// <summary>Diese Methode ruft FillData auf und markiert die übernommenen Zeilen</summary>
-    public void FillAndSelect() {
+    public override void FillAndSelect() {
       mGrid.Empty();
       // mPos doubles as the loop cursor because FillData writes to row mPos. The grid starts with
       // one row, so a row is appended only from the second item on.

@@ -14,7 +14,6 @@ using PersonnelWrapper;
 using PersonnelCompassignmentWrapper;
 using PersonnelGlobalWrapper;
 using PersonnelBosEEWrapper;
-using FrameworkWrapper;
 
 namespace VEECalculation {
 

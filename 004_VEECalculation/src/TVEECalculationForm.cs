@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using VarCom10;
-using Personnel.StringLists.PersonnelBos;
-using Personnel.StringLists.FrameworkCommon;
 using PersonnelWrapper;
-using VFrameworkStringLists.Permission;
 using BaseWrapper;
 
 

@@ -424,7 +424,6 @@ namespace VEECalculation
             this.Button2.Size = new System.Drawing.Size(110, 25);
             this.Button2.TabIndex = 8;
             this.Button2.Text = "Auswahl umkehren";
-            this.Button2.Click += new System.EventHandler(this.ResetSelectionActionExecute);
             // 
             // VLabel9
             // 

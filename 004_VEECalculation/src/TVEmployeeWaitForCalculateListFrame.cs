@@ -90,6 +90,11 @@ namespace VEECalculation
     {
         mState = state;
     }
+
+    public EmployeeWaitForCalculateListState GetState()
+    {
+        return mState;
+    }
     
     /// <summary>
     /// Disposes the container that owns the context menu, action list and image lists created in

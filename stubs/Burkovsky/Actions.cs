@@ -64,12 +64,14 @@ namespace Burkovsky.Controls
 	public static class ActionListProviderHelper
 	{
 		/// <summary>Binds a tool-strip item or a control to the action: a click executes it, and
-		/// it shows the action's Enabled and Checked state.</summary>
+		/// it shows the action's Enabled and Checked state; an item without a text of its own
+		/// takes the action's text.</summary>
 		public static void Bind(object component, TTntAction action)
 		{
 			if (component == null || action == null) return;
 			action.mItems.Add(component);
 			var item = component as ToolStripItem;
+			if (item != null && string.IsNullOrEmpty(item.Text)) item.Text = action.Text;
 			if (item != null) item.Click += (s, e) => action.DoExecute();
 			var control = component as ButtonBase;
 			if (control != null) control.Click += (s, e) => action.DoExecute();

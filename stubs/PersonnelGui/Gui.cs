@@ -1,5 +1,5 @@
 // Stand-in for the PersonnelGui library: the personnel documents' controller and list state on top
-// of the VarCom10 framework (current, history and effective lists), and its grid and date helpers.
+// of the VarCom10 framework (current, history and effective lists).
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -49,26 +49,6 @@ namespace PersonnelGui
 				default: GetActiveBos(); break;
 			}
 			return mBos;
-		}
-	}
-
-	public static class DateHelper
-	{
-		public static string GetViewDate(VDateTime value) { return value == null ? "" : value.ToString(); }
-		public static string GetViewDate(VDate value) { return value == null ? "" : value.ToString(); }
-	}
-
-	public static class PHelper
-	{
-		/// <summary>Marks the cell of an employee who has left (withdrawal date reached).</summary>
-		public static void MarkWithDrawalEE(DataGridViewCellPaintingEventArgs e, EmployeeShort employee, VStateGrid grid)
-		{
-			VDate withdrawal = employee.GetDateOfWithDrawal();
-			if (!withdrawal.IsEmpty() && withdrawal.CompareTo(VDate.Today()) <= 0)
-			{
-				e.CellStyle.BackColor = Color.LightCoral;
-				e.CellStyle.SelectionBackColor = Color.IndianRed;
-			}
 		}
 	}
 }

@@ -191,7 +191,7 @@ namespace VarCom10
 	}
 
 	/// <summary>The program's shared images; the stand-in has blank lists.</summary>
-	public class SharedImageList1 : Component
+	public class SharedImageList1 : ForwardSoftware.Windows.Forms.SharedImageLists
 	{
 		public ImageList BaseImageListSmall = new ImageList();
 
@@ -199,14 +199,6 @@ namespace VarCom10
 		public SharedImageList1(IContainer container) { if (container != null) container.Add(this); }
 
 		public SharedImageList1 GetSharedImageLists() { return this; }
-
-		public ImageList NewImageList(IContainer container, ImageList source)
-		{
-			var list = new ImageList();
-			if (container != null) container.Add(list);
-			if (source != null) foreach (Image image in source.Images) list.Images.Add(image);
-			return list;
-		}
 	}
 
 	public class TTntActionCollection : Collection<TTntAction>

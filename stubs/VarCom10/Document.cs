@@ -120,7 +120,7 @@ namespace VarCom10
 		public virtual void Previous() { }
 		public virtual void Next() { }
 		public virtual void Last() { }
-		public virtual void CompanySelectionChanged() { }
+		public virtual void CompanySelectionChanged(int index) { }
 		public virtual void TranslationStarted() { }
 
 		/// <summary>Moves the controller to the state linked under that navigation constant.</summary>
@@ -270,7 +270,7 @@ namespace VarCom10
 			if (index < 0 || index >= mCompanies.Count || (mCurrentCompany != null && mCompanies[index].ObjectID == mCurrentCompany.ObjectID)) return;
 			mCurrentCompany = mCompanies[index];
 			if (mCompanyComboBox != null && mCompanyComboBox.SelectedIndex != index) mCompanyComboBox.SelectedIndex = index;
-			if (mState != null) Run(() => { mState.CompanySelectionChanged(); mState.DoReload(); });
+			if (mState != null) Run(() => { mState.CompanySelectionChanged(index); mState.DoReload(); });
 		}
 
 		public Company GetCurrentCompany()

@@ -143,6 +143,7 @@ namespace VarCom10
 				DataGridViewCell cell = Rows[row].Cells[col];
 				cell.Tag = value;
 				cell.Value = Formatter(col, row).Format(value);
+				InvalidateCell(cell);
 			}
 			finally
 			{

@@ -50,7 +50,7 @@ namespace VarCom10
 
 		public virtual void GridEditorExit(int col, int row, ref string value, ref bool valid) { }
 		public virtual void GridDetailInvoked(int col, int row, ref string s, bool mustShow) { }
-		public virtual void GridCheckBoxClick(int column, int row, bool state) { }
+		public virtual void GridCheckBoxClick(int column, int row, bool state) { GridDataChanged(column, row); }
 		public virtual void GridDoubleClick(int row)
 		{
 			if (mDocumentController != null && IsStateEnabled(StateNavigation.NEXT_STATE)) mDocumentController.NextPage();
@@ -79,9 +79,19 @@ namespace VarCom10
 				mBos = bos ?? new List<TBo>();
 				mPos = mBos.Count > 0 ? 0 : -1;
 				SetmPos();
-				FillGrid();
+				FillAndSelect();
 			}
+			UpdateActions();
 			if (mDocumentController != null) mDocumentController.UpdateActions();
+		}
+
+		/// <summary>Shows the loaded objects, one grid row each, and selects the current one.</summary>
+		public virtual void FillAndSelect() { FillGrid(); }
+
+		/// <summary>The detail of a list needs a selected row.</summary>
+		public override bool IsStateEnabled(int navigation)
+		{
+			return base.IsStateEnabled(navigation) && (navigation != StateNavigation.NEXT_STATE || IsValid());
 		}
 
 		public void FillGrid()
