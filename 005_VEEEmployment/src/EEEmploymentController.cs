@@ -40,6 +40,35 @@ namespace VEEEmployment {
 		private bool mViewLinkedAllHistory;
 		private readonly global::PersonnelBosEEWrapper.EmployeeShort mEERootCB;
 		
+		public EEEmploymentController(global::VEEEmployment.TVEEEmploymentForm form) : base(form) {
+			mForm = form;
+			mVDate = new global::BaseWrapper.VDate();
+			mSearchEffectiveTimePoint = new global::BaseWrapper.VDate();
+			mSearchValidTimePoint = new global::BaseWrapper.VDate();
+			mEERootCB = new global::PersonnelBosEEWrapper.EmployeeShort();
+			mVPlantSearchForm = new global::PForms.TVPlantSearchForm();
+			mVDesignationsSearchForm = new global::PForms.TVDesignationsSearchForm();
+			mVCostCenterSearchForm = new global::PForms.TVCostCenterSearchForm();
+			mVCostUnitSearchForm = new global::PForms.TVCostUnitSearchForm();
+			mVPersonInChargeSearchForm = new global::PForms.TVPersonInChargeSearchForm();
+			mVEmployeeSearchForm = new global::PForms.TVEmployeeSearchForm();
+			mVOccupationSearchForm = new global::PForms.TVOccupationSearchForm();
+			mVOccupationGroupSearchForm = new global::PForms.TVOccupationGroupSearchForm();
+			mVStateSearchForm = new global::PForms.TVStateSearchForm();
+			mVPostalCodeSearchForm = new global::PForms.TVPostalCodeSearchForm();
+			mVPlantPlaceSearchForm = new global::PForms.TVPlantPlaceSearchForm();
+			mDsmRgnOnPartOfEnumStringList = new global::PersonnelStringLists.DsmRgnOnPartOfEnumStringList();
+			mEmploymentCategoryEnumStringList = new global::PersonnelStringLists.EmploymentCategoryEnumStringList();
+			mTypeOfEmploymentEnumStringList = new global::PersonnelStringLists.TypeOfEmploymentEnumStringList();
+			mGroupOfPerformanceEnumStringList = new global::PersonnelStringLists.GroupOfPerformanceEnumStringList();
+			mTypeOfEarnedIncomEnumStringList = new global::PersonnelStringLists.TypeOfEarnedIncomEnumStringList();
+			mTypeOfTimeOffEnumStringList = new global::PersonnelStringLists.TypeOfTimeOffEnumStringList();
+			mInsolvencyEntryReasonEnumStringList = new global::PersonnelStringLists.InsolvencyEntryReasonEnumStringList();
+			mInsolvencyDsmRgnReasonEnumStringList = new global::PersonnelStringLists.InsolvencyDsmRgnReasonEnumStringList();
+			mCorrectionOfEntryOkCancelDialog = new global::VEEEmployment.TCorrectionOfEntryOkCancelDialog();
+			mChangePersonnelnumberOkCancelDialog = new global::VEEEmployment.TChangePersonnelnumberOkCancelDialog();
+		}
+		
 		/// <param name="e">
 		/// <para lang="de">Empfangsobjekt für die Sortierung</para>
 		/// <para lang="en">Destination object for obtaining the sorting order</para>

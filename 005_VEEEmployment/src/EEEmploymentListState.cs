@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using VarCom10;
-using VarCom10.PropertyGridHelper;
-using VarCom10.Parameter;
-using VarCom10.Enumerator;
 
 namespace VEEEmployment
 {
@@ -22,6 +19,16 @@ namespace VEEEmployment
         private TTntStringList mStringList;
         private bool mAssiChanged;
         
+        public EEEmploymentListState(TVEEEmploymentListFrame frame, EEEmploymentController controller, DataSource<global::PersonnelBosEEWrapper.EEEmployment, EmptyData> dataSource)
+            : base(controller)
+        {
+            this.mFrame = frame;
+            this.mController = controller;
+            this.mDataSource = dataSource;
+            this.mGrid = frame.Grid;
+            this.mStringList = new TTntStringList();
+        }
+
         /// <summary>
         /// Releases the frame, the grid and the string list
         /// </summary>
@@ -848,15 +855,15 @@ namespace VEEEmployment
                 // wins, so "all history" takes precedence over "linked active history". When the
                 // view is linked but neither history flag is set, none of the three branches
                 // assigns, and mBos keeps whatever list it held before.
-                this.mBos = global::PersonnelBosEEWrapper.EEEmployment.GetLinkedActiveEffectiveEmploymentHistory(((global::PersonnelBosEEWrapper.EmployeeShort)this.mDataSource.GetSelected()).GetObjectID());
+                this.mBos = global::PersonnelBosEEWrapper.EEEmployment.GetLinkedActiveEffectiveEmploymentHistory(this.mDataSource.GetSelected().GetRoot().GetObjectID());
             }
             if (mController.IsViewLinkedAllHistory())
             {
-                this.mBos = global::PersonnelBosEEWrapper.EEEmployment.GetLinkedAllEmploymentHistory(((global::PersonnelBosEEWrapper.EmployeeShort)this.mDataSource.GetSelected()).GetObjectID());
+                this.mBos = global::PersonnelBosEEWrapper.EEEmployment.GetLinkedAllEmploymentHistory(this.mDataSource.GetSelected().GetRoot().GetObjectID());
             }
             if (!mController.IsViewLinked())
             {
-                this.mBos = global::PersonnelBosEEWrapper.EEEmployment.GetActiveEffectiveEmploymentHistory(((global::PersonnelBosEEWrapper.EmployeeShort)this.mDataSource.GetSelected()).GetObjectID());
+                this.mBos = global::PersonnelBosEEWrapper.EEEmployment.GetActiveEffectiveEmploymentHistory(this.mDataSource.GetSelected().GetRoot().GetObjectID());
             }	
         }
 
@@ -867,7 +874,7 @@ namespace VEEEmployment
         {
             // Loads every employment record of the selected employee regardless of the effective
             // period.
-            this.mBos = global::PersonnelBosEEWrapper.EEEmployment.GetAllEmploymentHistory(((global::PersonnelBosEEWrapper.EmployeeShort)this.mDataSource.GetSelected()).GetObjectID());
+            this.mBos = global::PersonnelBosEEWrapper.EEEmployment.GetAllEmploymentHistory(this.mDataSource.GetSelected().GetRoot().GetObjectID());
         }
 
         /// <summary>
@@ -882,7 +889,7 @@ namespace VEEEmployment
                 // destinationTimePoint. The parameter only feeds the top panel below, so the two
                 // can differ if the form's field and the argument disagree.
                 this.mBos = global::PersonnelBosEEWrapper.EEEmployment.GetEffectiveEmploymentHistory(
-                    ((global::PersonnelBosEEWrapper.EmployeeShort)this.mDataSource.GetSelected()).GetObjectID(),
+                    this.mDataSource.GetSelected().GetRoot().GetObjectID(),
                     ((global::PersonnelGui.VPDocumentController)mController)
                         .GetEffectiveSelectForm()
                         .DestinationTimePointVDateField.GetVDate());

@@ -203,7 +203,7 @@ namespace PersonnelBosEEWrapper
 		EmploymentStateEmploymentCategoryQuarter = 1,
 		EmploymentStateEmploymentCategoryMonth = 2,
 		EmploymentStateEmploymentCategoryBoth = 3,
-		ecNone = 4,
+		ecNone = EmploymentStateEmploymentCategoryNone,
 	}
 
 	public enum ERAMethodOfPaymentEnum

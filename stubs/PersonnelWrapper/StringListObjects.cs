@@ -6,7 +6,7 @@ using BaseWrapper;
 
 namespace PersonnelWrapper
 {
-	public class CostCenter : BusinessObject
+	public partial class CostCenter : BusinessObject
 	{
 		public CostCenter(Record r) : base(r) { }
 		public CostCenter(CostCenter other) : base(other) { }

@@ -130,8 +130,9 @@ namespace VarCom10
 
 	public partial class TVPanel : Panel
 	{
+		private string mCaption;
 		public bool ShouldTranslate { get; set; }
-		public string Caption { get; set; }
+		public string Caption { get { return mCaption; } set { mCaption = value; Invalidate(); } }
 	}
 
 	public partial class TVPageControl : TabControl

@@ -222,6 +222,10 @@ namespace VarCom10
 				ShowException(e);
 				return false;
 			}
+			catch (InternalException)
+			{
+				return false;
+			}
 			finally
 			{
 				UpdateActions();

@@ -11,7 +11,7 @@ namespace VarCom10
 {
 	public delegate void OnCheckBoxClickEvent(object sender, int col, int row, bool state);
 
-	public class VCellFormatter
+	public partial class VCellFormatter
 	{
 		public virtual string Format(object value)
 		{
