@@ -43,7 +43,7 @@ namespace VEEEmployment
 			}
 
 			if(mState != null && OidWithDrawalReasonVEditPanel.Text.Length > 0)
-				mState.SearchDesignations(false,OidWithDrawalReasonVEditPanel.Text,PersonnelWrapper.TypeOfDesignationEnum.Desig_DsmRgnReason);
+				mState.SearchDesignations(false,OidWithDrawalReasonVEditPanel.Text,PersonnelWrapper.TypeOfDesignationEnum.Desig_WithDrawalReason);
 
 		}
 
@@ -51,7 +51,7 @@ namespace VEEEmployment
 		{
 			
 			if(mState != null)
-				mState.SearchDesignations(true,OidWithDrawalReasonVEditPanel.Text,PersonnelWrapper.TypeOfDesignationEnum.Desig_DsmRgnReason);
+				mState.SearchDesignations(true,OidWithDrawalReasonVEditPanel.Text,PersonnelWrapper.TypeOfDesignationEnum.Desig_WithDrawalReason);
 
 		}
 
@@ -66,14 +66,14 @@ namespace VEEEmployment
 			}
 
 			if(mState != null && OidDsmRgnReasonVEditPanel.Text.Length > 0)
-				mState.SearchDesignations(false,OidDsmRgnReasonVEditPanel.Text,PersonnelWrapper.TypeOfDesignationEnum.Desig_WithDrawalReason);
+				mState.SearchDesignations(false,OidDsmRgnReasonVEditPanel.Text,PersonnelWrapper.TypeOfDesignationEnum.Desig_DsmRgnReason);
 		}
 
 		private void OidDsmRgnReasonVEditPanelButtonClick(object Sender)
 		{
 			
 			if(mState != null)
-				mState.SearchDesignations(true,OidDsmRgnReasonVEditPanel.Text,PersonnelWrapper.TypeOfDesignationEnum.Desig_WithDrawalReason);
+				mState.SearchDesignations(true,OidDsmRgnReasonVEditPanel.Text,PersonnelWrapper.TypeOfDesignationEnum.Desig_DsmRgnReason);
 		
 		}
 

@@ -13,8 +13,11 @@ namespace VEEEmployment
 	public class TVEEEmploymentForm : TVDocument
 	{
 		public EEEmploymentCBListState mEEEmploymentCBListState;
+		public EEEmploymentDetailState mEEEmploymentDetailState;
 		public EEEmploymentListState mEEEmploymentHistoryListState;
+		public EEEmploymentDetailState mEEEmploymentHistoryDetailState;
 		public EEEmploymentListState mEEEmploymentEffectiveListState;
+		public EEEmploymentDetailState mEEEmploymentEffectiveDetailState;
 		public TVToolBar ClientToolBar;
 		public ToolStripButton BackToolButton;
 		public ToolStripButton DetailToolButton;
@@ -44,6 +47,7 @@ namespace VEEEmployment
 		public TabPage ListTabSheet;
 		public TVEEEmploymentCBListFrame VEEEmploymentCBListFrame1;
 		public TabPage DetailTabSheet;
+		public TVEEEmploymentDetailFrame VEEEmploymentDetailFrame1;
 		public TabPage HistoryTabSheet;
 		public TVEEEmploymentListFrame HVEEEmploymentListFrame;
 		public TabPage EffectiveTabSheet;
@@ -80,24 +84,42 @@ namespace VEEEmployment
 			mEEEmploymentCBListState = new EEEmploymentCBListState(VEEEmploymentCBListFrame1, mEEEmploymentController, null);
 			mEEEmploymentHistoryListState = new EEEmploymentListState(HVEEEmploymentListFrame, mEEEmploymentController, mEEEmploymentCBListState);
 			mEEEmploymentEffectiveListState = new EEEmploymentListState(EVEEEmploymentListFrame, mEEEmploymentController, mEEEmploymentCBListState);
+			mEEEmploymentDetailState = new EEEmploymentDetailState(VEEEmploymentDetailFrame1, mEEEmploymentController, mEEEmploymentCBListState);
+			mEEEmploymentHistoryDetailState = new EEEmploymentDetailState(VEEEmploymentDetailFrame1, mEEEmploymentController, mEEEmploymentHistoryListState);
+			mEEEmploymentEffectiveDetailState = new EEEmploymentDetailState(VEEEmploymentDetailFrame1, mEEEmploymentController, mEEEmploymentEffectiveListState);
 
 			mEEEmploymentController.AddState(mEEEmploymentCBListState);
 			mEEEmploymentController.AddState(mEEEmploymentHistoryListState);
 			mEEEmploymentController.AddState(mEEEmploymentEffectiveListState);
+			mEEEmploymentController.AddState(mEEEmploymentDetailState);
+			mEEEmploymentController.AddState(mEEEmploymentHistoryDetailState);
+			mEEEmploymentController.AddState(mEEEmploymentEffectiveDetailState);
 
+			mEEEmploymentCBListState.AddState(StateNavigation.NEXT_STATE, mEEEmploymentDetailState);
 			mEEEmploymentCBListState.AddState(StateNavigation.HISTORY_STATE, mEEEmploymentHistoryListState);
 			mEEEmploymentCBListState.AddState(StateNavigation.EFFECTIVE_STATE, mEEEmploymentEffectiveListState);
+			mEEEmploymentDetailState.AddState(StateNavigation.PREVIOUS_STATE, mEEEmploymentCBListState);
+			mEEEmploymentHistoryListState.AddState(StateNavigation.NEXT_STATE, mEEEmploymentHistoryDetailState);
 			mEEEmploymentHistoryListState.AddState(StateNavigation.PREVIOUS_STATE, mEEEmploymentCBListState);
+			mEEEmploymentHistoryDetailState.AddState(StateNavigation.PREVIOUS_STATE, mEEEmploymentHistoryListState);
+			mEEEmploymentEffectiveListState.AddState(StateNavigation.NEXT_STATE, mEEEmploymentEffectiveDetailState);
 			mEEEmploymentEffectiveListState.AddState(StateNavigation.PREVIOUS_STATE, mEEEmploymentCBListState);
+			mEEEmploymentEffectiveDetailState.AddState(StateNavigation.PREVIOUS_STATE, mEEEmploymentEffectiveListState);
 
 			// Page indexes follow the order of the tab sheets: 0 list, 1 detail, 2 history, 3 effective.
 			mEEEmploymentCBListState.SetPageIndex(0);
 			mEEEmploymentHistoryListState.SetPageIndex(2);
 			mEEEmploymentEffectiveListState.SetPageIndex(3);
+			mEEEmploymentDetailState.SetPageIndex(1);
+			mEEEmploymentHistoryDetailState.SetPageIndex(1);
+			mEEEmploymentEffectiveDetailState.SetPageIndex(1);
 
 			mEEEmploymentCBListState.SetListType(StateType.ST_LTActual);
 			mEEEmploymentHistoryListState.SetListType(StateType.ST_LTHistory);
 			mEEEmploymentEffectiveListState.SetListType(StateType.ST_LTEffective);
+			mEEEmploymentDetailState.SetListType(StateType.ST_LTActual);
+			mEEEmploymentHistoryDetailState.SetListType(StateType.ST_LTHistory);
+			mEEEmploymentEffectiveDetailState.SetListType(StateType.ST_LTEffective);
 
 			mEEEmploymentController.InitCompanyComboBox(FirmaComboBox);
 			mEEEmploymentController.SetState(mEEEmploymentCBListState);
@@ -193,6 +215,7 @@ namespace VEEEmployment
 			this.ListTabSheet = new TabPage();
 			this.VEEEmploymentCBListFrame1 = new VEEEmployment.TVEEEmploymentCBListFrame();
 			this.DetailTabSheet = new TabPage();
+			this.VEEEmploymentDetailFrame1 = new VEEEmployment.TVEEEmploymentDetailFrame();
 			this.HistoryTabSheet = new TabPage();
 			this.HVEEEmploymentListFrame = new VEEEmployment.TVEEEmploymentListFrame();
 			this.EffectiveTabSheet = new TabPage();
@@ -311,7 +334,10 @@ namespace VEEEmployment
 			this.ListTabSheet.Name = "ListTabSheet";
 			this.VEEEmploymentCBListFrame1.Dock = DockStyle.Fill;
 			this.VEEEmploymentCBListFrame1.Name = "VEEEmploymentCBListFrame1";
+			this.DetailTabSheet.Controls.Add(this.VEEEmploymentDetailFrame1);
 			this.DetailTabSheet.Name = "DetailTabSheet";
+			this.VEEEmploymentDetailFrame1.Dock = DockStyle.Fill;
+			this.VEEEmploymentDetailFrame1.Name = "VEEEmploymentDetailFrame1";
 			this.HistoryTabSheet.Controls.Add(this.HVEEEmploymentListFrame);
 			this.HistoryTabSheet.Name = "HistoryTabSheet";
 			this.HVEEEmploymentListFrame.Dock = DockStyle.Fill;
@@ -393,6 +419,12 @@ namespace VEEEmployment
 				mEEEmploymentHistoryListState.Dispose();
 			if (mEEEmploymentEffectiveListState != null)
 				mEEEmploymentEffectiveListState.Dispose();
+			if (mEEEmploymentDetailState != null)
+				mEEEmploymentDetailState.Dispose();
+			if (mEEEmploymentHistoryDetailState != null)
+				mEEEmploymentHistoryDetailState.Dispose();
+			if (mEEEmploymentEffectiveDetailState != null)
+				mEEEmploymentEffectiveDetailState.Dispose();
 			if (tmpController != null)
 				tmpController.Dispose();
 		}

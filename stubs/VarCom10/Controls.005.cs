@@ -31,6 +31,7 @@ namespace VarCom10
 			Button.Width = 24;
 			Button.Dock = DockStyle.Right;
 			Button.TabStop = false;
+			Button.Font = new Font("Tahoma", 7F);
 			Edit.Dock = DockStyle.Fill;
 			Controls.Add(Edit);
 			Controls.Add(Button);
