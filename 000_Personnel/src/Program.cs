@@ -19,6 +19,7 @@ namespace Personnel
         {
             { "VCalculationCase", () => new VCalculationCase.TVCalculationCaseForm() },
             { "VEECalculation", () => new VEECalculation.TVEECalculationForm() },
+            { "VEEEmployment", () => new VEEEmployment.TVEEEmploymentForm() },
         };
 
         [STAThread]
