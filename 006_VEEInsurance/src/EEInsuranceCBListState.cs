@@ -13,7 +13,7 @@ using System.Windows.Forms;
 using VarCom10;
 namespace VEEInsurance
 {
-  public class EEInsuranceCBListState : PCallbackListState<EEInsurance, EEInsuranceCallback, EmptyData>
+  public partial class EEInsuranceCBListState : PCallbackListState<EEInsurance, EEInsuranceCallback, EmptyData>
   {
     internal EEInsuranceController mController;
     private TVEEInsuranceCBListFrame mFrame;
@@ -36,6 +36,41 @@ namespace VEEInsurance
     private string mSIStatusKeyVEditPanelText;
     private SocialInsuranceStatus mSIStatus;
     private ListDisplayOfEmployeeEnumStringList mListDisplayStringListForFilter;
+
+    /// <summary>
+    /// Takes the grid of the frame and fills the filter combos. The duty and multiple-employment
+    /// combos start with an empty entry, which GetFilter reads as no restriction; the status
+    /// starts with the active employees.
+    /// </summary>
+    public EEInsuranceCBListState(TVEEInsuranceCBListFrame frame, EEInsuranceController controller, DataSource<EEInsurance, EmptyData> dataSource) : base(controller)
+    {
+      this.mFrame = frame;
+      this.mController = controller;
+      this.mDataSource = dataSource;
+      this.mGrid = frame.Grid;
+      this.mVHealthFundSearchForm = new TVHealthFundSearchForm();
+      this.mVStateSearchForm = new TVStateSearchForm();
+      this.mAssessmentDutyEnumStringList = new AssessmentDutyEnumStringList();
+      this.mAssessmentDutyEnumStringList.Insert(0, "");
+      this.mMultiplyEmploymentEnumStringList = new MultiplyEmploymentEnumStringList();
+      this.mMultiplyEmploymentEnumStringList.Insert(0, "");
+      this.mSpecialCategoryEnumStringList = new SpecialCategoryEnumFilterStringList();
+      this.mListDisplayStringListForFilter = new ListDisplayOfEmployeeEnumStringList();
+      this.mPrivateHIStringList = new TTntStringList();
+      this.mPrivateHIStringList.Add("");
+      this.mPrivateHIStringList.Add("ja");
+      this.mPrivateHIStringList.Add("nein");
+      this.mFrame.AssessmentDutyVComboBox.VItems = this.mAssessmentDutyEnumStringList;
+      this.mFrame.MultiplyEmploymentVComboBox.VItems = this.mMultiplyEmploymentEnumStringList;
+      this.mFrame.SpecialCategoryVComboBox.VItems = this.mSpecialCategoryEnumStringList;
+      this.mFrame.ListDisplayForFilterVComboBox.VItems = this.mListDisplayStringListForFilter;
+      this.mFrame.PrivateHIVComboBox.Items.AddRange(this.mPrivateHIStringList.Strings.ToArray());
+      this.ClearmOids();
+      this.mOidHealthFundForFilter = "";
+      this.mOidHealthFundKVdRForFilter = "";
+      this.mFrame.TPEmployeeExtendedFilterPanel1.SetCompany(controller.GetCurrentCompany().ObjectID);
+      this.ClearFilterFields();
+    }
 
     /// <summary>
     /// The frame and grid are detached from this state before the lookup forms and string lists are
@@ -714,7 +749,7 @@ namespace VEEInsurance
       this.mFrame.PersNumberVNumberField.Text = "";
       this.mFrame.SurnameVEdit.Text = "";
       this.mFrame.MultiplyEmploymentVComboBox.Text = "";
-      this.mFrame.SpecialCategoryVComboBox.Text = "";
+      this.mFrame.SpecialCategoryVComboBox.SelectedIndex = 0;
       this.mFrame.FixedDateOfWithDrawalVDateField.Text = "";
       this.mFrame.TPEmployeeExtendedFilterPanel1.ClearFilterFields();
       this.mFrame.ListDisplayForFilterVComboBox.SelectedIndex = this.mListDisplayStringListForFilter.GetIndex(PersonnelWrapper.ListDisplayOfEmployeeEnum.ACTUAL_EMPLOYEES);

@@ -8,7 +8,6 @@ using PersonnelWrapper;
 using PersonnelGlobalWrapper;
 using PersonnelGui;
 using PForms;
-using ForwardSoftware.Windows.Forms.SharedImageLists;
 
 namespace VEEInsurance
 {
@@ -22,6 +21,68 @@ namespace VEEInsurance
     {
       mVDate = new VDate();
       mEERootCB = new EmployeeShort();
+    }
+
+    /// <summary>
+    /// Creates every string list and search form that the getters hand out. The ATZ-Flexi flag
+    /// comes from the licence check.
+    /// </summary>
+    public EEInsuranceController(TVEEInsuranceForm form) : this()
+    {
+      mForm = form;
+      mDocument = form;
+      mAtzFlexi = LicenceManager.IsLicensed("ATZ-Flexi");
+      mVEmployeeSearchForm = new TVEmployeeSearchForm();
+      mVHealthFundSearchForm = new TVHealthFundSearchForm();
+      mVStateSearchForm = new TVStateSearchForm();
+      mVOccupationSearchForm = new TVOccupationSearchForm();
+      mVOccupationLongSearchForm = new TVOccupationLongSearchForm();
+      mVOccupationGroupSearchForm = new TVOccupationGroupSearchForm();
+      mVPersonGroupSearchForm = new TVPersonGroupSearchForm();
+      mRecipientSearchForm = new TVRecipientSearchForm();
+      mVAgePartTimeModelSearchForm = new TVAgePartTimeModelSearchForm();
+      mVCompanyFoundationSearchForm = new TVCompanyFoundationSearchForm();
+      mVPostalCodeSearchForm = new TVPostalCodeSearchForm();
+      mVSIStatusSearchForm = new TVSocialInsuranceStatusSearchForm();
+      mSpecialCategoryEnumStringList = new SpecialCategoryEnumStringList();
+      mIntervalKVDREnumStringList = new IntervalKVDREnumStringList();
+      mDuesGroupHIStringList = new DuesGroupHIStringList();
+      mDuesGroupPIStringList = new DuesGroupPIStringList();
+      mDuesGroupUIStringList = new DuesGroupUIStringList();
+      mDuesGroupNIStringList = new DuesGroupNIStringList();
+      mERAllowanceStringListPXI = new ERAllowanceStringListPXI();
+      mERAllowanceStringListVHI = new ERAllowanceStringList();
+      mERAllowanceStringListVNI = new ERAllowanceStringListVNI();
+      mContributionScalePHIEnumStringList = new ContributionScalePHIEnumStringList();
+      mContributionScaleVHIEnumStringList = new ContributionScaleVHIEnumStringList();
+      mContributionScaleVNIEnumStringList = new ContributionScaleVNIEnumStringList();
+      mMultiplyEmploymentEnumStringList = new MultiplyEmploymentEnumStringList();
+      mTypeOfPensionStringList = new TypeOfPensionStringList();
+      mPersonGroupStringList = new PersonGroupStringList();
+      mPositionOfJobStringList = new PositionOfJobStringList();
+      mPositionOfJobFilterStringList = new PositionOfJobFilterStringList();
+      mEducationStringList = new EducationStringList();
+      mEducationFilterStringList = new EducationFilterStringList();
+      mNamePrefixStringList = new NamePrefixStringList(true);
+      mNameAffixStringList = new NameAffixStringList(true);
+      mAssessmentDutyEnumStringList = new AssessmentDutyEnumStringList();
+      mChoiseOfDuesHIEnumStringList = new ChoiseOfDuesHIEnumStringList();
+      mChoiseOfDuesNIEnumStringList = new ChoiseOfDuesNIEnumStringList();
+      mTypeAgePartTimeEnumStringList = new TypeAgePartTimeEnumStringList();
+      mStatusCodeEnumStringList = new StatusCodeEnumStringList();
+      mModeOfCalculationEnumStringList = new ModeOfCalculationEnumStringList();
+      mModeOfPensionEnumStringList = new ModeOfPensionEnumStringList();
+      mRemittanceEnumStringList = new RemittanceEnumStringList();
+      mAnnualLimitPHIEnumStringList = new AnnualLimitPHIEnumStringList();
+      mMultipleIncomeEnumStringList = new MultipleIncomeEnumStringList();
+      mSchoolLeavingStringList = new SchoolLeavingStringList();
+      mProfessionalEducationStringList = new ProfessionalEducationStringList();
+      mManPowerProvisionStringList = new ManPowerProvisionStringList();
+      mTypeOfContractStringList = new TypeOfContractStringList();
+      mSchoolLeavingLongStringList = new SchoolLeavingLongStringList();
+      mProfessionalEducationLongStringList = new ProfessionalEducationLongStringList();
+      mManPowerProvisionLongStringList = new ManPowerProvisionLongStringList();
+      mTypeOfContractLongStringList = new TypeOfContractLongStringList();
     }
 
     public TVHealthFundSearchForm GetHealthFundSearchForm()
@@ -111,7 +172,7 @@ namespace VEEInsurance
       return mERAllowanceStringListPXI;
     }
 
-    public ERAllowanceStringListVHI GetERAllowanceStringListVHI()
+    public ERAllowanceStringList GetERAllowanceStringListVHI()
     {
       return mERAllowanceStringListVHI;
     }
@@ -695,7 +756,7 @@ namespace VEEInsurance
  
     private ERAllowanceStringListPXI mERAllowanceStringListPXI;
 
-    private ERAllowanceStringListVHI mERAllowanceStringListVHI;
+    private ERAllowanceStringList mERAllowanceStringListVHI;
 
     private ERAllowanceStringListVNI mERAllowanceStringListVNI;
 

@@ -25,6 +25,14 @@ namespace VEEInsurance
 
 		private TTntStringList mStringList;
 
+		public EEInsuranceListState(TVEEInsuranceListFrame frame, EEInsuranceController controller, DataSource<EEInsurance, EmptyData> dataSource) : base(controller)
+		{
+			this.mFrame = frame;
+			this.mController = controller;
+			this.mDataSource = dataSource;
+			this.mGrid = frame.Grid;
+		}
+
 		private void DisposeStringList()
 		{
 			IDisposable disposable = this.mStringList as IDisposable;

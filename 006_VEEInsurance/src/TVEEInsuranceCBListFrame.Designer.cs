@@ -9,8 +9,6 @@ using VarCom10;
 using BaseWrapper;
 using PersonnelStringLists;
 using PersonnelGlobalWrapper;
-using FrameworkWrapper;
-using XLSExporter;
 using Burkovsky;
 using Burkovsky.Controls;
 using PersonnelWrapper;

@@ -39,7 +39,7 @@ namespace PersonnelGlobalWrapper
 
 	public class StateFilter { }
 
-	public class State : BusinessObject
+	public partial class State : BusinessObject
 	{
 		public State(Record r) : base(r) { }
 		public State(State other) : base(other) { }

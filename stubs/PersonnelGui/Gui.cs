@@ -10,7 +10,11 @@ using VarCom10;
 
 namespace PersonnelGui
 {
-	public enum StateType { INITIALIZE, ST_LTActual, ST_LTHistory, ST_LTEffective }
+	public enum StateType
+	{
+		INITIALIZE, ST_LTActual, ST_LTHistory, ST_LTEffective,
+		_addcopy = -2, _edit = -1, CURRENT = ST_LTActual, DefaultList = ST_LTActual, _none = ST_LTActual, HISTORY = ST_LTHistory, EFFECTIVE = ST_LTEffective
+	}
 
 	public partial class VPDocumentController : VDocumentController
 	{
@@ -45,7 +49,7 @@ namespace PersonnelGui
 			switch (mListType)
 			{
 				case StateType.ST_LTHistory: GetHistoryBos(); break;
-				case StateType.ST_LTEffective: GetALLEffectiveBos(); break;
+				case StateType.ST_LTEffective: GetEffectiveListBos(); break;
 				default: GetActiveBos(); break;
 			}
 			return mBos;

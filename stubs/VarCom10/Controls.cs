@@ -180,7 +180,7 @@ namespace VarCom10
 	}
 
 	/// <summary>The translator leaves every text as it is.</summary>
-	public class TVTranslator : Panel, ISupportInitialize
+	public class TVTranslator : UserControl, ISupportInitialize
 	{
 		public TVTranslator() { Visible = false; }
 		public string DifferentParent { get; set; }

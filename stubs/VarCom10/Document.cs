@@ -14,6 +14,7 @@ namespace VarCom10
 		public const int NEXT_STATE = 1;
 		public const int HISTORY_STATE = 2;
 		public const int EFFECTIVE_STATE = 3;
+		public const int JOURNAL_STATE = 4;
 	}
 
 	public class EmptyData { }

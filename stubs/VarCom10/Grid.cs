@@ -76,7 +76,7 @@ namespace VarCom10
 
 	/// <summary>The grid of a list state: cells hold the values the state sets and show them through
 	/// the state's formatter; bool cells show a check box.</summary>
-	public partial class VStateGrid : DataGridView
+	public partial class VGrid : DataGridView
 	{
 		private VBaseListState mState;
 		private bool mFilling;
@@ -95,7 +95,7 @@ namespace VarCom10
 		public int VFixedColumns { get; set; }
 		public bool VRowSelection { get; set; }
 
-		public VStateGrid()
+		public VGrid()
 		{
 			AllowUserToAddRows = false;
 			AllowUserToDeleteRows = false;

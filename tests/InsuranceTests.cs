@@ -1,0 +1,254 @@
+// Tests of screen 006 (VEEInsurance, "Mitarbeiter - Sozialversicherung"): the searched list with
+// its grid editing, the history lists, the PV-Angaben and the insurance detail, through the screen
+// as the start opens it. Expected values come from stubs/data/Personnel.xml (part 006's block).
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using BaseWrapper;
+using PersonnelGui;
+using PForms;
+using VarCom10;
+using VEEInsurance;
+using Xunit;
+
+namespace Tests
+{
+	public class InsuranceTests
+	{
+		private static TVEEInsuranceForm Form(Screen screen) { return (TVEEInsuranceForm)screen.Document; }
+
+		private static string[] Column(VStateGrid grid, int col)
+		{
+			return Enumerable.Range(0, grid.RowCount).Select(r => grid.GetCellValueAsString(col, r)).ToArray();
+		}
+
+		private static int[] Pnrs(VStateGrid grid, int col = 1)
+		{
+			return Enumerable.Range(0, grid.RowCount).Select(r => grid.GetCellValueAsInt(col, r)).ToArray();
+		}
+
+		/// <summary>Opens the screen; search forms and dialogs take their first choice.</summary>
+		private static Screen Open()
+		{
+			TVSearchFormBase.Answer = form => DialogResult.OK;
+			TVEffectiveSelectForm.Answer = form => DialogResult.OK;
+			TReferenceOkCancelDialog.Answer = dialog => DialogResult.Cancel;
+			return new Screen("VEEInsurance");
+		}
+
+		/// <summary>Opens the screen and lists the active insurances of the first company.</summary>
+		private static Screen Searched()
+		{
+			Screen screen = Open();
+			screen.Run("ReloadAction");
+			return screen;
+		}
+
+		private static void Select(Screen screen, int pnr)
+		{
+			VStateGrid grid = Form(screen).VEEInsuranceCBListFrame1.Grid;
+			grid.SelectRow(Array.IndexOf(Pnrs(grid), pnr));
+		}
+
+		/// <summary>Types into a cell as the user does: edit, then leave the cell.</summary>
+		private static void Edit(VStateGrid grid, int col, int row, string text)
+		{
+			grid.CurrentCell = grid.Rows[row].Cells[col];
+			grid.BeginEdit(false);
+			grid.EditingControl.Text = text;
+			grid.EndEdit();
+		}
+
+		/// <summary>Opens the detail of the employee's current insurance.</summary>
+		private static TVEEInsuranceDetailFrame Detail(Screen screen, int pnr)
+		{
+			Select(screen, pnr);
+			screen.Run("DetailAction");
+			return Form(screen).VEEInsuranceDetailFrame1;
+		}
+
+		[Fact]
+		public void TheFilterFieldsNarrowTheSearchAndClearResetsThem()
+		{
+			using (Screen screen = Searched())
+			{
+				TVEEInsuranceCBListFrame frame = Form(screen).VEEInsuranceCBListFrame1;
+				Assert.Equal(new[] { 1001, 1002, 1004 }, Pnrs(frame.Grid));
+				Assert.Equal("Müller, Hans", frame.Grid.GetCellValueAsString(2, 0));
+				Assert.Equal("15027365", frame.Grid.GetCellValueAsString(8, 0));
+				Assert.Equal("1111", frame.Grid.GetCellValueAsString(13, 0));
+
+				frame.SurnameVEdit.Text = "Sch";
+				frame.DuesGroupHIVEdit.Text = "6";
+				screen.Run("ReloadAction");
+				Assert.Equal(new[] { 1004 }, Pnrs(frame.Grid));
+
+				frame.ClearFilterFieldsButton.PerformClick();
+				Assert.Equal("", frame.SurnameVEdit.Text + frame.DuesGroupHIVEdit.Text);
+				frame.ListDisplayForFilterVComboBox.SelectedIndex = 2;
+				frame.PersGroupKeyVNumberField.Text = "101";
+				Form(screen).mEEInsuranceCBListState.SearchPersonGroupForFilter(false, 101, "");
+				Assert.Equal("SV-pflichtig Beschäftigte", frame.PersGroupKeyVEditPanel.Text);
+				frame.HealthFundVEditPanel.Text = "6745";
+				frame.HealthFundVEditPanel.PerformButtonClick();
+				Assert.Equal("67450665", frame.HealthFundVEditPanel.Text);
+				screen.Run("ReloadAction");
+				Assert.Equal(new[] { 1003 }, Pnrs(frame.Grid));
+
+				Form(screen).GetDocumentController().SelectCompany(1);
+				Assert.Equal(new[] { 2001, 2002, 2012 }, Pnrs(frame.Grid));
+				frame.MoreFilterVCheckBox.Checked = true;
+				Form(screen).mEEInsuranceCBListState.ManageMoreFilterView();
+				Assert.Equal(294, frame.PageControl1.Height);
+				frame.TPEmployeeExtendedFilterPanel1.CostCenterVComboBox.SelectedIndex = 1;
+				screen.Run("ReloadAction");
+				Assert.Equal(new[] { 2012 }, Pnrs(frame.Grid));
+			}
+		}
+
+		[Fact]
+		public void StopEndsARunningSearchAfterItsFirstPacket()
+		{
+			using (Screen screen = Open())
+			{
+				TVEEInsuranceForm form = Form(screen);
+				form.BeginInvoke((Action)(() => form.StopAction.DoExecute()));
+				screen.Run("ReloadAction");
+				Assert.Equal(new[] { 1001, 1002 }, Pnrs(form.VEEInsuranceCBListFrame1.Grid));
+				Assert.False(form.StopAction.Enabled);
+			}
+		}
+
+		[Fact]
+		public void AGridEditIsSavedAfterTheConfirmationAndTheJournalWarning()
+		{
+			using (Screen screen = Searched())
+			{
+				VStateGrid grid = Form(screen).VEEInsuranceCBListFrame1.Grid;
+				Edit(grid, 10, 1, "65030362M004");
+				Edit(grid, 5, 1, "01.11.2026");
+				screen.Run("SaveAction");
+				Assert.StartsWith("Das Datum 'gültig ab' (01.11.2026) liegt vor dem 'Journalisiert bis' (30.11.2026)", TVMessageDialog.Shown[0]);
+				Assert.Equal("Die Versicherungs-Nr. 65030362M004 ist bereits bei Pers.-Nr. 1001 erfasst. Erfassung / Änderung speichern?", TVMessageDialog.Shown[1]);
+				Assert.Equal(new[] { "01.09.2018", "01.11.2026" }, PersonnelBosEEWrapper.EEInsurance.GetActiveEffectiveInsuranceHistory("E2").Select(i => i.GetValidFrom().ToString()).ToArray());
+
+				Form(screen).VEEInsuranceCBListFrame1.ReverseSelectionButton.PerformClick();
+				Assert.True(Enumerable.Range(0, grid.RowCount).All(r => grid.GetCellValueAsBool(0, r)));
+			}
+		}
+
+		[Fact]
+		public void ANoToTheWarningOrTheConfirmationSavesNothing()
+		{
+			using (Screen screen = Searched())
+			{
+				VStateGrid grid = Form(screen).VEEInsuranceCBListFrame1.Grid;
+				Edit(grid, 5, 1, "01.11.2026");
+				TVMessageDialog.Answer = (text, buttons) => text.StartsWith("Das Datum") ? DialogResult.No : DialogResult.Yes;
+				screen.Run("SaveAction");
+				Edit(grid, 5, 1, "01.12.2026");
+				Edit(grid, 10, 1, "65030362M004");
+				TVMessageDialog.Answer = (text, buttons) => DialogResult.No;
+				screen.Run("SaveAction");
+				Assert.Single(PersonnelBosEEWrapper.EEInsurance.GetAllInsuranceHistory("E2"));
+				Assert.Equal("53170885S013", PersonnelBosEEWrapper.EEInsurance.GetObjectFromObjectId("E2", VDate.MAXDATE, VDate.MAXDATE).GetInsurance().GetInsuranceNo());
+				Assert.True(NetHelpers.FindActionByName(screen.Main, "SaveAction").Enabled);
+			}
+		}
+
+		[Fact]
+		public void StatusStichtagDuesGroupsAndCompanyRuleTheFilter()
+		{
+			using (Screen screen = Open())
+			{
+				TVEEInsuranceCBListFrame frame = Form(screen).VEEInsuranceCBListFrame1;
+				frame.PersNumberVNumberField.Text = "1003";
+				screen.Run("ReloadAction");
+				Assert.Equal(new[] { 1003 }, Pnrs(frame.Grid));
+				Assert.Equal("alle Mitarbeiter", frame.ListDisplayForFilterVComboBox.Text);
+
+				frame.ClearFilterFieldsButton.PerformClick();
+				frame.FixedDateOfWithDrawalVDateField.Text = "01.08.2026";
+				screen.Run("ReloadAction");
+				Assert.Equal(new[] { 1001, 1002, 1003, 1004 }, Pnrs(frame.Grid));
+
+				frame.DuesGroupHIVEdit.Text = "8";
+				Assert.Equal("", frame.DuesGroupHIVEdit.Text);
+				Assert.Equal("Beitragsgruppe KV: zulässig sind 0 bis 6 und 9.", TVMessageDialog.Shown.Last());
+				frame.DuesGroupHIVEdit.Text = "9";
+				Assert.Equal("9", frame.DuesGroupHIVEdit.Text);
+
+				Form(screen).GetDocumentController().SelectCompany(1);
+				Assert.Equal("", frame.DuesGroupHIVEdit.Text);
+				Assert.Equal(new[] { 2001, 2002, 2012 }, Pnrs(frame.Grid));
+			}
+		}
+
+		[Fact]
+		public void KeyCellsAreLookedUpAndUnknownKeysRefused()
+		{
+			using (Screen screen = Searched())
+			{
+				VStateGrid grid = Form(screen).VEEInsuranceCBListFrame1.Grid;
+				Edit(grid, 8, 1, "6745");
+				Assert.Equal("67450665", grid.GetCellValueAsString(8, 1));
+				TVSearchFormBase.Answer = form => DialogResult.Cancel;
+				Edit(grid, 11, 1, "555");
+				Assert.Equal("101", grid.GetCellValueAsString(11, 1));
+				screen.Run("SaveAction");
+				Assert.Equal("HF1", PersonnelBosEEWrapper.EEInsurance.GetObjectFromObjectId("E2", VDate.MAXDATE, VDate.MAXDATE).GetInsurance().GetOidHealthFund());
+			}
+		}
+
+		[Fact]
+		public void TheHistoryListsShowTheEmployeesPeriods()
+		{
+			using (Screen screen = Searched())
+			{
+				TVEEInsuranceForm form = Form(screen);
+				TVEEInsuranceCBListFrame frame = form.VEEInsuranceCBListFrame1;
+				Select(screen, 1001);
+				frame.HistoryAction.DoExecute();
+				Assert.Equal(new[] { "01.04.2015", "01.01.2023" }, Column(form.HVEEInsuranceListFrame.Grid, 4));
+				Assert.Equal(new[] { "67450665", "15027365" }, Column(form.HVEEInsuranceListFrame.Grid, 6));
+				screen.Run("BackAction");
+				frame.EffectiveAction.DoExecute();
+				Assert.Equal(new[] { "01.04.2015", "01.01.2023", "01.01.2023" }, Column(form.EVEEInsuranceListFrame.Grid, 4));
+				screen.Run("BackAction");
+				TVEffectiveSelectForm.Answer = dialog => { dialog.DestinationTimePointVDateField.Text = "20.12.2022"; return DialogResult.OK; };
+				frame.EffectiveAction.DoExecute();
+				Assert.Equal(new[] { "67450665", "67450665" }, Column(form.EVEEInsuranceListFrame.Grid, 6));
+
+				screen.Run("BackAction");
+				form.GetDocumentController().SelectCompany(1);
+				Select(screen, 2012);
+				frame.LinkedHistoryAction.DoExecute();
+				Assert.Equal(new[] { 2011, 2012, 2012 }, Pnrs(form.HVEEInsuranceListFrame.Grid, 0));
+			}
+		}
+
+		[Fact]
+		public void PvDetailsCountTheChildrenOfEachPeriod()
+		{
+			using (Screen screen = Searched())
+			{
+				TVEEInsuranceWithChildrenListFrame frame = Form(screen).VEEInsuranceWithChildrenListFrame;
+				Form(screen).GetDocumentController().SelectCompany(1);
+				Select(screen, 2012);
+				Form(screen).VEEInsuranceCBListFrame1.DevelopmentAction.DoExecute();
+				Assert.Equal(new[] { "01.01.2020", "01.01.2022" }, Column(frame.Grid, 2));
+				Assert.Equal(new[] { "1", "2" }, Column(frame.Grid, 7));
+
+				frame.NoHistoryVCheckBox.Checked = true;
+				frame.mState.InitializeValidDateVDateField();
+				Assert.Equal("01.12.2026", frame.ValidDateVDateField.Text);
+				Assert.Equal(new[] { "1" }, Column(frame.Grid, 7));
+
+				frame.NoHistoryVCheckBox.Checked = false;
+				frame.EffectiveDateVDateField.Text = "01.06.2021";
+				screen.Run("ReloadAction");
+				Assert.Equal(new[] { "01.01.2020" }, Column(frame.Grid, 2));
+			}
+		}
+	}
+}
