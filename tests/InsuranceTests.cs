@@ -250,5 +250,193 @@ namespace Tests
 				Assert.Equal(new[] { "01.01.2020" }, Column(frame.Grid, 2));
 			}
 		}
+
+		private static PersonnelBosEEWrapper.Insurance Stored(string oidEmployee)
+		{
+			return PersonnelBosEEWrapper.EEInsurance.GetObjectFromObjectId(oidEmployee, VDate.MAXDATE, VDate.MAXDATE).GetInsurance();
+		}
+
+		[Fact]
+		public void AnEditedInsuranceIsSavedAndComesBackWithItsAddressInThePersonalData()
+		{
+			using (Screen screen = Searched())
+			{
+				TVEEInsuranceDetailFrame detail = Detail(screen, 1002);
+				Assert.Equal("53170885S013", detail.InsuranceNoVEdit.Text);
+				detail.ProcessNoVEdit.Text = "V-77";
+				detail.StreetEdit.Text = "Neue Straße";
+				detail.TypeOfPensionComboBox.SelectedIndex = 2;
+				screen.Run("SaveAction");
+				Assert.Contains("Sollen die Adressangaben in den Persönlichen Angaben automatisch angepaßt werden?", TVMessageDialog.Shown);
+				Assert.Equal("Neue Straße", PersonnelBosEEWrapper.EEMaster.GetObjectFromObjectId("E2", VDate.MAXDATE, VDate.MAXDATE).GetHistory().GetStreet());
+
+				screen.Run("BackAction");
+				screen.Run("ReloadAction");
+				detail = Detail(screen, 1002);
+				Assert.Equal("V-77", detail.ProcessNoVEdit.Text);
+				Assert.Equal("Neue Straße", detail.StreetEdit.Text);
+				Assert.Equal(2, detail.TypeOfPensionComboBox.SelectedIndex);
+				Assert.Equal("53170885S013", detail.InsuranceNoVEdit.Text);
+			}
+		}
+
+		[Fact]
+		public void TheChecksRefuseBadInputAndAskTheirQuestions()
+		{
+			using (Screen screen = Searched())
+			{
+				TVEEInsuranceDetailFrame detail = Detail(screen, 1001);
+				detail.StartOfPensionPaymentVDateField.Text = "01.01.2027";
+				screen.Run("SaveAction");
+				Assert.StartsWith("Ein Rentenbeginndatum darf nur erfasst", TVMessageDialog.Shown.Last());
+				detail.StartOfPensionPaymentVDateField.Text = "";
+				detail.SchoolLeavingVNumberField.Text = "7";
+				screen.Run("SaveAction");
+				Assert.Equal("Tätigkeitsschlüssel: als Schulabschluss sind nur 1, 2, 3, 4, 9 zulässig", TVMessageDialog.Shown.Last());
+				detail.SchoolLeavingVNumberField.Text = "3";
+				detail.ErAllowanceHIFarmVNumberField.Text = "50";
+				screen.Run("SaveAction");
+				Assert.StartsWith("Ein AG-Zuschuss zur landwirtschaftlichen KV/PV ist nur mit der Beitragsgruppe KV", TVMessageDialog.Shown.Last());
+				detail.ErAllowanceHIFarmVNumberField.Text = "";
+				detail.PersonGroupKeyVNumberField.Text = "119";
+				detail.TypeOfPensionComboBox.SelectedIndex = 4;
+				detail.NoExcemptionOfInsuranceSGBVIVComboBox.SelectedIndex = 2;
+				TVMessageDialog.Answer = (text, buttons) => DialogResult.No;
+				screen.Run("SaveAction");
+				Assert.Equal("PGS 119 ist vor Erreichen der Regelaltersgrenze nur in Ausnahmefällen zulässig. Wollen Sie trotzdem speichern?", TVMessageDialog.Shown.Last());
+				Assert.Equal(101, Stored("E1").GetPersonGroup());
+			}
+			using (Screen screen = Searched())
+			{
+				Form(screen).GetDocumentController().SelectCompany(1);
+				TVEEInsuranceDetailFrame detail = Detail(screen, 2001);
+				detail.AssessmentDutyVComboBox.SelectedIndex = 1;
+				TVMessageDialog.Answer = (text, buttons) => DialogResult.No;
+				screen.Run("SaveAction");
+				Assert.Equal("Die Firma ist nicht umlagepflichtig, soll das Umlage-Kennzeichen gespeichert werden?", TVMessageDialog.Shown.Last());
+				Assert.Same(detail.KVRVAVPVTabSheet, detail.PageControl1.SelectedTab);
+				Assert.Equal(PersonnelBosEEWrapper.AssessmentDutyEnum.AssDutyNone, Stored("E5").GetAssessmentDuty());
+			}
+		}
+
+		[Fact]
+		public void DuesGroupKeyNineIsStoredAsNineAndHistoryDetailsAreReadOnly()
+		{
+			using (Screen screen = Searched())
+			{
+				TVEEInsuranceDetailFrame detail = Detail(screen, 1002);
+				detail.DuesGroupKeyVEdit.Text = "9111";
+				Form(screen).mEEInsuranceDetailState.DuesGroupKeyVEditChanged();
+				Assert.Equal("Firmenzahler freiw. KV", detail.DuesGroupHIComboBox.Text);
+				detail.PTopPanel1.VDateField.Text = "";
+				screen.Run("SaveAction");
+				Assert.Equal("Das Datum 'gültig ab' fehlt.", TVMessageDialog.Shown.Last());
+				detail.PTopPanel1.VDateField.Text = "01.09.2018";
+				screen.Run("SaveAction");
+				Assert.Equal(9, Stored("E2").GetDuesGroupHI());
+
+				screen.Run("BackAction");
+				Form(screen).VEEInsuranceCBListFrame1.HistoryAction.DoExecute();
+				screen.Run("DetailAction");
+				Assert.False(detail.InsuranceNoVEdit.Enabled || detail.HealthFundKeyVEditPanel.Enabled);
+			}
+		}
+
+		[Fact]
+		public void TheLookUpsFillKeyAndDescription()
+		{
+			using (Screen screen = Searched())
+			{
+				TVEEInsuranceDetailFrame detail = Detail(screen, 1002);
+				EEInsuranceDetailState state = Form(screen).mEEInsuranceDetailState;
+				detail.HealthFundKeyVEditPanel.Text = "6745";
+				detail.HealthFundKeyVEditPanel.PerformButtonClick();
+				Assert.Equal("67450665", detail.HealthFundKeyPVVEditPanel.Text);
+				state.SearchPersonGroup(false, 109, "");
+				Assert.Equal("Geringfügig entlohnte Beschäftigte", detail.PersonGroupKeyVEditPanel.Text);
+				detail.SIStatusKeyVEditPanel.Text = "03";
+				detail.SIStatusKeyVEditPanel.PerformButtonClick();
+				Assert.Equal("versicherungsfrei", detail.SIStatusDescriptionVEdit.Text);
+				state.SearchState(false, false, "163");
+				Assert.Equal("türkisch", detail.StateLongDescriptionVEditPanel.Text);
+				state.SearchOccupationLong(false, "431");
+				Assert.Equal("43104 Softwareentwicklung", detail.OidOccupationLongVEdit.Text + " " + detail.OidOccupationLongVEditPanel.Text);
+				detail.OidRecipientVEditPanel.PerformButtonClick();
+				Assert.Equal("Versorgungswerk der Presse", detail.OidRecipientVEditPanel.Text);
+				state.SearchPostalCode(false, "8033");
+				Assert.Equal("80331 München", detail.PostalCodeVEdit.Text + " " + detail.DomicileVEditPanel.Text);
+				screen.Run("SaveAction");
+				PersonnelBosEEWrapper.Insurance stored = Stored("E2");
+				Assert.Equal("HF1 109 SI3 ST3 OL1 RC1", string.Join(" ", stored.GetOidHealthFund(), stored.GetPersonGroup(), stored.GetOidSIStatus(), stored.GetOidNationality(), stored.GetOidOccupationLong(), stored.GetOidRecipient()));
+			}
+		}
+
+		[Fact]
+		public void TheErrorTabListsTheErrorsOfAnInsuranceWithErrors()
+		{
+			using (Screen screen = Searched())
+			{
+				TVEEInsuranceDetailFrame detail = Detail(screen, 1004);
+				Assert.Contains(detail.ErrorTntTabSheet, detail.PageControl1.TabPages.Cast<TabPage>());
+				Assert.Equal(new[] { "1201", "3105" }, Column(detail.VEEInsuranceErrorListFrame1.Grid, 0));
+				Assert.Equal("Der Tätigkeitsschlüssel fehlt.", detail.VEEInsuranceErrorListFrame1.Grid.GetCellValueAsString(2, 1));
+				screen.Run("BackAction");
+				detail = Detail(screen, 1002);
+				Assert.DoesNotContain(detail.ErrorTntTabSheet, detail.PageControl1.TabPages.Cast<TabPage>());
+			}
+		}
+
+		[Fact]
+		public void AnEntryIsFilledFromTheMigrationOrFromAReferenceEmployee()
+		{
+			using (Screen screen = Open())
+			{
+				TVObjectDetails.Send(screen.Document, "VObjectDetails1", "WF1");
+				TVEEInsuranceDetailFrame detail = Form(screen).VEEInsuranceDetailFrame1;
+				Assert.Equal("Neumann, Felix", Form(screen).mEEInsuranceDetailState.GetBo().GetRoot().GetSurname() + ", " + Form(screen).mEEInsuranceDetailState.GetBo().GetRoot().GetFirstname());
+				Form(screen).MigrationAction.DoExecute();
+				Assert.Equal("24240190N010 67450665 101", detail.InsuranceNoVEdit.Text + " " + detail.HealthFundKeyVEditPanel.Text + " " + detail.PersonGroupKeyVNumberField.Text);
+				detail.PTopPanel1.VDateField.Text = "01.01.2027";
+				screen.Run("SaveAction");
+				Assert.Equal("24240190N010", Stored("E63").GetInsuranceNo());
+			}
+			using (Screen screen = Open())
+			{
+				TVObjectDetails.Send(screen.Document, "VObjectDetails1", "WF1");
+				TVEEInsuranceDetailFrame detail = Form(screen).VEEInsuranceDetailFrame1;
+				TReferenceOkCancelDialog.Answer = dialog => { dialog.PersonnelNumberVNumberField.Text = "1002"; return DialogResult.OK; };
+				Assert.True(Form(screen).ReferenceAction.Enabled);
+				Form(screen).ReferenceAction.DoExecute();
+				Assert.Equal("15027365 71402 ", detail.HealthFundKeyVEditPanel.Text + " " + detail.OidOccupationLongVEdit.Text + " " + detail.InsuranceNoVEdit.Text);
+				Assert.Equal("Stuttgart", detail.DomicileVEditPanel.Text);
+			}
+		}
+
+		[Fact]
+		public void MessagesOpenTheEmployeesInsuranceOrANewOne()
+		{
+			using (Screen screen = Open())
+			{
+				TVEEInsuranceForm form = Form(screen);
+				TVObjectDetails.Send(form, "VObjectDetails2", "1002");
+				Assert.Same(form.mEEInsuranceDetailState, form.GetDocumentController().GetCurrentState());
+				Assert.Equal("1002", form.VEEInsuranceDetailFrame1.PTopPanel1.GetKey());
+				screen.Run("BackAction");
+				TVObjectDetails.Send(form, "VObjectDetails2", "1013");
+				Assert.Same(form.mEEInsuranceCBListState, form.GetDocumentController().GetCurrentState());
+
+				TVObjectDetails.Send(form, "VObjectDetails1", "WF2");
+				Assert.Equal("1001 15027365", form.VEEInsuranceDetailFrame1.PTopPanel1.GetKey() + " " + form.VEEInsuranceDetailFrame1.HealthFundKeyVEditPanel.Text);
+				Assert.False(form.mEEInsuranceDetailState.GetBo().IsNew());
+			}
+			using (Screen screen = Open())
+			{
+				TVEEInsuranceForm form = Form(screen);
+				TVObjectDetails.Send(form, "VObjectDetails1", "WF3");
+				Assert.Equal("1014 15027365", form.VEEInsuranceDetailFrame1.PTopPanel1.GetKey() + " " + form.VEEInsuranceDetailFrame1.HealthFundKeyVEditPanel.Text);
+				Assert.True(form.mEEInsuranceDetailState.GetBo().IsNew());
+				Assert.False(NetHelpers.FindActionByName(screen.Main, "BackAction").Enabled);
+			}
+		}
 	}
 }

@@ -27,7 +27,14 @@ namespace Personnel
             Application.EnableVisualStyles();
             DataStore.Load(DataStore.DefaultPath());
             TVMainForm main = new TVMainForm();
-            main.Shown += (sender, e) => OpenScreen(main, args.Length > 0 ? args[0] : "");
+            main.Shown += (sender, e) =>
+            {
+                TVDocument document = OpenScreen(main, args.Length > 0 ? args[0] : "");
+                // A message to one of the screen's object-detail components (its name, then a
+                // personnel number or a workflow's object id), as a sending screen passes it.
+                if (document != null && args.Length > 2)
+                    TVObjectDetails.Send(document, args[1], args[2]);
+            };
             Application.Run(main);
             return 0;
         }

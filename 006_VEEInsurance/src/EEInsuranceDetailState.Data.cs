@@ -223,6 +223,19 @@ namespace VEEInsurance
 		/// </summary>
 		void FillOccupation()
 		{
+			mOidOccupationLong = mInsurance.GetOidOccupationLong();
+			if (mOidOccupationLong.Length > 0)
+			{
+				try
+				{
+					mOccupationLong.Assign(OccupationLong.GetObjectFromObjectId(mOidOccupationLong, mBo.GetEffectiveFrom(), mBo.GetValidFrom()));
+				}
+				catch (VException e)
+				{
+					mDocumentController.ShowException(e);
+					mOidOccupationLong = "";
+				}
+			}
 			mFrame.OidOccupationLongVEdit.Text = mOidOccupationLong.Length > 0 ? mOccupationLong.GetOccupationKey() : "";
 			mFrame.OidOccupationLongVEditPanel.Text = mOidOccupationLong.Length > 0 ? mOccupationLong.GetDescription() : "";
 			mFrame.SchoolLeavingVNumberField.SetInt(mInsurance.GetSchoolLeaving());

@@ -442,6 +442,7 @@ namespace PersonnelBosEEWrapper
 			if (stored != null && stored.Fields.Keys.Union(R.Fields.Keys).All(k => stored.S(k) == R.S(k)) && !mChangeOfAdressInMaster) return;
 			VDate today = VDate.Today();
 			VDate validFrom = GetValidFrom();
+			if (validFrom.IsEmpty()) throw new VException("EEInsurance", "Das Datum 'gültig ab' fehlt.", 0);
 			bool moved = stored != null && stored.D("ValidFrom") != validFrom;
 			if (moved)
 			{

@@ -183,6 +183,9 @@ namespace PersonnelGui
 		public void EffectiveList() { PListNavigation.OpenEffective(this); }
 
 		public override bool IsStateEnabled(int navigation) { return PListNavigation.IsStateEnabled(this, navigation) && base.IsStateEnabled(navigation); }
+
+		/// <summary>Moves on only where the list allows it (the detail needs a selected row).</summary>
+		public override void NextState(int navigation) { if (IsStateEnabled(navigation)) base.NextState(navigation); }
 	}
 
 	/// <summary>A detail state of a document that workflows can open.</summary>

@@ -30,6 +30,8 @@ namespace VarCom10
 			mButton.Dock = DockStyle.Right;
 			mButton.Width = 22;
 			mButton.TabStop = false;
+			mButton.Padding = Padding.Empty;
+			mButton.Font = new Font(FontFamily.GenericSansSerif, 6.5F);
 			mEdit.Dock = DockStyle.Fill;
 			Controls.Add(mEdit);
 			Controls.Add(mButton);
