@@ -168,6 +168,10 @@ namespace Tests
 				Assert.Equal("alle Mitarbeiter", frame.ListDisplayForFilterVComboBox.Text);
 
 				frame.ClearFilterFieldsButton.PerformClick();
+				Form(screen).mEEInsuranceCBListState.SearchSIStatus(false, "02");
+				screen.Run("ReloadAction");
+				Assert.Equal(new[] { 1004 }, Pnrs(frame.Grid));
+				frame.SIStatusKeyVEditPanel.Text = "";
 				frame.FixedDateOfWithDrawalVDateField.Text = "01.08.2026";
 				screen.Run("ReloadAction");
 				Assert.Equal(new[] { 1001, 1002, 1003, 1004 }, Pnrs(frame.Grid));

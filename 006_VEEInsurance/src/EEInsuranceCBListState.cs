@@ -505,7 +505,7 @@ namespace VEEInsurance
       }
       else
         filter.SetListDisplayOfEmployeeEnum((ListDisplayOfEmployeeEnum) this.mListDisplayStringListForFilter.GetEnum(this.mFrame.ListDisplayForFilterVComboBox.SelectedIndex));
-      if (this.mSIStatus != null)
+      if (this.mSIStatus != null && this.mFrame.SIStatusKeyVEditPanel.Text.Length > 0)
         filter.SetOidSocialInsuranceStatus(this.mSIStatus.GetObjectID());
       else
         filter.SetOidSocialInsuranceStatus("");

@@ -1,5 +1,6 @@
 // Stand-in for the VarCom10 framework library: the silent abort of a step, the object-detail
-// component through which screens send each other objects, and the licence check.
+// component through which screens send each other objects, the object a document shows, the
+// message dialog with a WinForms default button, and the licence check.
 using System;
 using System.Windows.Forms;
 using BaseWrapper;
