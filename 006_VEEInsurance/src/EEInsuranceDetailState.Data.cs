@@ -223,19 +223,10 @@ namespace VEEInsurance
 		/// </summary>
 		void FillOccupation()
 		{
-			mOidOccupationLong = mInsurance.GetOidOccupationLong();
-			if (mOidOccupationLong.Length > 0)
-			{
-				try
-				{
-					mOccupationLong.Assign(OccupationLong.GetObjectFromObjectId(mOidOccupationLong, mBo.GetEffectiveFrom(), mBo.GetValidFrom()));
-				}
-				catch (VException e)
-				{
-					mDocumentController.ShowException(e);
-					mOidOccupationLong = "";
-				}
-			}
+			OccupationLong occupationLong = Load(mInsurance.GetOidOccupationLong(), OccupationLong.GetObjectFromObjectId);
+			mOidOccupationLong = occupationLong == null ? "" : occupationLong.GetObjectID();
+			if (occupationLong != null)
+				mOccupationLong.Assign(occupationLong);
 			mFrame.OidOccupationLongVEdit.Text = mOidOccupationLong.Length > 0 ? mOccupationLong.GetOccupationKey() : "";
 			mFrame.OidOccupationLongVEditPanel.Text = mOidOccupationLong.Length > 0 ? mOccupationLong.GetDescription() : "";
 			mFrame.SchoolLeavingVNumberField.SetInt(mInsurance.GetSchoolLeaving());
@@ -340,18 +331,8 @@ namespace VEEInsurance
 		{
 			mFrame.UseAgePartTimeVCheckBox.Checked = mInsurance.GetUseAgePartTime();
 			mOidAgePartTimeModel = mInsurance.GetOidAgePartTimeModel();
-			mFrame.AgePartTimeModelSearchVEditPanel.Text = "";
-			if (mOidAgePartTimeModel.Length > 0)
-			{
-				try
-				{
-					mFrame.AgePartTimeModelSearchVEditPanel.Text = AgePartTimeModel.GetObjectFromObjectId(mOidAgePartTimeModel, mBo.GetEffectiveFrom(), mBo.GetValidFrom()).GetName();
-				}
-				catch (VException e)
-				{
-					mDocumentController.ShowException(e);
-				}
-			}
+			AgePartTimeModel model = Load(mOidAgePartTimeModel, AgePartTimeModel.GetObjectFromObjectId);
+			mFrame.AgePartTimeModelSearchVEditPanel.Text = model == null ? "" : model.GetName();
 			mFrame.CustomerNoPTAVEdit.Text = mInsurance.GetCustomerNoPTA();
 			mFrame.BeginAgePartTimeVDateField.SetDate(mInsurance.GetBeginAgePartTime());
 			mFrame.EndAgePartTimeVDateField.SetDate(mInsurance.GetEndAgePartTime());
@@ -578,19 +559,28 @@ namespace VEEInsurance
 			SetRequiredFields();
 		}
 
-		HealthFund LoadFund(string oid)
+		/// <summary>
+		/// The object of the oid as of the shown insurance's dates; null for no oid or, after the
+		/// error is shown, for one that cannot be loaded.
+		/// </summary>
+		T Load<T>(string oid, Func<string, BaseWrapper.VDate, BaseWrapper.VDate, T> getObjectFromObjectId) where T : class
 		{
 			if (oid.Length == 0)
 				return null;
 			try
 			{
-				return HealthFund.GetObjectFromObjectId(oid, mBo.GetEffectiveFrom(), mBo.GetValidFrom());
+				return getObjectFromObjectId(oid, mBo.GetEffectiveFrom(), mBo.GetValidFrom());
 			}
 			catch (VException e)
 			{
 				mDocumentController.ShowException(e);
 				return null;
 			}
+		}
+
+		HealthFund LoadFund(string oid)
+		{
+			return Load(oid, HealthFund.GetObjectFromObjectId);
 		}
 
 		string FundKey(string oid)
@@ -601,17 +591,7 @@ namespace VEEInsurance
 
 		State LoadState(string oid)
 		{
-			if (oid.Length == 0)
-				return null;
-			try
-			{
-				return State.GetObjectFromObjectId(oid, mBo.GetEffectiveFrom(), mBo.GetValidFrom());
-			}
-			catch (VException e)
-			{
-				mDocumentController.ShowException(e);
-				return null;
-			}
+			return Load(oid, State.GetObjectFromObjectId);
 		}
 
 		/// <summary>
