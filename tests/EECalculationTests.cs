@@ -41,13 +41,13 @@ namespace Tests
 			{
 				var frame = Form(screen).VEECalculationListFrame1;
 				screen.Run("ReloadAction");
-				Assert.Equal(new[] { "1.001", "1.002", "1.003", "1.004", "1.051" }, Column(frame.Grid, 1));
+				Assert.Equal(new[] { "1.001", "1.002", "1.003", "1.004", "1.051", "1.063", "1.064" }, Column(frame.Grid, 1));
 				Assert.Equal("Schneider, Klaus", frame.Grid.GetCellValueAsString(3, 3));
-				Assert.Equal(new[] { false, true, false, false, false }, Ticks(frame.Grid, 6));
-				Assert.Equal(new[] { "01.11.2026", "01.12.2026", "01.08.2026", "01.12.2026", "01.12.2026" }, Column(frame.Grid, 5));
+				Assert.Equal(new[] { false, true, false, false, false, false, false }, Ticks(frame.Grid, 6));
+				Assert.Equal(new[] { "01.11.2026", "01.12.2026", "01.08.2026", "01.12.2026", "01.12.2026", "", "" }, Column(frame.Grid, 5));
 				Assert.Equal("abgerechnet mit Meldung", frame.Grid.GetCellValueAsString(8, 3));
 				Assert.Equal("2002", frame.Grid.GetCellValueAsString(9, 3));
-				Assert.Equal(new[] { false, false, false, false, false }, Ticks(frame.Grid));
+				Assert.Equal(new[] { false, false, false, false, false, false, false }, Ticks(frame.Grid));
 
 				frame.StateOfValuationVComboBox.SelectedIndex = 2;
 				screen.Run("ReloadAction");
@@ -113,7 +113,7 @@ namespace Tests
 
 				frame.InValuationVComboBox.SelectedIndex = 2;
 				screen.Run("ReloadAction");
-				Assert.Equal(new[] { "1.001", "1.002", "1.003", "1.004", "1.051" }, Column(frame.Grid, 1));
+				Assert.Equal(new[] { "1.001", "1.002", "1.003", "1.004", "1.051", "1.063", "1.064" }, Column(frame.Grid, 1));
 			}
 		}
 
@@ -238,8 +238,8 @@ namespace Tests
 				Assert.Equal("30.11.2026 17:00:00", frame.Grid.GetCellValueAsString(7, 0));
 
 				form.ResetInCalculationToolButton.PerformClick();
-				Assert.Equal(new[] { false, false, false, false, false }, Ticks(frame.Grid, 6));
-				Assert.Equal(new[] { "erfolgreich abgerechnet", "erfolgreich abgerechnet", "erfolgreich abgerechnet", "abgerechnet mit Meldung", "erfolgreich abgerechnet" }, Column(frame.Grid, 8));
+				Assert.Equal(new[] { false, false, false, false, false, false, false }, Ticks(frame.Grid, 6));
+				Assert.Equal(new[] { "erfolgreich abgerechnet", "erfolgreich abgerechnet", "erfolgreich abgerechnet", "abgerechnet mit Meldung", "erfolgreich abgerechnet", "", "" }, Column(frame.Grid, 8));
 				frame.StateOfValuationVComboBox.SelectedIndex = 1;
 				screen.Run("ReloadAction");
 				Assert.Equal(new[] { "1.001", "1.002", "1.003", "1.051" }, Column(frame.Grid, 1));
@@ -268,7 +268,7 @@ namespace Tests
 				frame.SurnameVEdit.Text = "Mü";
 				form.GetDocumentController().SelectCompany(1);
 				Assert.Equal("", frame.SurnameVEdit.Text);
-				Assert.Equal(new[] { "2.001", "2.002" }, Column(frame.Grid, 1));
+				Assert.Equal(new[] { "2.001", "2.002", "2.011", "2.012" }, Column(frame.Grid, 1));
 				Assert.Equal(new[] { "", "3000 Vertrieb", "Lager" }, frame.TPEmployeeExtendedFilterPanel1.CostCenterVComboBox.Items.Cast<string>().ToArray());
 			}
 		}

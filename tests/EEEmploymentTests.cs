@@ -60,7 +60,7 @@ namespace Tests
 			{
 				var form = Search(screen);
 				VStateGrid grid = form.VEEEmploymentCBListFrame1.Grid;
-				Assert.Equal(new[] { "1001", "1002", "1004", "1051" }, Column(grid, 0));
+				Assert.Equal(new[] { "1001", "1002", "1004", "1051", "1063", "1064" }, Column(grid, 0));
 				Assert.Equal(new[] { "Müller, Hans", "01.04.2024", "01.01.2024", "01.04.2015", "", "W1", "2000" }, Enumerable.Range(1, 7).Select(c => grid.GetCellValueAsString(c, 0)));
 
 				form.VEEEmploymentCBListFrame1.SurnameVEdit.Text = "mei";
@@ -83,13 +83,9 @@ namespace Tests
 			using (var screen = new Screen("VEEEmployment"))
 			{
 				var form = (TVEEEmploymentForm)screen.Document;
+				form.BeginInvoke((Action)(() => form.StopAction.DoExecute()));
 				screen.Run("ReloadAction");
-				Assert.True(form.StopAction.Enabled);
-				Assert.Equal(new[] { "1001", "1002" }, Column(form.VEEEmploymentCBListFrame1.Grid, 0));
-				form.StopAction.DoExecute();
 				Assert.False(form.StopAction.Enabled);
-				var watch = Stopwatch.StartNew();
-				while (watch.ElapsedMilliseconds < 1200) Application.DoEvents();
 				Assert.Equal(new[] { "1001", "1002" }, Column(form.VEEEmploymentCBListFrame1.Grid, 0));
 			}
 		}

@@ -20,6 +20,7 @@ namespace Personnel
             { "VCalculationCase", () => new VCalculationCase.TVCalculationCaseForm() },
             { "VEECalculation", () => new VEECalculation.TVEECalculationForm() },
             { "VEEEmployment", () => new VEEEmployment.TVEEEmploymentForm() },
+            { "VEEInsurance", () => new VEEInsurance.TVEEInsuranceForm() },
         };
 
         [STAThread]
@@ -28,9 +29,27 @@ namespace Personnel
             Application.EnableVisualStyles();
             DataStore.Load(DataStore.DefaultPath());
             TVMainForm main = new TVMainForm();
-            main.Shown += (sender, e) => Array.ForEach(args.Length > 0 ? args : new[] { "" }, name => OpenScreen(main, name));
+            main.Shown += (sender, e) => OpenScreens(main, args);
             Application.Run(main);
             return 0;
+        }
+
+        /// <summary>
+        /// Opens the screens named in the arguments. After a screen's name, the name of one of its
+        /// object-detail components and a personnel number or a workflow's object id hand it the
+        /// message that a sending screen passes.
+        /// </summary>
+        public static void OpenScreens(TVMainForm main, string[] args)
+        {
+            TVDocument document = null;
+            for (int i = 0; i < Math.Max(args.Length, 1); i++)
+            {
+                string name = args.Length > 0 ? args[i] : "";
+                if (document != null && !Screens.ContainsKey(name) && name.StartsWith("VObjectDetails") && i + 1 < args.Length)
+                    TVObjectDetails.Send(document, name, args[++i]);
+                else
+                    document = OpenScreen(main, name);
+            }
         }
 
         /// <summary>

@@ -162,29 +162,4 @@ namespace PForms
 			return DialogResult;
 		}
 	}
-
-	/// <summary>Asks for the personnel number of the employee whose data serve as reference.</summary>
-	public class TReferenceOkCancelDialog : TOkCancelDialog
-	{
-		private readonly VDocumentController mController;
-		public readonly TVNumberField ReferencePnrVNumberField = new TVNumberField();
-
-		public TReferenceOkCancelDialog(VDocumentController controller)
-		{
-			mController = controller;
-			Text = "Vorbelegung aus Referenz-Pers.-Nr.";
-			var label = new Label { Text = "Referenz-Pers.-Nr.", Location = new Point(12, 22), AutoSize = true };
-			ReferencePnrVNumberField.SetBounds(160, 18, 80, 21);
-			Content.Controls.Add(label);
-			Content.Controls.Add(ReferencePnrVNumberField);
-		}
-
-		/// <summary>The employee of the current company with that number, or "".</summary>
-		public string GetOidEmployee()
-		{
-			int pnr = ReferencePnrVNumberField.GetInt();
-			Record r = DataStore.All("Employee").FirstOrDefault(e => e.S("OidPCompany") == mController.GetCurrentCompany().ObjectID && e.I("Pnr") == pnr);
-			return r == null ? "" : r.Oid;
-		}
-	}
 }

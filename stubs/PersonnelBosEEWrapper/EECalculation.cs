@@ -195,7 +195,7 @@ namespace PersonnelBosEEWrapper
 			if (!mJournalizedUntil.IsEmpty() && !mJournalizedUntil.Equals(ee.GetJournalizedUntil())) return false;
 			Record state = EmployeeAfterCalculate.StateOf(employee.Oid);
 			if (mInValuation != null && state.B("InValuation") != mInValuation.Value) return false;
-			if (mStateOfValuation != null && state.B("StateOfValuation") != mStateOfValuation.Value) return false;
+			if (mStateOfValuation != null && (state.S("StateOfValuation").Length == 0 || state.B("StateOfValuation") != mStateOfValuation.Value)) return false;
 			if (mExtendedFilter != null && !mExtendedFilter.Matches(employee.Oid)) return false;
 			return ee.Shows(mListDisplay);
 		}

@@ -25,7 +25,7 @@ namespace PersonnelCompassignmentWrapper
 	}
 
 	/// <summary>What a company uses: each "use" switch makes its employment field required.</summary>
-	public class CompanySettings : BusinessObject
+	public partial class CompanySettings : BusinessObject
 	{
 		public CompanySettings(Record r) : base(r) { }
 		public CompanySettings(CompanySettings other) : base(other) { }

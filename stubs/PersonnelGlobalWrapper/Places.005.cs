@@ -6,19 +6,6 @@ using BaseWrapper;
 
 namespace PersonnelGlobalWrapper
 {
-	public partial class State
-	{
-		public State GetRoot() { return this; }
-		public string GetState() { return R.S("State"); }
-
-		public static State GetObjectFromObjectId(string oid, VDate effectiveFrom, VDate validFrom)
-		{
-			Record r = DataStore.Find("State", oid);
-			if (r == null) throw new VException("State", "no State for Oid " + oid, 0);
-			return new State(r.Clone());
-		}
-	}
-
 	public class PostalCode : BusinessObject
 	{
 		public PostalCode(Record r) : base(r) { }

@@ -94,46 +94,22 @@ namespace PersonnelWrapper
 		public static List<PersonInCharge> GetPersonsInCharge(string oidPCompany) { return Lookup.OfCompany("PersonInCharge", oidPCompany).Select(r => new PersonInCharge(r)).ToList(); }
 	}
 
-	public partial class OccupationGroup : BusinessObject
+	public partial class OccupationGroup
 	{
-		public OccupationGroup(Record r) : base(r) { }
 		public OccupationGroup(OccupationGroup other) : base(other) { }
 		public string GetKey() { return R.S("Key"); }
-		public string GetDescription() { return R.S("Description"); }
-
-		public static OccupationGroup GetObjectFromObjectId(string oid, VDate effectiveFrom, VDate validFrom) { return new OccupationGroup(Lookup.Find("OccupationGroup", oid)); }
-		public static List<OccupationGroup> GetOccupationGroups() { return Lookup.OfCompany("OccupationGroup", null).Select(r => new OccupationGroup(r)).ToList(); }
 	}
 
-	public partial class Occupation : BusinessObject
+	public partial class Occupation
 	{
-		public Occupation(Record r) : base(r) { }
 		public Occupation(Occupation other) : base(other) { }
 		public string GetKey() { return R.S("Key"); }
-		public string GetDescription() { return R.S("Description"); }
 		public string GetOidOccupationGroup() { return R.S("OidOccupationGroup"); }
-
-		public static Occupation GetObjectFromObjectId(string oid, VDate effectiveFrom, VDate validFrom) { return new Occupation(Lookup.Find("Occupation", oid)); }
 
 		/// <summary>The occupations of the group, or all for an empty group.</summary>
 		public static List<Occupation> GetOccupations(string oidOccupationGroup)
 		{
 			return Lookup.OfCompany("Occupation", null).Where(r => string.IsNullOrEmpty(oidOccupationGroup) || r.S("OidOccupationGroup") == oidOccupationGroup).Select(r => new Occupation(r)).ToList();
 		}
-	}
-
-	/// <summary>The system's options, stored as the SystemOptions record.</summary>
-	public class SystemOptions : BusinessObject
-	{
-		private SystemOptions(Record r) : base(r) { }
-
-		public static SystemOptions GetSystemOptions()
-		{
-			Record r = DataStore.All("SystemOptions").FirstOrDefault();
-			if (r == null) throw new VException("SystemOptions", "no SystemOptions stored", 0);
-			return new SystemOptions(r.Clone());
-		}
-
-		public int GetMaxHitsForCallback() { return R.I("MaxHitsForCallback"); }
 	}
 }

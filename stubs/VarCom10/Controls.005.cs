@@ -61,6 +61,9 @@ namespace VarCom10
 
 		public bool IsChanged() { return Text != mEntryText; }
 
+		/// <summary>Clicks the look-up button.</summary>
+		public void PerformButtonClick() { if (Enabled && OnButtonClick != null) OnButtonClick(this); }
+
 		protected override void OnEnter(EventArgs e)
 		{
 			mEntryText = Text;

@@ -14,7 +14,7 @@ namespace VarCom10
 		public bool IsInputRequired() { return mInputRequired; }
 	}
 
-	public partial class VStateGrid
+	public partial class VGrid
 	{
 		public static readonly Color RequiredCellColor = Color.FromArgb(255, 236, 160);
 

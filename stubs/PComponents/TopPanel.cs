@@ -1,9 +1,11 @@
 // Stand-in for the PComponents library: the top panel of the personnel frames, showing the employee
-// (personnel number and name) and the date the shown values stand at.
+// (personnel number and name) and the date the shown values stand at, with a date field that the
+// detail frames read their valid-from date from.
 using System.Drawing;
 using System.Windows.Forms;
 using BaseWrapper;
 using PersonnelBosEEWrapper;
+using VarCom10;
 
 namespace PComponents
 {
@@ -13,16 +15,20 @@ namespace PComponents
 	{
 		public readonly Label EmployeeLabel = new Label();
 		public readonly Label VDateValueLabel = new Label();
-		private VDate mVDate = new VDate();
+		private readonly Label mDateLabel = new Label { Text = "gültig ab", AutoSize = true };
+		/// <summary>The date the shown values are valid from.</summary>
+		public readonly TVDateField VDateField = new TVDateField { Width = 80 };
+		private string mKey = "";
 
 		public TPTopPanel()
 		{
 			Height = 30;
 			EmployeeLabel.SetBounds(8, 6, 420, 18);
 			VDateValueLabel.SetBounds(440, 6, 200, 18);
+			mDateLabel.Location = new Point(650, 6);
+			VDateField.Location = new Point(710, 3);
 			EmployeeLabel.Font = new Font(Font, FontStyle.Bold);
-			Controls.Add(EmployeeLabel);
-			Controls.Add(VDateValueLabel);
+			Controls.AddRange(new Control[] { EmployeeLabel, VDateValueLabel, mDateLabel, VDateField });
 		}
 
 		public string KeyLabel { get; set; }
@@ -34,15 +40,19 @@ namespace PComponents
 
 		public void SetEmployeeDetails(EmployeeShort employee)
 		{
+			mKey = employee == null || employee.GetPersonnelNumber() == 0 ? "" : employee.GetPersonnelNumber().ToString();
 			EmployeeLabel.Text = employee == null ? "" : (KeyLabel ?? "Pers.-Nr.") + " " + employee.GetPersonnelNumber() + "   " + employee.GetSurname() + ", " + employee.GetFirstname();
 		}
 
+		public string GetKey() { return mKey; }
+
 		public void SetVDate(VDate date)
 		{
-			mVDate = new VDate(date);
-			VDateValueLabel.Text = mVDate.IsEmpty() ? "" : (VDateLabel ?? "Stand") + ": " + mVDate;
+			VDate d = new VDate(date);
+			VDateField.SetDate(d);
+			VDateValueLabel.Text = d.IsEmpty() ? "" : (VDateLabel ?? "Stand") + ": " + d;
 		}
 
-		public void GetVDate(ref VDate date) { date = new VDate(mVDate); }
+		public void GetVDate(ref VDate date) { date = VDateField.GetVDate(); }
 	}
 }
