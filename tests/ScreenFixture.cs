@@ -35,8 +35,8 @@ namespace Tests
 
 		public void Dispose()
 		{
-			TVMessageDialog.Answer = null;
 			Main.Close();
+			TVMessageDialog.Answer = null;
 			Main.Dispose();
 		}
 	}

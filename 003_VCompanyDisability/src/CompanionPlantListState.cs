@@ -26,6 +26,14 @@ namespace VCompanyDisability
 
         public static string STATE_ID = "CompanionPlantListState";
 
+        public CompanionPlantListState(TVCompanionPlantListFrame frame, CompanyDisabilityController controller, CompanionPlantListState dataSource) : base(controller)
+        {
+            mFrame = frame;
+            mController = controller;
+            mGrid = frame.Grid;
+            mDataSource = dataSource;
+        }
+
         private void DetachState()
         {
             mFrame.SetState(null);
@@ -80,6 +88,50 @@ namespace VCompanyDisability
         }
 
         public override string GetId() { return STATE_ID; }
+
+        /// <summary>
+        /// Shows the selected companion plant in its row: serial number, the plant's number, name,
+        /// employer number and legal form, and the business start and end.
+        /// </summary>
+        public override void FillData()
+        {
+            mGrid.EditorMode = false;
+            if (!IsValid())
+                return;
+
+            using (Guard vGuard = new Guard(mDocumentController))
+            {
+                PersonnelCompassignmentWrapper.CompanionPlant vCompanionPlant = GetSelected();
+                PersonnelCompassignmentWrapper.Plant vPlant = vCompanionPlant.GetPlant();
+                mGrid.SetCellValue(0, mPos, vCompanionPlant.GetSerialNumber());
+                mGrid.SetCellValue(1, mPos, vPlant.GetPlantNumber());
+                mGrid.SetCellValue(2, mPos, vPlant.GetDescription());
+                mGrid.SetCellValue(3, mPos, vPlant.GetEmployerNumber());
+                mGrid.SetCellValue(4, mPos, mController.GetLegalFormEnumStringList().GetString(vPlant.GetLegalForm()));
+                mGrid.SetCellValue(5, mPos, vCompanionPlant.GetStartBusiness());
+                mGrid.SetCellValue(6, mPos, vCompanionPlant.GetEndBusiness());
+            }
+        }
+
+        /// <summary>
+        /// Column 1 looks the plant up by the number typed, or shows the search when asked to; the
+        /// chosen plant fills the row.
+        /// </summary>
+        public override void GridDetailInvoked(int col, int row, ref string s, bool mustShow)
+        {
+            if (col != 1 || !GridIsCellEditable(col, row))
+                return;
+
+            PForms.TVPlantSearchForm vForm = mController.GetPlantSearchForm();
+            if (vForm.Search(s, mustShow) != System.Windows.Forms.DialogResult.OK)
+                return;
+
+            mBos[row].SetOidPlant(vForm.GetSelected().GetObjectID());
+            mBos[row].SetOidPCompany(vForm.GetSelected().GetOidPCompany());
+            s = vForm.GetSelected().GetPlantNumber();
+            FillRow(row);
+            EnableSave();
+        }
 
         /// <summary>
         /// Columns 2 to 4 are display-only and are filled from the chosen plant. Invalid rows can

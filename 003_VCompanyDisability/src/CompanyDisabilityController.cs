@@ -22,6 +22,26 @@ namespace VCompanyDisability
         private TVPostalCodeSearchForm mVPostalCodeSearchForm;
         public TVCompanyFoundationSearchForm GetCompanyFoundationSearchForm() { return mVCompanyFoundationSearchForm; }
         private readonly VDate mVDate;
+
+        /// <summary>
+        /// Creates the working date, the lookup string lists and the search dialogs of the document.
+        /// </summary>
+        public CompanyDisabilityController(TVCompanyDisabilityForm form) : base(form)
+        {
+            mForm = form;
+            mVDate = new VDate();
+            mIntegrationOfficeEnumStringList = new IntegrationOfficeEnumStringList();
+            mTypeOfEmployerEnumStringList = new TypeOfEmployerEnumStringList();
+            mLegalFormEnumStringList = new LegalFormEnumStringList();
+            mTypeOfPerformanceEnumStringList = new TypeOfPerformanceEnumStringList();
+            mReasonOfCreditEnumStringList = new ReasonOfCreditEnumStringList();
+            mFormOfAddressEnumStringList = new GlobalFormOfAddressEnumStringList();
+            mVCompanyFoundationSearchForm = new TVCompanyFoundationSearchForm();
+            mVPlantSearchForm = new TVPlantSearchForm();
+            mVPostalCodeSearchForm = new TVPostalCodeSearchForm();
+            mVEmploymentOfficeSearchForm = new TVEmploymentOfficeSearchForm();
+            mVCommunitySearchForm = new TVCommunitySearchForm();
+        }
         /// <summary>
         /// Always replaces pSortierung with a copy built from an empty element list, meaning no
         /// sort order is applied. The temporary instance is disposed once it has been copied.

@@ -21,7 +21,7 @@ namespace VCompanyDisability
 	{
 		public CompanyDisabilityController mController;
 		public static String STATE_ID = "CompanyDisabilityDetailState";
-		public readonly VDate mVDate;
+		public VDate mVDate;
 		private TVCompanyDisabilityDetailFrame mFrame;
 		private StateType mListType;
 		private PCompany mRoot = null;
@@ -42,6 +42,50 @@ namespace VCompanyDisability
 		private NoteListState mNoteListState = null;
 		private ContactListState mContactListState = null;
 		private CompanionPlantListState mCompanionPlantListState;
+
+		public CompanyDisabilityDetailState(TVCompanyDisabilityDetailFrame frame, CompanyDisabilityController controller, CompanyDisabilityListState dataSource) : base(controller, dataSource)
+		{
+			this.mFrame = frame;
+			this.mController = controller;
+			this.mVDate = new VDate();
+			this.mShadowBo = new CCompanyDisability();
+		}
+
+		/// <summary>
+		/// Shows the record selected in the list: the company and a copy of the history are taken
+		/// from it, the shadow copy is refreshed, and the child lists get the record. Only a record
+		/// of the actual list can be edited; history and effective versions are shown read-only.
+		/// </summary>
+		public override void Initialize()
+		{
+			this.mFrame.SetState(this);
+			this.mBo = this.mNavigator.GetSelected();
+			if (this.mBo == null)
+			{
+				return;
+			}
+			this.mRoot = new PCompany(this.mBo.GetRoot());
+			this.mHistory = new CompanyDisabilityTP(this.mBo.GetHistory());
+			this.mShadowBo.Assign(this.mBo);
+			this.mVDate = new VDate(this.mBo.GetValidFrom());
+			this.mController.SetmVDate(new VDate(this.mBo.GetValidFrom()));
+			using (VarCom10.Guard s = new VarCom10.Guard(this.mController))
+			{
+				FillData();
+				// The frames are enabled before the child lists read their Enabled state.
+				FieldsEnabled(this.mListType == StateType.ST_LTActual);
+				this.mCompanionPlantListState.SetBo(this.mBo);
+				this.mCompanionPlantListState.Initialize();
+				this.mCompanyOrderDisabilityListState.SetBo(this.mBo);
+				this.mCompanyOrderDisabilityListState.Initialize();
+				this.mNoteListState.SetBos(this.mBo.GetNotes());
+				this.mNoteListState.Initialize();
+				this.mContactListState.SetBos(this.mBo.GetContacts());
+				this.mContactListState.Initialize();
+			}
+			this.mChanged = false;
+			UpdateTransferAction(this.mFrame.PageControl1.ActivePage.TabIndex);
+		}
 
 		/// <summary>
 		/// On explicit disposal, our own resources are released first, then the base, and mVDate
@@ -479,18 +523,18 @@ namespace VCompanyDisability
 			VDate t = null;
 			VDate v = null;
 			VDate @as = null;
-			using (VDate v2 = new VDate())
+			using (VDate v2 = VDate.Today())
 			{
 				t = v2;
 				this.mFrame.NotificationYearVNumberField.SetInt(t.GetYear() - 1);
 			}
-			using (VDate v1 = new VDate())
+			using (VDate v1 = VDate.Today())
 			{
 				s = v1;
 				@as = new VDate(1, 0, s.GetYear() - 1);
 				this.mFrame.OrderFromVDateField.SetDate(@as);
 			}
-			using(VDate v2 = new VDate()) {
+			using(VDate v2 = VDate.Today()) {
 				value = v2;
 				v = new VDate(31, 11, value.GetYear() - 1);
 				this.mFrame.OrderUntilVDateField.SetDate(v);
@@ -562,6 +606,71 @@ namespace VCompanyDisability
 			{
 				this.mFrame.EmploymentOfficeKeyVEdit.Text = "";
 				this.mFrame.EmploymentOfficeLongDescriptionVEditPanel.Text = "";
+			}
+		}
+
+		/// <summary>
+		/// Looks the company up by the key typed, or shows the search when asked to. The chosen
+		/// company becomes the record's company, with its foundation and employment-office data and
+		/// its accounts. When nothing is chosen, the key of the current company is shown again.
+		/// </summary>
+		public void SearchCompanyFoundation(bool mustShow)
+		{
+			PForms.TVCompanyFoundationSearchForm form = this.mController.GetCompanyFoundationSearchForm();
+			if (form.Search(this.mFrame.KeyVEditPanel.Text, mustShow) != DialogResult.OK)
+			{
+				this.mFrame.KeyVEditPanel.Text = this.mRoot.GetPCompanyKey();
+				return;
+			}
+			this.mRoot = new PCompany(form.GetSelected());
+			this.mFrame.KeyVEditPanel.Text = this.mRoot.GetPCompanyKey();
+			this.mFrame.DescriptionVEdit.Text = this.mRoot.GetLongDescription().Replace(Environment.NewLine, " ");
+			try
+			{
+				CCompanyFoundation v = new CCompanyFoundation(CCompanyFoundation.GetObjectFromObjectId(this.mRoot.GetObjectID(), this.mBo.GetEffectiveFrom(), this.mFrame.ValidFromVDateField.GetVDate()));
+				this.mFrame.TypeOfEmployerVEdit.Text = this.mController.GetTypeOfEmployerEnumStringList().GetString(v.GetCompanyFoundation().GetFoundation().GetTypeOfEmployer());
+				this.mFrame.LegalFormVEdit.Text = this.mController.GetLegalFormEnumStringList().GetString(v.GetCompanyFoundation().GetFoundation().GetLegalForm());
+				CCompanyEmploymentOffice @as = new CCompanyEmploymentOffice(CCompanyEmploymentOffice.GetObjectFromObjectId(this.mRoot.GetObjectID(), this.mBo.GetEffectiveFrom(), this.mFrame.ValidFromVDateField.GetVDate()));
+				this.mFrame.EmployerNumberVEdit.Text = @as.GetHistory().GetGeneralEmploymentOffice().GetEmployerNumber();
+			}
+			catch (VException exception)
+			{
+				this.mDocumentController.ShowException(exception);
+			}
+			FillCompanyAccountVComboBox();
+			EnableSave();
+		}
+
+		/// <summary>
+		/// Looks the employment office up by key or, without a key, by description; the chosen
+		/// office fills both fields.
+		/// </summary>
+		public void SearchEmploymentOffice(bool mustShow, string key, string description)
+		{
+			PForms.TVEmploymentOfficeSearchForm form = this.mController.GetEmploymentOfficeSearchForm();
+			if (form.Search(key.Length > 0 ? key : description, mustShow) == DialogResult.OK)
+			{
+				EmploymentOffice office = form.GetSelected();
+				this.mFrame.EmploymentOfficeKeyVEdit.Text = office.GetKey();
+				this.mFrame.EmploymentOfficeLongDescriptionVEditPanel.Text = office.GetHistory().GetLongDescription();
+				EnableSave();
+			}
+		}
+
+		/// <summary>
+		/// Looks the community up by its general community key or, without a key, by description;
+		/// the chosen community fills both fields and is kept for saving.
+		/// </summary>
+		public void SearchCommunity(bool mustShow, string key, string description)
+		{
+			PForms.TVCommunitySearchForm form = this.mController.GetCommunitySearchForm();
+			if (form.Search(key.Length > 0 ? key : description, mustShow) == DialogResult.OK)
+			{
+				Community community = form.GetSelected();
+				this.mFrame.OidCommunityVEdit.Text = community.GetRoot().GetGeneralCommunityKey();
+				this.mFrame.OidCommunityVEditPanel.Text = community.GetHistory().GetLongDescription();
+				this.mOidCommunity = community.GetObjectID();
+				EnableSave();
 			}
 		}
 

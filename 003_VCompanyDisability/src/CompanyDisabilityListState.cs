@@ -23,6 +23,19 @@ namespace VCompanyDisability
         private CompanyDisabilityTP mHistory;
         #endregion attributes
 
+        /// <summary>
+        /// The main list has no data source; the history and effective lists read the record
+        /// selected in the main list.
+        /// </summary>
+        public CompanyDisabilityListState(TVCompanyDisabilityListFrame frame, CompanyDisabilityController controller, CompanyDisabilityListState dataSource) : base(controller)
+        {
+            mFrame = frame;
+            mController = controller;
+            mGrid = frame.Grid;
+            mDataSource = dataSource;
+            mVDate = new VDate();
+        }
+
         #region methods
         /// <summary>
         /// The nested finally blocks make sure base.Dispose and mVDate.Dispose still run if

@@ -28,6 +28,16 @@ namespace VCompanyDisability
 
         private bool mGridEditable;
 
+        public CompanyOrderDisabilityListState(TVCompanyOrderDisabilityListFrame frame, CompanyDisabilityController controller, CompanyOrderDisabilityListState dataSource) : base(controller)
+        {
+            mFrame = frame;
+            mController = controller;
+            mGrid = frame.Grid;
+            mDataSource = dataSource;
+            mVDate = new BaseWrapper.VDate();
+            mFrame.TypeOfPerformanceVComboBox.Items.AddRange(mController.GetTypeOfPerformanceEnumStringList().Strings.ToArray());
+        }
+
         private void ReleaseState()
         {
             mFrame.SetState(null);
@@ -569,6 +579,34 @@ namespace VCompanyDisability
                 throw new BaseWrapper.VException("Priravio", "WfB-Aufträge: Bitte geben Sie den Anrechenbaren Betrag an", 0);
             }
 
+        }
+
+        /// <summary>
+        /// Looks the postal code up by code or, without one, by city; the chosen code and city fill
+        /// the detail fields and the selected row.
+        /// </summary>
+        public void SearchPostalCode(bool mustShow, string postalCode, string city)
+        {
+            PForms.TVPostalCodeSearchForm form = mController.GetPostalCodeSearchForm();
+            if (form.Search(postalCode, city, mustShow) != DialogResult.OK)
+                return;
+
+            mFrame.PostalCodeWorkshopVEdit.Text = form.GetSelected().Code;
+            mFrame.DomicileWorkshopVEditPanel.Text = form.GetSelected().City;
+            if (IsValid())
+            {
+                mGrid.SetCellValue(4, mPos, form.GetSelected().Code);
+                mGrid.SetCellValue(5, mPos, form.GetSelected().City);
+            }
+            EnableSave();
+        }
+
+        /// <summary>
+        /// Runs the postal code search for a grid cell; the caller reads the result from the form.
+        /// </summary>
+        public void SearchPostalCodeGrid(bool mustShow, string postalCode, string city)
+        {
+            mController.GetPostalCodeSearchForm().Search(postalCode, city, mustShow);
         }
 
         public void SetSerialNumber(int newInternalSerial)

@@ -2,11 +2,8 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using PersonnelCompanyWrapper;
 using VarCom10;
 using Burkovsky.Controls;
-using VarComStringLists;
-using BaseStringLists;
 
 namespace VCompanyDisability
 {

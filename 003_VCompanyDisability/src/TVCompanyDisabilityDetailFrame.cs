@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using Burkovsky.Controls;
-using ForwardSoftware.Windows.Forms;
 using PComponents;
 using VarCom10;
 using VCompanyDisability;

@@ -8,7 +8,7 @@ using PComponents;
 
 namespace VCompanyDisability
 {
-	public class TVCompanyDisabilityForm : VarCom10.TVDocument
+	public partial class TVCompanyDisabilityForm : VarCom10.TVDocument
 	{
 		//VState Instanzen
 		public CompanyDisabilityListState mCompanyDisabilityListState;

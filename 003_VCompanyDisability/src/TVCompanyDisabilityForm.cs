@@ -4,7 +4,6 @@ using PersonnelCompassignmentWrapper;
 using PersonnelStringLists;
 using PForms;
 using VarCom10;
-using XLSExporter;
 
 
 namespace VCompanyDisability

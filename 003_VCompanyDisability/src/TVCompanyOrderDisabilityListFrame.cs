@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using VarCom10;
 using System.Collections.Generic;
-using PersonnelGUI;
 
 namespace VCompanyDisability
 {

@@ -14,10 +14,10 @@ namespace VarCom10
 		Ladylike = 1,
 		Individual = 2,
 		Herr = 3,
-		NotUsed = 4,
 		Titled = Herr,
 		NoInformation = NoFormOfAddress,
 		keineAngabe = NoFormOfAddress,
+		NotUsed = NoFormOfAddress,
 		Frau = Ladylike,
 	}
 }

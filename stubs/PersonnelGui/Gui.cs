@@ -45,7 +45,7 @@ namespace PersonnelGui
 			switch (mListType)
 			{
 				case StateType.ST_LTHistory: GetHistoryBos(); break;
-				case StateType.ST_LTEffective: GetALLEffectiveBos(); break;
+				case StateType.ST_LTEffective: GetEffectiveOrAllBos(); break;
 				default: GetActiveBos(); break;
 			}
 			return mBos;

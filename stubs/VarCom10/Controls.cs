@@ -122,8 +122,9 @@ namespace VarCom10
 			set
 			{
 				mVItems = value;
+				if (value == null) return;
 				Items.Clear();
-				if (value != null) foreach (string s in value.Strings) Items.Add(s);
+				foreach (string s in value.Strings) Items.Add(s);
 			}
 		}
 	}

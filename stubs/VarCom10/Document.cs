@@ -88,6 +88,7 @@ namespace VarCom10
 
 		public virtual void EnableSave()
 		{
+			if (mDocumentController != null && mDocumentController.IsInUpdate()) return;
 			mChanged = true;
 			if (mDocumentController != null) mDocumentController.UpdateActions();
 		}
@@ -305,6 +306,7 @@ namespace VarCom10
 		protected override void OnLoad(EventArgs e)
 		{
 			Initialize();
+			if (GetDocumentController() != null) GetDocumentController().TranslationStarted();
 			base.OnLoad(e);
 			UpdateVActions();
 		}

@@ -173,7 +173,7 @@ namespace VarCom10
 			return Convert.ToString(cell.Value) ?? "";
 		}
 
-		public string GetCellValueAsVString(int col, int row) { return GetCellValueAsString(col, row); }
+		public VString GetCellValueAsVString(int col, int row) { return new VString(GetCellValueAsString(col, row)); }
 
 		public int GetCellValueAsInt(int col, int row)
 		{
@@ -253,6 +253,7 @@ namespace VarCom10
 			if (mState == null) return;
 			DataGridViewCell cell = Rows[e.RowIndex].Cells[e.ColumnIndex];
 			string value = Convert.ToString(cell.Value) ?? "";
+			if (value == Formatter(e.ColumnIndex, e.RowIndex).Format(cell.Tag)) return;
 			bool valid = true;
 			mState.GridEditorExit(e.ColumnIndex, e.RowIndex, ref value, ref valid);
 			if (!valid) return;
@@ -262,6 +263,7 @@ namespace VarCom10
 			else if (old is VFixed) SetCellValue(e.ColumnIndex, e.RowIndex, new VFixed(value));
 			else SetCellValue(e.ColumnIndex, e.RowIndex, value);
 			mState.GridDataChanged(e.ColumnIndex, e.RowIndex);
+			if (value.Length > 0 && Formatter(e.ColumnIndex, e.RowIndex) is VDetailCellFormatter) mState.GridDetailInvoked(e.ColumnIndex, e.RowIndex, ref value, false);
 		}
 
 		protected override void OnCellClick(DataGridViewCellEventArgs e)

@@ -1,0 +1,33 @@
+// Stand-in for the VarCom10 framework library: the state grid selects the row on entering it, before
+// the row's handlers run, so they see the row as the state's selection.
+using System.Windows.Forms;
+
+namespace VarCom10
+{
+	public partial class VStateGrid
+	{
+		protected override void OnRowEnter(DataGridViewCellEventArgs e)
+		{
+			VBaseListState state = GetState();
+			if (!mFilling && state != null && IsRowIndexValid(e.RowIndex) && state.mPos != e.RowIndex) state.GridSetSelected(e.RowIndex);
+			base.OnRowEnter(e);
+		}
+	}
+}
+
+namespace VarCom10
+{
+	/// <summary>A cell's text as the framework's string type.</summary>
+	public class VString
+	{
+		private readonly string mValue;
+
+		public VString(string value) { mValue = value ?? ""; }
+
+		public int size() { return mValue.Length; }
+
+		public override string ToString() { return mValue; }
+
+		public static implicit operator string(VString s) { return s == null ? null : s.mValue; }
+	}
+}
