@@ -32,6 +32,7 @@ namespace VCompanyDisability
             mController = controller;
             mGrid = frame.Grid;
             mDataSource = dataSource;
+            mFrame.SetState(this);
         }
 
         private void DetachState()

@@ -247,12 +247,8 @@ namespace VCompanyDisability
 			int mCvSelIndex = this.mFrame.CompanyAccountVComboBox.SelectedIndex;
 			mHistory.SetOidCompanyAccount(((CompanyAccount)this.mCompanyAccountStringList.GetObject(ref mCvSelIndex)).GetObjectID());
 			mHistory.SetEmploymentOfficeKey(this.mFrame.EmploymentOfficeKeyVEdit.Text);
-			// The community oid is written only when the field has text. Clearing the field
-			// therefore leaves the stored oid as it was.
-			if (this.mFrame.OidCommunityVEdit.Text.Length > 0)
-			{
-				mHistory.SetOidCommunity(this.mOidCommunity);
-			}
+			// The community oid is written when the field has text; clearing the field clears it.
+			mHistory.SetOidCommunity(this.mFrame.OidCommunityVEdit.Text.Length > 0 ? this.mOidCommunity : "");
 			mHistory.SetCreditOutOfPreviousYear(this.mFrame.CreditOutOfPreviousYearVNumberField.GetFixed());
 			mHistory.SetReasonOfCredit(this.mController.GetReasonOfCreditEnumStringList().GetEnum(this.mFrame.ReasonOfCreditVComboBox.SelectedIndex));
 			mHistory.SetStartBusiness(this.mFrame.StartBusinessVDateField.GetVDate());

@@ -34,6 +34,7 @@ namespace VCompanyDisability
             mController = controller;
             mGrid = frame.Grid;
             mDataSource = dataSource;
+            mFrame.SetState(this);
             mVDate = new BaseWrapper.VDate();
             mFrame.TypeOfPerformanceVComboBox.Items.AddRange(mController.GetTypeOfPerformanceEnumStringList().Strings.ToArray());
         }

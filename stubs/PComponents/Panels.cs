@@ -120,6 +120,7 @@ namespace PComponents
 		{
 			mPanel = panel;
 			mGrid = panel.Grid;
+			mPanel.SetState(this);
 		}
 
 		/// <summary>The entries the list shows.</summary>

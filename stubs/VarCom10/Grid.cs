@@ -113,6 +113,12 @@ namespace VarCom10
 
 		public void SetRowCount(int count)
 		{
+			// A refill drops an edit still open in the grid, so its text cannot land on another row.
+			if (IsCurrentCellInEditMode && !mFilling)
+			{
+				CancelEdit();
+				EndEdit();
+			}
 			mFilling = true;
 			try
 			{
@@ -143,6 +149,7 @@ namespace VarCom10
 				DataGridViewCell cell = Rows[row].Cells[col];
 				cell.Tag = value;
 				cell.Value = Formatter(col, row).Format(value);
+				if (cell == CurrentCell && IsCurrentCellInEditMode) RefreshEdit();
 			}
 			finally
 			{

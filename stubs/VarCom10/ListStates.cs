@@ -157,8 +157,9 @@ namespace VarCom10
 		{
 			if (!IsValid()) return;
 			mBos.RemoveAt(mPos);
+			if (mGrid != null) mGrid.RemoveRow(mPos);
 			if (mPos >= mBos.Count) mPos = mBos.Count - 1;
-			FillGrid();
+			if (mGrid != null && mPos >= 0) mGrid.SelectRow(mPos);
 		}
 
 		/// <summary>Stores the objects of the rows.</summary>
