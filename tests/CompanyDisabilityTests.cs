@@ -223,6 +223,27 @@ namespace Tests
 		}
 
 		[Fact]
+		public void APlantRowWhoseNumberIsClearedIsDroppedAndTheOthersKeepTheirValues()
+		{
+			using (var screen = new Screen("VCompanyDisability"))
+			{
+				var plants = OpenDetail(screen, "1").VCompanionPlantListFrame1;
+				foreach (var plant in new[] { Tuple.Create(1, "002", "2"), Tuple.Create(2, "010", "3") })
+				{
+					plants.NewAction.DoExecute();
+					EditCell(plants.Grid, 1, plant.Item1, plant.Item2);
+					EditCell(plants.Grid, 0, plant.Item1, plant.Item3);
+				}
+				EditCell(plants.Grid, 1, 0, "");
+				screen.Run("SaveAction");
+				screen.Run("BackAction");
+				screen.Run("DetailAction");
+				Assert.Equal(new[] { "002", "010" }, Column(plants.Grid, 1));
+				Assert.Equal(new[] { "2", "3" }, Column(plants.Grid, 0));
+			}
+		}
+
+		[Fact]
 		public void SavesContactsAndNotesWithTheRecord()
 		{
 			using (var screen = new Screen("VCompanyDisability"))
@@ -268,7 +289,13 @@ namespace Tests
 					string[] orders = File.ReadAllLines(Path.Combine(dir, "IW-Elan_1_2025_WfB-Auftraege.csv"));
 					Assert.Equal(3, orders.Length);
 					Assert.StartsWith("2025;1;Lebenshilfe Werkstätten Karlsruhe;", orders[1]);
-					Assert.StartsWith("2025;1;Muster Maschinenbau GmbH;12345678;Karlsruhe2;KA-2024-17a;", File.ReadAllLines(Path.Combine(dir, "IW-Elan_1_2025_Arbeitgeber.csv"))[1].Replace("2025;1;", "2025;1;"));
+					Assert.StartsWith("2025;1;Muster Maschinenbau GmbH;12345678;Karlsruhe2;KA-2024-17a;", File.ReadAllLines(Path.Combine(dir, "IW-Elan_1_2025_Arbeitgeber.csv"))[1]);
+
+					detail.OrderFromVDateField.Text = "01.04.2025";
+					detail.TransferAction.DoExecute();
+					orders = File.ReadAllLines(Path.Combine(dir, "IW-Elan_1_2025_WfB-Auftraege.csv"));
+					Assert.Equal(2, orders.Length);
+					Assert.StartsWith("2025;2;Caritas Werkstatt Stuttgart;", orders[1]);
 				}
 				finally
 				{
@@ -277,6 +304,31 @@ namespace Tests
 				detail.PathNameVEdit.Text = "";
 				detail.TransferAction.DoExecute();
 				Assert.Equal("Der Ausgabepfad ist leer.", TVMessageDialog.Shown.Last());
+			}
+		}
+
+		[Fact]
+		public void SavingReplacesTheVersionOfItsValidFromAndANewValidFromStartsAPeriod()
+		{
+			using (var screen = new Screen("VCompanyDisability"))
+			{
+				var form = (TVCompanyDisabilityForm)screen.Document;
+				var detail = OpenDetail(screen, "1");
+				detail.ReferenceNumberIntegrationOfficeVEdit.Text = "KA-2026-04";
+				screen.Run("SaveAction");
+				detail.ValidFromVDateField.Text = "01.07.2026";
+				detail.ReferenceNumberIntegrationOfficeVEdit.Text = "KA-2026-07";
+				screen.Run("SaveAction");
+				screen.Run("BackAction");
+				form.HistoryToolButton.PerformClick();
+				Assert.Equal(new[] { "01.01.2024", "01.01.2026", "01.07.2026" }, Column(form.HVCompanyDisabilityListFrame.Grid, 3));
+				Assert.Equal(new[] { "31.12.2025", "30.06.2026", "" }, Column(form.HVCompanyDisabilityListFrame.Grid, 4));
+				screen.Run("BackAction");
+				TVEffectiveSelectForm.Answer = f => DialogResult.OK;
+				form.EffectiveToolButton.PerformClick();
+				string today = VDate.Today().ToString();
+				Assert.Equal(new[] { "15.01.2024", "10.03.2025", "20.01.2026", today, today }, Column(form.EVCompanyDisabilityListFrame.Grid, 1));
+				Assert.Equal(new[] { "10.03.2025", "", today, "", "" }, Column(form.EVCompanyDisabilityListFrame.Grid, 2));
 			}
 		}
 

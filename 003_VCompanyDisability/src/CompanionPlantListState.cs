@@ -217,6 +217,8 @@ namespace VCompanyDisability
                 if (string.IsNullOrEmpty(mGrid.GetCellValueAsString(1, mPos)))
                 {
                     mBos.RemoveAt(mPos);
+                    mGrid.RemoveRow(mPos);
+                    continue;
                 }
                 else
                 {
