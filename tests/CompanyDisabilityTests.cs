@@ -171,6 +171,8 @@ namespace Tests
 				detail.PageControl1.SelectedTab = detail.TabSheet4;
 				var orders = detail.VCompanyOrderDisabilityListFrame1;
 				Assert.Equal(new[] { "2.024", "2.025", "2.025" }, Column(orders.Grid, 0));
+				orders.Grid.SelectRow(2);
+				Assert.Equal(new[] { "Caritas Werkstatt Stuttgart", "Kauf von Gegenständen" }, Texts(orders.NameWorkshopVEdit, orders.TypeOfPerformanceVComboBox));
 				orders.PlusButton.PerformClick();
 				Type(orders.ReportYearVNumberField, "2026", orders.NameWorkshopVEdit);
 				Type(orders.NameWorkshopVEdit, "Diakonie Werkstatt", orders.StreetWorkshopVEdit);
@@ -187,6 +189,8 @@ namespace Tests
 				Type(orders.WorkshopPerformanceVMemo, "Gartenpflege", orders.DateOfOrderVDateField);
 				Type(orders.DateOfOrderVDateField, "02.03.2026", orders.DateOfPaymentVDateField);
 				Type(orders.DateOfPaymentVDateField, "30.03.2026", orders.TotalInvoiceAmountVNumberField);
+				screen.Run("SaveAction");
+				Assert.Equal("WfB-Aufträge: Bitte geben Sie den Gesamten Rechnungsbetrag an", TVMessageDialog.Shown.Last());
 				Type(orders.TotalInvoiceAmountVNumberField, "595", orders.AccountableAmountVNumberField);
 				Type(orders.AccountableAmountVNumberField, "300", orders.NameWorkshopVEdit);
 				orders.Grid.SelectRow(0);

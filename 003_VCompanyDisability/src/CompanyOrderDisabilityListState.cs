@@ -489,7 +489,7 @@ namespace VCompanyDisability
                         return;
 
                     case 8:
-                        mFrame.TypeOfPerformanceVComboBox.SelectedText = (mGrid.GetCellValueAsString(8, row));
+                        mFrame.TypeOfPerformanceVComboBox.Text = (mGrid.GetCellValueAsString(8, row));
                         return;
 
                     case 9:
@@ -635,7 +635,7 @@ namespace VCompanyDisability
                 mFrame.DomicileWorkshopVEditPanel.Text = (mGrid.GetCellValueAsString(5, mPos));
                 mFrame.TelephoneNumberWorkshopVEdit.Text = (mGrid.GetCellValueAsString(6, mPos));
                 mFrame.WorkshopPerformanceVMemo.Text = (mGrid.GetCellValueAsString(7, mPos));
-                mFrame.TypeOfPerformanceVComboBox.SelectedText = (mGrid.GetCellValueAsString(8, mPos));
+                mFrame.TypeOfPerformanceVComboBox.Text = (mGrid.GetCellValueAsString(8, mPos));
                 mFrame.DateOfOrderVDateField.SetDate(mGrid.GetCellValueAsVDate(9, mPos));
                 mFrame.DateOfPaymentVDateField.SetDate(mGrid.GetCellValueAsVDate(10, mPos));
                 mFrame.TotalInvoiceAmountVNumberField.SetFixed(mGrid.GetCellValueAsFixed(11, mPos));

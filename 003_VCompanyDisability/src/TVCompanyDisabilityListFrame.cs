@@ -68,8 +68,9 @@ namespace VCompanyDisability
 			mState = state;
 			if (state != null)
 			{
-				FilterVPanel.Visible = state.GetListType() == StateType.ST_LTActual;
-				PTopPanel1.Visible = !FilterVPanel.Visible;
+				bool actual = state.GetListType() == StateType.ST_LTActual;
+				FilterVPanel.Visible = actual;
+				PTopPanel1.Visible = !actual;
 			}
 		}
 

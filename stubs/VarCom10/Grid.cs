@@ -139,6 +139,13 @@ namespace VarCom10
 			return (mState == null ? null : mState.GridGetCellFormatter(col, row)) ?? new VCellFormatter();
 		}
 
+		/// <summary>The text a cell shows for its value; a zero number shows empty unless ShowZero.</summary>
+		private string Display(int col, int row, object value)
+		{
+			bool zero = (value is int && (int)value == 0) || (value is VFixed && ((VFixed)value).GetValue() == 0);
+			return zero && !ShowZero ? "" : Formatter(col, row).Format(value);
+		}
+
 		public void SetCellValue(int col, int row, object value)
 		{
 			if (col < 0 || col >= ColumnCount) return;
@@ -148,7 +155,7 @@ namespace VarCom10
 			{
 				DataGridViewCell cell = Rows[row].Cells[col];
 				cell.Tag = value;
-				cell.Value = Formatter(col, row).Format(value);
+				cell.Value = Display(col, row, value);
 				if (cell == CurrentCell && IsCurrentCellInEditMode) RefreshEdit();
 			}
 			finally
@@ -260,7 +267,7 @@ namespace VarCom10
 			if (mState == null) return;
 			DataGridViewCell cell = Rows[e.RowIndex].Cells[e.ColumnIndex];
 			string value = Convert.ToString(cell.Value) ?? "";
-			if (value == Formatter(e.ColumnIndex, e.RowIndex).Format(cell.Tag)) return;
+			if (value == Display(e.ColumnIndex, e.RowIndex, cell.Tag)) return;
 			bool valid = true;
 			mState.GridEditorExit(e.ColumnIndex, e.RowIndex, ref value, ref valid);
 			if (!valid) return;
