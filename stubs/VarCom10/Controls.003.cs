@@ -12,12 +12,12 @@ namespace VarCom10
 	public delegate void ChangeEventHandler(object sender);
 
 	/// <summary>A text box with a button beside it: the button and leaving the panel raise their
-	/// events, typing raises OnEditChange; IsChanged tells an edit since the panel was entered.</summary>
+	/// events, typing raises OnEditChange; IsChanged tells whether the user edited the text since the
+	/// panel was entered (a text the program sets, e.g. from a look-up, counts as no edit).</summary>
 	public class TVEditPanel : UserControl
 	{
 		private readonly TextBox mEdit = new TextBox();
 		private readonly Button mButton = new Button();
-		private string mEntryText = "";
 
 		public event PanelExitEventHandler OnPanelExit;
 		public event ButtonClickEventHandler OnButtonClick;
@@ -43,7 +43,11 @@ namespace VarCom10
 		public override string Text
 		{
 			get { return mEdit.Text; }
-			set { mEdit.Text = value ?? ""; }
+			set
+			{
+				mEdit.Text = value ?? "";
+				mEdit.Modified = false;
+			}
 		}
 
 		public int MaxLength
@@ -58,7 +62,7 @@ namespace VarCom10
 			set { mButton.Image = value; }
 		}
 
-		public bool IsChanged() { return Text != mEntryText; }
+		public bool IsChanged() { return mEdit.Modified; }
 
 		/// <summary>Runs the button as a click does.</summary>
 		public void PerformButtonClick()
@@ -68,7 +72,7 @@ namespace VarCom10
 
 		protected override void OnEnter(EventArgs e)
 		{
-			mEntryText = Text;
+			mEdit.Modified = false;
 			base.OnEnter(e);
 		}
 

@@ -148,8 +148,7 @@ namespace VarCom10
 
 		public void SetCellValue(int col, int row, object value)
 		{
-			if (col < 0 || col >= ColumnCount) return;
-			if (row >= RowCount) SetRowCount(row + 1);
+			if (col < 0 || col >= ColumnCount || row < 0 || row >= RowCount) return;
 			mFilling = true;
 			try
 			{
