@@ -64,13 +64,19 @@ namespace Burkovsky.Controls
 	public static class ActionListProviderHelper
 	{
 		/// <summary>Binds a tool-strip item or a control to the action: a click executes it, and
-		/// it shows the action's Enabled and Checked state.</summary>
+		/// it shows the action's Enabled and Checked state (and its caption when it has none).</summary>
 		public static void Bind(object component, TTntAction action)
 		{
 			if (component == null || action == null) return;
 			action.mItems.Add(component);
 			var item = component as ToolStripItem;
 			if (item != null) item.Click += (s, e) => action.DoExecute();
+			// An item that shows neither text nor image shows the action's caption.
+			if (item != null && string.IsNullOrEmpty(item.Text) && item.Image == null)
+			{
+				item.Text = action.Text;
+				item.ToolTipText = action.ToolTipText;
+			}
 			var control = component as ButtonBase;
 			if (control != null) control.Click += (s, e) => action.DoExecute();
 			Apply(action, component);
