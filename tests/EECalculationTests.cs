@@ -109,7 +109,7 @@ namespace Tests
 				screen.Run("ReloadAction");
 				Assert.Equal(new[] { "1.002" }, Column(frame.Grid, 1));
 				Form(screen).ResetInCalculationToolButton.PerformClick();
-				Assert.Equal(0, frame.Grid.RowCount);
+				Assert.Equal(new[] { "" }, Column(frame.Grid, 1));
 
 				frame.InValuationVComboBox.SelectedIndex = 2;
 				screen.Run("ReloadAction");

@@ -36,6 +36,7 @@ namespace Tests
 		public void Dispose()
 		{
 			Main.Close();
+			TVMessageDialog.Answer = null;
 			Main.Dispose();
 			TVMessageDialog.Answer = null;
 		}

@@ -21,6 +21,7 @@ namespace Personnel
             { "VEECalculation", () => new VEECalculation.TVEECalculationForm() },
             { "VEEEmployment", () => new VEEEmployment.TVEEEmploymentForm() },
             { "VEEInsurance", () => new VEEInsurance.TVEEInsuranceForm() },
+            { "VCompanyDisability", () => new VCompanyDisability.TVCompanyDisabilityForm() },
         };
 
         [STAThread]

@@ -28,6 +28,17 @@ namespace VCompanyDisability
 
         private bool mGridEditable;
 
+        public CompanyOrderDisabilityListState(TVCompanyOrderDisabilityListFrame frame, CompanyDisabilityController controller, CompanyOrderDisabilityListState dataSource) : base(controller)
+        {
+            mFrame = frame;
+            mController = controller;
+            mGrid = frame.Grid;
+            mDataSource = dataSource;
+            mFrame.SetState(this);
+            mVDate = new BaseWrapper.VDate();
+            mFrame.TypeOfPerformanceVComboBox.Items.AddRange(mController.GetTypeOfPerformanceEnumStringList().Strings.ToArray());
+        }
+
         private void ReleaseState()
         {
             mFrame.SetState(null);
@@ -478,7 +489,7 @@ namespace VCompanyDisability
                         return;
 
                     case 8:
-                        mFrame.TypeOfPerformanceVComboBox.SelectedText = (mGrid.GetCellValueAsString(8, row));
+                        mFrame.TypeOfPerformanceVComboBox.Text = (mGrid.GetCellValueAsString(8, row));
                         return;
 
                     case 9:
@@ -571,6 +582,34 @@ namespace VCompanyDisability
 
         }
 
+        /// <summary>
+        /// Looks the postal code up by code or, without one, by city; the chosen code and city fill
+        /// the detail fields and the selected row.
+        /// </summary>
+        public void SearchPostalCode(bool mustShow, string postalCode, string city)
+        {
+            PForms.TVPostalCodeSearchForm form = mController.GetPostalCodeSearchForm();
+            if (form.Search(postalCode, city, mustShow) != DialogResult.OK)
+                return;
+
+            mFrame.PostalCodeWorkshopVEdit.Text = form.GetSelected().Code;
+            mFrame.DomicileWorkshopVEditPanel.Text = form.GetSelected().City;
+            if (IsValid())
+            {
+                mGrid.SetCellValue(4, mPos, form.GetSelected().Code);
+                mGrid.SetCellValue(5, mPos, form.GetSelected().City);
+            }
+            EnableSave();
+        }
+
+        /// <summary>
+        /// Runs the postal code search for a grid cell; the caller reads the result from the form.
+        /// </summary>
+        public void SearchPostalCodeGrid(bool mustShow, string postalCode, string city)
+        {
+            mController.GetPostalCodeSearchForm().Search(postalCode, city, mustShow);
+        }
+
         public void SetSerialNumber(int newInternalSerial)
         {
             mFrame.SerialNumberVNumberField.SetInt(newInternalSerial);
@@ -596,7 +635,7 @@ namespace VCompanyDisability
                 mFrame.DomicileWorkshopVEditPanel.Text = (mGrid.GetCellValueAsString(5, mPos));
                 mFrame.TelephoneNumberWorkshopVEdit.Text = (mGrid.GetCellValueAsString(6, mPos));
                 mFrame.WorkshopPerformanceVMemo.Text = (mGrid.GetCellValueAsString(7, mPos));
-                mFrame.TypeOfPerformanceVComboBox.SelectedText = (mGrid.GetCellValueAsString(8, mPos));
+                mFrame.TypeOfPerformanceVComboBox.Text = (mGrid.GetCellValueAsString(8, mPos));
                 mFrame.DateOfOrderVDateField.SetDate(mGrid.GetCellValueAsVDate(9, mPos));
                 mFrame.DateOfPaymentVDateField.SetDate(mGrid.GetCellValueAsVDate(10, mPos));
                 mFrame.TotalInvoiceAmountVNumberField.SetFixed(mGrid.GetCellValueAsFixed(11, mPos));

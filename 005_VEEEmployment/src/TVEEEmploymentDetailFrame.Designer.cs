@@ -303,7 +303,7 @@ namespace VEEEmployment
 			this.OidDsmRgnReasonVEditPanel.OnButtonClick += new ButtonClickEventHandler(this.OidDsmRgnReasonVEditPanelButtonClick);
 			this.PlantVEditPanel.OnPanelExit += new PanelExitEventHandler(this.PlantVEditPanelPanelExit);
 			this.PlantVEditPanel.OnButtonClick += new ButtonClickEventHandler(this.PlantVEditPanelButtonClick);
-			this.PlantVEditPanel.OnEditChange += new EditChangeEventHandler(this.PlantVEditPanel_OnEditChange);
+			this.PlantVEditPanel.OnEditChange += new ChangeEventHandler(this.PlantVEditPanel_OnEditChange);
 			this.PlantPlaceVEditPanel.OnPanelExit += new PanelExitEventHandler(this.PlantPlaceVEditPanelPanelExit);
 			this.PlantPlaceVEditPanel.OnButtonClick += new ButtonClickEventHandler(this.PlantPlaceVEditPanelButtonClick);
 			this.CostCenterVEditPanel.OnPanelExit += new PanelExitEventHandler(this.CostCenterVEditPanelPanelExit);
@@ -354,7 +354,7 @@ namespace VEEEmployment
 				this.OidEmployeeGroupVEditPanel, this.OidEmployeeFunctionVEditPanel, this.DepartmentVEditPanel, this.OrgUnitVEditPanel,
 				this.PersonInChargeVEditPanel1, this.PersonInChargeVEditPanel2, this.DiffWorkplaceStateVEditPanel, this.DiffWorkplaceDomicileVEditPanel,
 				this.OidOccupationGroupReEntryVEditPanel, this.OidOccupationReEntryVEditPanel, this.OidOccupationGroupPriorERVEditPanel, this.OidOccupationPriorERVEditPanel })
-				panel.OnEditChange += new EditChangeEventHandler(this.Change);
+				panel.OnEditChange += new ChangeEventHandler(this.Change);
 			foreach (TVEdit edit in new TVEdit[] { this.ValidFromVDateField, this.DateOfEntryVDateField, this.AllowableEntryDateVDateField,
 				this.DateOfWithDrawalVDateField, this.ProbationStartVDateField, this.ProbationEndVDateField, this.EmploymentLtdByVDateField,
 				this.DiffWorkplaceStateVEdit, this.DiffWorkplacePostalcodeVEdit, this.WorkPermitLtdByVDateField, this.ResidPermitLtdByVDateField,

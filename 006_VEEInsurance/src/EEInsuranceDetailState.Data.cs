@@ -815,7 +815,8 @@ namespace VEEInsurance
 		public void SearchCompanyOfReplacer(bool show)
 		{
 			TVEditPanel panel = mFrame.CompanyKeyOfReplacerVEditPanel;
-			mReplacerFoundation = panel.Text.Length == 0 && !show ? null : Find(mController.GetCompanyFoundationSearchForm(), panel.Text, show);
+			PCompany company = panel.Text.Length == 0 && !show ? null : Find(mController.GetCompanyFoundationSearchForm(), panel.Text, show);
+			mReplacerFoundation = company == null ? null : CCompanyFoundation.GetObjectFromObjectId(company.GetObjectID(), VDate.MAXDATE, VDate.MAXDATE);
 			panel.Text = mReplacerFoundation == null ? "" : mReplacerFoundation.GetCompanyKey();
 			mFrame.PersonnelnumberReplacerVEditPanel.Enabled = panel.Text.Length > 0 && panel.Enabled;
 			if (panel.Text.Length == 0)

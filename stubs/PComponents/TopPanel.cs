@@ -18,7 +18,7 @@ namespace PComponents
 		private readonly Label mDateLabel = new Label { Text = "gültig ab", AutoSize = true };
 		/// <summary>The date the shown values are valid from.</summary>
 		public readonly TVDateField VDateField = new TVDateField { Width = 80 };
-		private string mKey = "";
+		private string mKey = "", mDescription = "";
 
 		public TPTopPanel()
 		{
@@ -46,12 +46,29 @@ namespace PComponents
 
 		public string GetKey() { return mKey; }
 
+		/// <summary>Names the object the list belongs to by its key and description.</summary>
+		public void SetKey(string key)
+		{
+			mKey = key ?? "";
+			EmployeeLabel.Text = mKey + "   " + mDescription;
+		}
+
+		public void SetDescription(string description)
+		{
+			mDescription = description ?? "";
+			EmployeeLabel.Text = mKey + "   " + mDescription;
+		}
+
+		public string GetDescription() { return mDescription; }
+
 		public void SetVDate(VDate date)
 		{
-			VDate d = new VDate(date);
+			VDate d = date == null ? new VDate() : new VDate(date);
 			VDateField.SetDate(d);
-			VDateValueLabel.Text = d.IsEmpty() ? "" : (VDateLabel ?? "Stand") + ": " + d;
+			VDateValueLabel.Text = d.IsEmpty() ? "" : (VDateLabel != null ? VDateLabel + ": " : "Stichtag ") + d;
 		}
+
+		public string GetVDateText() { return VDateValueLabel.Text; }
 
 		public void GetVDate(ref VDate date) { date = VDateField.GetVDate(); }
 	}

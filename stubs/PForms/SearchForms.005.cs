@@ -116,14 +116,6 @@ namespace PForms
 		protected override IEnumerable<State> GetItems() { return State.GetActiveStates(new List<StateFilter>(), null); }
 		protected override string[] GetRow(State s) { return new[] { s.GetRoot().GetState(), s.GetTagLongDescription() }; }
 	}
-
-	public class TVPostalCodeSearchForm : TVSearchForm<PostalCode>
-	{
-		public TVPostalCodeSearchForm() : base("Postleitzahl suchen", "PLZ", "Ort") { }
-		protected override IEnumerable<PostalCode> GetItems() { return PostalCode.GetPostalCodes(); }
-		protected override string[] GetRow(PostalCode p) { return new[] { p.GetCode(), p.GetCity() }; }
-	}
-
 	/// <summary>The base of the OK/Cancel dialogs: the subclass puts its fields on Content.</summary>
 	public class TOkCancelDialog : Form
 	{

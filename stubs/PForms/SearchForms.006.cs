@@ -48,14 +48,6 @@ namespace PForms
 		protected override IEnumerable<AgePartTimeModel> GetItems() { return AgePartTimeModel.GetAgePartTimeModels(); }
 		protected override string[] GetRow(AgePartTimeModel m) { return new[] { m.GetName() }; }
 	}
-
-	public class TVCompanyFoundationSearchForm : TVSearchForm<CCompanyFoundation>
-	{
-		public TVCompanyFoundationSearchForm() : base("Betrieb suchen", "Betriebsnummer", "Kurzname") { }
-		protected override IEnumerable<CCompanyFoundation> GetItems() { return CCompanyFoundation.GetCompanyFoundations(); }
-		protected override string[] GetRow(CCompanyFoundation c) { return new[] { c.GetCompanyKey(), c.GetShortName() }; }
-	}
-
 	public class TVSocialInsuranceStatusSearchForm : TVSearchForm<SocialInsuranceStatus>
 	{
 		public TVSocialInsuranceStatusSearchForm() : base("SV-Status suchen", "Schlüssel", "Bezeichnung") { }

@@ -59,11 +59,10 @@ namespace PersonnelCompassignmentWrapper
 		}
 	}
 
-	public class Plant : BusinessObject
+	public partial class Plant
 	{
-		public Plant(Record r) : base(r) { }
-		public string GetPlantKey() { return R.S("PlantKey"); }
-		public string GetName() { return R.S("Name"); }
+		public string GetPlantKey() { return GetPlantNumber(); }
+		public string GetName() { return GetDescription(); }
 	}
 
 	/// <summary>A plant (Betrieb) of a company.</summary>
@@ -75,7 +74,7 @@ namespace PersonnelCompassignmentWrapper
 
 		public static List<PPlantFoundation> GetPlants(string oidPCompany)
 		{
-			return DataStore.All("Plant").Where(r => r.S("OidPCompany") == oidPCompany).Select(r => new PPlantFoundation(r.Clone())).ToList();
+			return DataStore.All("Plant").Where(r => string.IsNullOrEmpty(oidPCompany) || r.S("OidPCompany") == oidPCompany).Select(r => new PPlantFoundation(r.Clone())).ToList();
 		}
 	}
 

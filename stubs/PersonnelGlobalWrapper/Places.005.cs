@@ -9,9 +9,15 @@ namespace PersonnelGlobalWrapper
 	public class PostalCode : BusinessObject
 	{
 		public PostalCode(Record r) : base(r) { }
-		public string GetCode() { return R.S("Code"); }
-		public string GetCity() { return R.S("City"); }
+		public PostalCode(PostalCode other) : base(other) { }
+		public string Code { get { return R.S("Code"); } }
+		public string City { get { return R.S("City"); } }
+		public string GetCode() { return Code; }
+		public string GetCity() { return City; }
 
-		public static List<PostalCode> GetPostalCodes() { return DataStore.All("PostalCode").Select(r => new PostalCode(r.Clone())).ToList(); }
+		public static List<PostalCode> GetPostalCodes()
+		{
+			return DataStore.All("PostalCode").OrderBy(r => r.S("Code")).ThenBy(r => r.S("City")).Select(r => new PostalCode(r.Clone())).ToList();
+		}
 	}
 }

@@ -10,7 +10,6 @@ namespace VarCom10
 {
 	public delegate void PanelExitEventHandler(object sender);
 	public delegate void ButtonClickEventHandler(object sender);
-	public delegate void EditChangeEventHandler(object sender);
 
 	/// <summary>A text box with a search button: leaving the panel raises OnPanelExit, the button
 	/// OnButtonClick, every edit OnEditChange; IsChanged tells an edit since the panel was entered.</summary>
@@ -22,7 +21,7 @@ namespace VarCom10
 
 		public event PanelExitEventHandler OnPanelExit;
 		public event ButtonClickEventHandler OnButtonClick;
-		public event EditChangeEventHandler OnEditChange;
+		public event ChangeEventHandler OnEditChange;
 
 		public TVEditPanel()
 		{

@@ -89,6 +89,7 @@ namespace VarCom10
 
 		public virtual void EnableSave()
 		{
+			if (mDocumentController != null && mDocumentController.IsInUpdate()) return;
 			mChanged = true;
 			if (mDocumentController != null) mDocumentController.UpdateActions();
 		}
@@ -310,6 +311,7 @@ namespace VarCom10
 		protected override void OnLoad(EventArgs e)
 		{
 			Initialize();
+			if (GetDocumentController() != null) GetDocumentController().TranslationStarted();
 			base.OnLoad(e);
 			UpdateVActions();
 		}

@@ -12,13 +12,13 @@ namespace VarCom10
 
 		public event OnRowChangingEvent OnRowChanging;
 
-		protected override void OnRowEnter(DataGridViewCellEventArgs e)
+		/// <summary>Tells OnRowChanging that another row was entered.</summary>
+		private void RowChanging(int row)
 		{
-			base.OnRowEnter(e);
-			if (e.RowIndex == mLastRow) return;
+			if (row == mLastRow) return;
 			bool allow = true;
-			if (OnRowChanging != null) OnRowChanging(this, mLastRow, e.RowIndex, ref allow);
-			mLastRow = e.RowIndex;
+			if (OnRowChanging != null) OnRowChanging(this, mLastRow, row, ref allow);
+			mLastRow = row;
 		}
 	}
 

@@ -113,6 +113,12 @@ namespace VarCom10
 
 		public void SetRowCount(int count)
 		{
+			// A refill drops an edit still open in the grid, so its text cannot land on another row.
+			if (IsCurrentCellInEditMode && !mFilling)
+			{
+				CancelEdit();
+				EndEdit();
+			}
 			mFilling = true;
 			try
 			{
@@ -133,17 +139,24 @@ namespace VarCom10
 			return (mState == null ? null : mState.GridGetCellFormatter(col, row)) ?? new VCellFormatter();
 		}
 
+		/// <summary>The text a cell shows for its value; a zero number shows empty unless ShowZero.</summary>
+		private string Display(int col, int row, object value)
+		{
+			bool zero = (value is int && (int)value == 0) || (value is VFixed && ((VFixed)value).GetValue() == 0);
+			return zero && !ShowZero ? "" : Formatter(col, row).Format(value);
+		}
+
 		public void SetCellValue(int col, int row, object value)
 		{
-			if (col < 0 || col >= ColumnCount) return;
-			if (row >= RowCount) SetRowCount(row + 1);
+			if (col < 0 || col >= ColumnCount || row < 0 || row >= RowCount) return;
 			mFilling = true;
 			try
 			{
 				DataGridViewCell cell = Rows[row].Cells[col];
 				cell.Tag = value;
-				cell.Value = Formatter(col, row).Format(value);
+				cell.Value = Display(col, row, value);
 				InvalidateCell(cell);
+				if (cell == CurrentCell && IsCurrentCellInEditMode) RefreshEdit();
 			}
 			finally
 			{
@@ -174,7 +187,7 @@ namespace VarCom10
 			return Convert.ToString(cell.Value) ?? "";
 		}
 
-		public string GetCellValueAsVString(int col, int row) { return GetCellValueAsString(col, row); }
+		public VString GetCellValueAsVString(int col, int row) { return new VString(GetCellValueAsString(col, row)); }
 
 		public int GetCellValueAsInt(int col, int row)
 		{
@@ -227,7 +240,12 @@ namespace VarCom10
 		public void HideColumn(int col) { if (col >= 0 && col < ColumnCount) Columns[col].Visible = false; }
 		public void ShowColumn(int col) { if (col >= 0 && col < ColumnCount) Columns[col].Visible = true; }
 		public void Repaint(int row) { if (row >= 0 && row < RowCount) InvalidateRow(row); }
-		public void Empty() { SetRowCount(0); }
+		/// <summary>Leaves the grid with one empty row.</summary>
+		public void Empty()
+		{
+			SetRowCount(0);
+			SetRowCount(1);
+		}
 		public void BeginUpdate() { SuspendLayout(); }
 		public void EndUpdate() { ResumeLayout(); Invalidate(); }
 		public int CellToDataColumnIndex(int col) { return col; }
@@ -254,6 +272,7 @@ namespace VarCom10
 			if (mState == null) return;
 			DataGridViewCell cell = Rows[e.RowIndex].Cells[e.ColumnIndex];
 			string value = Convert.ToString(cell.Value) ?? "";
+			if (value == Display(e.ColumnIndex, e.RowIndex, cell.Tag)) return;
 			bool valid = true;
 			mState.GridEditorExit(e.ColumnIndex, e.RowIndex, ref value, ref valid);
 			if (!valid) return;
@@ -263,6 +282,7 @@ namespace VarCom10
 			else if (old is VFixed) SetCellValue(e.ColumnIndex, e.RowIndex, new VFixed(value));
 			else SetCellValue(e.ColumnIndex, e.RowIndex, value);
 			mState.GridDataChanged(e.ColumnIndex, e.RowIndex);
+			if (value.Length > 0 && Formatter(e.ColumnIndex, e.RowIndex) is VDetailCellFormatter) mState.GridDetailInvoked(e.ColumnIndex, e.RowIndex, ref value, false);
 		}
 
 		protected override void OnCellClick(DataGridViewCellEventArgs e)

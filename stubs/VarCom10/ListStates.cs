@@ -81,7 +81,6 @@ namespace VarCom10
 				SetmPos();
 				FillAndSelect();
 			}
-			UpdateActions();
 			if (mDocumentController != null) mDocumentController.UpdateActions();
 		}
 
@@ -167,8 +166,9 @@ namespace VarCom10
 		{
 			if (!IsValid()) return;
 			mBos.RemoveAt(mPos);
+			if (mGrid != null) mGrid.RemoveRow(mPos);
 			if (mPos >= mBos.Count) mPos = mBos.Count - 1;
-			FillGrid();
+			if (mGrid != null && mPos >= 0) mGrid.SelectRow(mPos);
 		}
 
 		/// <summary>Stores the objects of the rows.</summary>
