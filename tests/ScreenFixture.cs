@@ -35,9 +35,9 @@ namespace Tests
 
 		public void Dispose()
 		{
-			TVMessageDialog.Answer = null;
 			Main.Close();
 			Main.Dispose();
+			TVMessageDialog.Answer = null;
 		}
 	}
 }

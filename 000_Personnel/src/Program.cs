@@ -18,6 +18,7 @@ namespace Personnel
         public static readonly Dictionary<string, Func<TVDocument>> Screens = new Dictionary<string, Func<TVDocument>>
         {
             { "VCalculationCase", () => new VCalculationCase.TVCalculationCaseForm() },
+            { "VUserValueType", () => new VUserValueType.TVUserValueTypeForm() },
         };
 
         [STAThread]

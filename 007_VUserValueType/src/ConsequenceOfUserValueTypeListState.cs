@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using VarCom10;
 using PersonnelGui;
-using VarCom10.VBaseControls;
-using VarCom10.Components;
 using PersonnelWrapper;
 using System.Runtime.ExceptionServices;
 
@@ -21,6 +19,31 @@ namespace VUserValueType
     private DataSource<ConsequenceOfValueType, EmptyData> mDataSource;
     private bool mGridEditable;
 
+    /// <summary>
+    /// The delivered and buffer combo boxes show the controller's lists, in the order that
+    /// GetDeliveredAndBuffer and SetDeliveredAndBuffer map them by.
+    /// </summary>
+    public ConsequenceOfUserValueTypeListState(TVConsequenceOfUserValueTypeListFrame frame, UserValueTypeController controller, ConsequenceOfUserValueTypeListState dataSource) : base(controller)
+    {
+      mFrame = frame;
+      mController = controller;
+      mGrid = frame.Grid;
+      mDataSource = dataSource;
+      mFrame.DelivieredFactor1VComboBox.VItems = controller.GetDelivieredValueTypeSelectionFactor1EnumStringList();
+      mFrame.DelivieredFactor2VComboBox.VItems = controller.GetDelivieredValueTypeSelectionFactor2EnumStringList();
+      mFrame.DelivieredResultVComboBox.VItems = controller.GetDelivieredValueTypeSelectionResultEnumStringList();
+      mFrame.DelivieredPercentageVComboBox.VItems = controller.GetDelivieredValueTypeSelectionPercentageEnumStringList();
+      mFrame.DelivieredPerformanceFactorVComboBox.VItems = controller.GetDelivieredValueTypeSelectionPerformanceFactorEnumStringList();
+      mFrame.DelivieredCostCenterVComboBox.VItems = controller.GetDelivieredValueTypeSelectionCostCenterEnumStringList();
+      mFrame.DelivieredCostUnitVComboBox.VItems = controller.GetDelivieredValueTypeSelectionCostUnitEnumStringList();
+      mFrame.BufferFactor1VComboBox.VItems = controller.GetBufferSelectionFactor1EnumStringList();
+      mFrame.BufferFactor2VComboBox.VItems = controller.GetBufferSelectionFactor2EnumStringList();
+      mFrame.BufferResultVComboBox.VItems = controller.GetBufferSelectionResultEnumStringList();
+      mFrame.BufferPercentageVComboBox.VItems = controller.GetBufferSelectionPercentageEnumStringList();
+      mFrame.BufferPerformanceFactorVComboBox.VItems = controller.GetBufferSelectionPerformanceFactorEnumStringList();
+      mFrame.BufferCostCenterVComboBox.VItems = controller.GetBufferSelectionCostCenterEnumStringList();
+      mFrame.BufferCostUnitVComboBox.VItems = controller.GetBufferSelectionCostUnitEnumStringList();
+    }
     public override void Initialize()
     {
       mFrame.SetState(this);

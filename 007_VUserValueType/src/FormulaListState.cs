@@ -6,6 +6,7 @@ using System.Resources ;
 using VarCom10 ;
 
 using PersonnelWrapper ;
+using ValueType = PersonnelWrapper.ValueType;
 using PersonnelStringLists ;
 
 
@@ -32,6 +33,18 @@ namespace VUserValueType
         /// <summary>
         /// Initialisiert das Control und der State
         /// </summary>
+		/// <summary>
+		/// The formulas are read from the value type that SetBo hands over.
+		/// </summary>
+		public FormulaListState(TVFormulaListFrame frame, UserValueTypeController controller, FormulaListState dataSource) : base(controller)
+		{
+			mFrame = frame;
+			mController = controller;
+			mGrid = frame.Grid;
+			mDataSource = dataSource;
+		}
+
+
 		public override void Initialize ()
 		{
 			mFrame.SetState (this);

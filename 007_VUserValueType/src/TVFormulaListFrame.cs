@@ -119,7 +119,7 @@ namespace VUserValueType
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
-			System.Resources.ComponentResourceManager resources = new System.Resources.ComponentResourceManager(typeof(TVFormulaListFrame));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TVFormulaListFrame));
 			this.Panel_Aligner = new VarCom10.TVPanel();
 			this.Grid = new VarCom10.VStateGrid();
 			this.Grid_column_0 = new VarCom10.VDataGridEditColumn();
@@ -137,7 +137,7 @@ namespace VUserValueType
 			this.NewFormulaAction = new Burkovsky.Controls.TTntAction();
 			this.DeleteFormulaAction = new Burkovsky.Controls.TTntAction();
 			this.sharedImageList11 = new VarCom10.SharedImageList1(this.components);
-			this.BaseImageListSmall = ((ForwardSoftware.Windows.Forms.SharedImageLists)(this.sharedImageList11)).NewImageList(this.components, ((VarCom10.SharedImageList1)(this.sharedImageList11.GetSharedImageLists())).BaseImageListSmall);
+			this.BaseImageListSmall = this.sharedImageList11.NewImageList(this.components, ((VarCom10.SharedImageList1)(this.sharedImageList11.GetSharedImageLists())).BaseImageListSmall);
 			this.Panel_Aligner.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.Grid)).BeginInit();
 			this.PopupMenu1.SuspendLayout();

@@ -1,5 +1,4 @@
 using Burkovsky.Controls;
-using ForwardSoftware.Windows.Forms.SharedImageLists;
 using PersonnelGui;
 using System;
 using System.Windows.Forms;

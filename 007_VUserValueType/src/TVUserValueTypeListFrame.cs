@@ -7,7 +7,6 @@ namespace VUserValueType
 	using System.Runtime.ExceptionServices;
 	using System.Windows.Forms;
 	using Burkovsky.Controls;
-	using ForwardSoftware.Windows.Forms;
 	using PComponents;
 	using VarCom10;
 

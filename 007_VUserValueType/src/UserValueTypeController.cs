@@ -211,6 +211,106 @@ namespace VUserValueType
         #endregion Sortierung
 
         /// <summary>
+        /// Creates the search dialogs and the option lists that the getters hand out, so none of
+        /// them is null while the form lives.
+        /// </summary>
+        public UserValueTypeController(TVUserValueTypeForm form) : base(form)
+        {
+            mForm = form;
+            mVDate = new BaseWrapper.VDate();
+            mTVValueTypeAllSearchForm = new TVValueTypeAllSearchForm();
+            mTVValueTypeUserSearchForm = new TVValueTypeUserSearchForm();
+            mTVPayScaleSearchForm = new TVPayScaleSearchForm();
+            mTVPayScaleGroupSearchForm = new TVPayScaleGroupSearchForm();
+            mTVPayScaleLevelSearchForm = new TVPayScaleLevelSearchForm();
+            mVCreditModelSearchForm = new PForms.TVCreditModelSearchForm();
+            mVDesignationsSearchForm = new PForms.TVDesignationsSearchForm();
+            mTruncationEnumStringList = new PersonnelStringLists.TruncationEnumStringList();
+            mTruncationScaleEnumStringList = new PersonnelStringLists.TruncationScaleEnumStringList();
+            mAverageHandlingEnumStringList = new PersonnelStringLists.AverageHandlingEnumStringList();
+            mCategoryEnumStringList = new PersonnelStringLists.CategoryEnumUserStringList();
+            mClassificationEnumStringList = new PersonnelStringLists.ClassificationEnumStringList();
+            mTypeOfValueTypeEnumStringList = new PersonnelStringLists.TypeOfValueTypeEnumStringList();
+            mTypeOfPaymentEnumStringList = new PersonnelStringLists.TypeOfPaymentEnumStringList();
+            mClassificationFOEnumStringList = new PersonnelStringLists.ClassificationFOEnumStringList();
+            mERASystemCostsEnumStringList = new PersonnelStringLists.ERASystemCostsEnumStringList();
+            mERAEvaluationEnumStringList = new PersonnelStringLists.ERAEvaluationEnumStringList();
+            mCompressionEnumStringList = new PersonnelStringLists.CompressionEnumStringList();
+            mPrintEnumStringList = new PersonnelStringLists.PrintEnumStringList();
+            mFontEnumStringList = new PersonnelStringLists.FontEnumStringList();
+            mBlankLineEnumStringList = new PersonnelStringLists.BlankLineEnumStringList();
+            mNoPrintByZeroEnumStringList = new PersonnelStringLists.NoPrintByZeroEnumStringList();
+            mCompressionOnAccountOfMovementEnumStringList = new PersonnelStringLists.CompressionOnAccountOfMovementEnumStringList();
+            mDelivieredValueTypeSelectionFactor1EnumStringList = new PersonnelStringLists.DelivieredValueTypeSelectionFactor1EnumStringList();
+            mDelivieredValueTypeSelectionFactor2EnumStringList = new PersonnelStringLists.DelivieredValueTypeSelectionFactor2EnumStringList();
+            mDelivieredValueTypeSelectionResultEnumStringList = new PersonnelStringLists.DelivieredValueTypeSelectionResultEnumStringList();
+            mDelivieredValueTypeSelectionPercentageEnumStringList = new PersonnelStringLists.DelivieredValueTypeSelectionPercentageEnumStringList();
+            mDelivieredValueTypeSelectionPerformanceFactorEnumStringList = new PersonnelStringLists.DelivieredValueTypeSelectionPerformanceFactorEnumStringList();
+            mDelivieredValueTypeSelectionCostCenterEnumStringList = new PersonnelStringLists.DelivieredValueTypeSelectionCostCenterEnumStringList();
+            mDelivieredValueTypeSelectionCostUnitEnumStringList = new PersonnelStringLists.DelivieredValueTypeSelectionCostUnitEnumStringList();
+            mBufferSelectionFactor1EnumStringList = new PersonnelStringLists.BufferSelectionFactor1EnumStringList();
+            mBufferSelectionFactor2EnumStringList = new PersonnelStringLists.BufferSelectionFactor2EnumStringList();
+            mBufferSelectionResultEnumStringList = new PersonnelStringLists.BufferSelectionResultEnumStringList();
+            mBufferSelectionPercentageEnumStringList = new PersonnelStringLists.BufferSelectionPercentageEnumStringList();
+            mBufferSelectionPerformanceFactorEnumStringList = new PersonnelStringLists.BufferSelectionPerformanceFactorEnumStringList();
+            mBufferSelectionCostCenterEnumStringList = new PersonnelStringLists.BufferSelectionCostCenterEnumStringList();
+            mBufferSelectionCostUnitEnumStringList = new PersonnelStringLists.BufferSelectionCostUnitEnumStringList();
+            mPeriodEnumStringList = new PersonnelStringLists.PeriodEnumStringList();
+            mEliminationPeriodEnumStringList = new PersonnelStringLists.EliminationPeriodEnumStringList();
+            mUnitEnumStringList = new PersonnelStringLists.UnitEnumStringList();
+            mEvaluationSequenceEnumStringList = new PersonnelStringLists.EvaluationSequenceEnumStringList();
+            mAssignmentEnumStringList = new PersonnelStringLists.AssignmentEnumStringList();
+            mFixAssignmentEnumStringList = new PersonnelStringLists.FixAssignmentEnumStringList();
+            mReductionEnumStringList = new PersonnelStringLists.ReductionEnumStringList();
+            mConversionEnumStringList = new PersonnelStringLists.ConversionEnumStringList();
+            mDaysInHoursEnumStringList = new PersonnelStringLists.DaysInHoursEnumStringList();
+            mFixDaysInHoursEnumStringList = new PersonnelStringLists.FixDaysInHoursEnumStringList();
+            mHoursInDaysEnumStringList = new PersonnelStringLists.HoursInDaysEnumStringList();
+            mFixHoursInDaysEnumStringList = new PersonnelStringLists.FixHoursInDaysEnumStringList();
+            mHourlyWageInDailyMonthlyOrYearlyWageEnumStringList = new PersonnelStringLists.HourlyWageInDailyMonthlyOrYearlyWageEnumStringList();
+            mFixHourlyWageInDailyMonthlyOrYearlyWageEnumStringList = new PersonnelStringLists.FixHourlyWageInDailyMonthlyOrYearlyWageEnumStringList();
+            mDailyWageInHourlyMonthlyOrYearlyWageEnumStringList = new PersonnelStringLists.DailyWageInHourlyMonthlyOrYearlyWageEnumStringList();
+            mFixDailyWageInHourlyMonthlyOrYearlyWageEnumStringList = new PersonnelStringLists.FixDailyWageInHourlyMonthlyOrYearlyWageEnumStringList();
+            mMonthlyWageInHourlyDailyOrYearlyWageEnumStringList = new PersonnelStringLists.MonthlyWageInHourlyDailyOrYearlyWageEnumStringList();
+            mFixMonthlyWageInHourlyDailyOrYearlyWageEnumStringList = new PersonnelStringLists.FixMonthlyWageInHourlyDailyOrYearlyWageEnumStringList();
+            mYearlyWageInHourlyDailyOrMonthlyWageEnumStringList = new PersonnelStringLists.YearlyWageInHourlyDailyOrMonthlyWageEnumStringList();
+            mComparisonEnumStringList = new PersonnelStringLists.ComparisonEnumStringList();
+            mFixComparisonEnumStringList = new PersonnelStringLists.FixComparisonEnumStringList();
+            mComparisonHandlingEnumStringList = new PersonnelStringLists.ComparisonHandlingEnumStringList();
+            mCutByPartTimeWorkEnumStringList = new PersonnelStringLists.CutByPartTimeWorkEnumStringList();
+            mCutByPartialPayPeriodEnumStringList = new PersonnelStringLists.CutByPartialPayPeriodEnumStringList();
+            mRestEvaluationForCutByPartialPayPeriodEnumStringList = new PersonnelStringLists.RestEvaluationForCutByPartialPayPeriodEnumStringList();
+            mCutByZeroPartialPayPeriodEnumStringList = new PersonnelStringLists.CutByZeroPartialPayPeriodEnumStringList();
+            mComponentEnumStringList = new PersonnelStringLists.ComponentEnumStringList();
+            mComputationOfBaseValueEnumStringList = new PersonnelStringLists.ComputationOfBaseValueEnumStringList();
+            mInclusionOfCreditEnumStringList = new PersonnelStringLists.InclusionOfCreditEnumStringList();
+            mUnitStringList = new PersonnelStringLists.UnitStringList();
+            mTypeOfPieceWorkEnumStringList = new PersonnelStringLists.TypeOfPieceWorkEnumStringList();
+            mTypeOfUnitEnumStringList = new PersonnelStringLists.TypeOfUnitEnumStringList();
+            mTypeOfYieldEnumStringList = new PersonnelStringLists.TypeOfYieldEnumStringList();
+            mTypeOfQuantityUnitEnumStringList = new PersonnelStringLists.TypeOfQuantityUnitEnumStringList();
+            mTypeOfTargetOfPieceEnumStringList = new PersonnelStringLists.TypeOfTargetOfPieceEnumStringList();
+            mTypeOfRateOfLaborUtilisationEnumStringList = new PersonnelStringLists.TypeOfRateOfLaborUtilisationEnumStringList();
+            mTypeOfPerformanceFactorAsAverageEnumStringList = new PersonnelStringLists.TypeOfPerformanceFactorAsAverageEnumStringList();
+            mTypeOfPieceAverageHandleEnumStringList = new PersonnelStringLists.TypeOfPieceAverageHandleEnumStringList();
+            mTypeOfReferenceFieldEnumStringList = new PersonnelStringLists.TypeOfReferenceFieldEnumStringList();
+            mTypeOfRelationalOperatorEnumStringList = new PersonnelStringLists.TypeOfRelationalOperatorEnumStringList();
+            mTypeOfApplicationToEnumStringList = new PersonnelStringLists.TypeOfApplicationToEnumStringList();
+        }
+
+        /// <summary>
+        /// Warns before a value type is changed from a date before the current month, since the
+        /// months from that date on were calculated with the old values.
+        /// </summary>
+        public void GetVTWarning(BaseWrapper.VDate date)
+        {
+            if (date != null && !date.IsEmpty() && date.op_LessThan(BaseWrapper.VDate.Today().GetFirstDayOfMonth()))
+            {
+                TVMessageDialog.MessageDlg("Die Wertart wird rückwirkend zum " + date + " geändert. Bereits abgerechnete Monate werden mit den neuen Werten neu berechnet.", MessageBoxIcon.Warning, MessageBoxButtons.OK);
+            }
+        }
+
+        /// <summary>
         /// Company selection is always switched off for this screen, whatever the state or data.
         /// </summary>
         public override bool IsCompanySelectionEnabled()

@@ -2,17 +2,12 @@ using VarCom10;
 using BaseWrapper;
 using PersonnelWrapper;
 using PForms;
-using XLSExporter;
 using PComponents;
 using System;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using PersonnelGui.VBasicSupport;
 using System.Collections.Generic;
-using ForwardSoftware.Windows.Forms.SharedImageLists.Support;
-using ActionListProvider;
 using PersonnelStringLists;
-using VFrameworkStringLists;
 
 namespace VUserValueType	
 {

@@ -4,18 +4,14 @@ using System.Runtime.ExceptionServices;
 
 using System.Windows.Forms;
 
-using GuiEnums = PersonnelGui.PersonnelStringEnums.UserValueTypeEnums;
 
-using ForwardSoftware.Windows.Forms;
 
 using PersonnelStringLists;
 
 using PersonnelWrapper;
 
 using VarCom10;
-using VarCom10.VApplicationFramework;
 
-using VFrameworkStringLists;
 
 namespace VUserValueType
 {
@@ -25,101 +21,6 @@ namespace VUserValueType
         /// This identifies this detail state.
         /// </summary>
         public static String STATE_ID = "UserValueTypeDetailState";
-
-        public UserValueTypeController mController;
-        private readonly ValueTypeRoot mRoot;
-        private readonly ValueTypeTP mHistory;
-        private readonly ValueTypeFoundation mValueTypeFoundation;
-        private readonly ValueTypeEvaluation mValueTypeEvaluation;
-        private readonly ValueTypeCoefficient mValueTypeCoefficient1;
-        private readonly ValueTypeCoefficient mValueTypeCoefficient2;
-        private readonly ValueTypeCoefficient mValueTypeCoefficient3;
-        private readonly FoundationGeneral mFoundationGeneral;
-        private readonly Interval mInterval;
-        private readonly FoundationPrintSettings mFoundationPrintSettings;
-        private readonly EvaluationFixedTargets mEvaluationFixedTargets;
-        private readonly EvaluationMarginalValues mEvaluationMarginalValues;
-        private readonly EvaluationOrientationValues mEvaluationOrientationValues;
-        private readonly EvaluationBonusValues mEvaluationBonusValues;
-        /// <summary>
-        /// The piece-work evaluation is the only wrapper that FillPieceWork reads from.
-        /// </summary>
-        private readonly EvaluationPieceWork mEvaluationPieceWork;
-
-        private readonly CoefficientSpecification mCoefficientSpecification1;
-        private readonly CoefficientAssignment mCoefficientAssignment1;
-        private readonly AverageHelp mAverageHelpAssignment1;
-        private readonly PayScaleHelp mPayScaleHelpAssignment1;
-        private readonly CoefficientBasicType mAssignmentCoefficientBasicType1;
-        private readonly Truncation mAssignmentCoefficientTruncation1;
-        /// <summary>
-        /// These two truncations belong to the piece-work section. They are disposed within
-        /// coefficient set 1 rather than next to mEvaluationPieceWork.
-        /// </summary>
-        private readonly Truncation mTruncationOfTotalTarget;
-        private readonly Truncation mTruncationOfRoLU;
-        private readonly CoefficientConversion mCoefficientConversion1;
-        private readonly CoefficientBasicType mConversionCoefficientBasicType1;
-        private readonly Truncation mConversionCoefficientTruncation1;
-
-        private readonly CoefficientComparison mCoefficientComparison1;
-        private readonly AverageHelp mAverageHelpComparison1;
-        private readonly PayScaleHelp mPayScaleHelpComparison1;
-        private readonly CoefficientBasicType mComparisonCoefficientBasicType1;
-        private readonly Truncation mComparisonCoefficientTruncation1;
-
-        private readonly CoefficientReduction mCoefficientReduction1;
-        private readonly Truncation mTruncationForCutByPartTimeWork1;
-        private readonly Truncation mTruncationForCutByPartialPayPeriod1;
-        private readonly Truncation mTruncationForCutByPartialEvaluation1;
-        private readonly CoefficientSpecification mCoefficientSpecification2;
-        private readonly CoefficientAssignment mCoefficientAssignment2;
-        private readonly AverageHelp mAverageHelpAssignment2;
-        private readonly PayScaleHelp mPayScaleHelpAssignment2;
-        private readonly CoefficientBasicType mAssignmentCoefficientBasicType2;
-        private readonly Truncation mAssignmentCoefficientTruncation2;
-        private readonly CoefficientConversion mCoefficientConversion2;
-        private readonly CoefficientBasicType mConversionCoefficientBasicType2;
-        private readonly Truncation mConversionCoefficientTruncation2;
-        private readonly CoefficientComparison mCoefficientComparison2;
-        private readonly AverageHelp mAverageHelpComparison2;
-        private readonly PayScaleHelp mPayScaleHelpComparison2;
-        private readonly CoefficientBasicType mComparisonCoefficientBasicType2;
-        private readonly Truncation mComparisonCoefficientTruncation2;
-        private readonly CoefficientReduction mCoefficientReduction2;
-        private readonly Truncation mTruncationForCutByPartTimeWork2;
-        private readonly Truncation mTruncationForCutByPartialPayPeriod2;
-        private readonly Truncation mTruncationForCutByPartialEvaluation2;
-        private readonly CoefficientSpecification mCoefficientSpecification3;
-        private readonly CoefficientAssignment mCoefficientAssignment3;
-        private readonly AverageHelp mAverageHelpAssignment3;
-        private readonly PayScaleHelp mPayScaleHelpAssignment3;
-        private readonly CoefficientBasicType mAssignmentCoefficientBasicType3;
-        private readonly Truncation mAssignmentCoefficientTruncation3;
-        private readonly CoefficientConversion mCoefficientConversion3;
-        private readonly CoefficientBasicType mConversionCoefficientBasicType3;
-        private readonly Truncation mConversionCoefficientTruncation3;
-        private readonly CoefficientComparison mCoefficientComparison3;
-        private readonly AverageHelp mAverageHelpComparison3;
-        private readonly PayScaleHelp mPayScaleHelpComparison3;
-        private readonly CoefficientBasicType mComparisonCoefficientBasicType3;
-        private readonly Truncation mComparisonCoefficientTruncation3;
-        private readonly CoefficientReduction mCoefficientReduction3;
-        private readonly Truncation mTruncationForCutByPartTimeWork3;
-        private readonly Truncation mTruncationForCutByPartialPayPeriod3;
-        private readonly Truncation mTruncationForCutByPartialEvaluation3;
-        /// <summary>
-        /// The credit truncations and credit coefficients are disposed first, ahead of all three
-        /// coefficient sets.
-        /// </summary>
-        private readonly Truncation mCreditTruncation1;
-        private readonly Truncation mCreditTruncation2;
-        private readonly Truncation mCreditTruncation3;
-        private readonly CoefficientCredit mCoefficientCredit1;
-        private readonly CoefficientCredit mCoefficientCredit2;
-        private readonly CoefficientCredit mCoefficientCredit3;
-
-        private TVUserValueTypeDetailFrame mFrame;
 
         /// <summary>
         /// Fills the piece-work controls from mEvaluationPieceWork. Each enum-backed combo box gets

@@ -1,15 +1,11 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using ForwardSoftware.Windows.Forms.SharedImageLists;
-using ActionListProvider;
 using PForms;
 using VarCom10;
 using PComponents;
 using PersonnelGui;
 using BaseWrapper;
-using FrameworkWrapper;
-using VFrameworkStringLists;
 using PersonnelWrapper;
 using PersonnelGlobalWrapper;
 using PersonnelStringLists;

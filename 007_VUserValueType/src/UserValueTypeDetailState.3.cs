@@ -3,6 +3,7 @@ using BaseWrapper;
 using PersonnelWrapper;
 using VarCom10;
 using ValueType=PersonnelWrapper.ValueType;
+using Unit = BaseWrapper.VFixed;
 
 namespace VUserValueType
 {

@@ -6,13 +6,8 @@ using PersonnelGlobalWrapper;
 using PersonnelWrapper;
 using PersonnelStringLists;
 using PersonnelCompassignmentWrapper;
-using VFrameworkStringLists;
-using FrameworkWrapper;
 using BaseWrapper;
-using PersonnelGUI;
 using VarCom10;
-using BaseWrapper.VariableKeys;
-using VarCom10.ExceptionSystem;
 using ValueType = PersonnelWrapper.ValueType;
 
 

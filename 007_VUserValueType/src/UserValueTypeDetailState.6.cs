@@ -1,8 +1,6 @@
-using ActionListProvider;
 
 using BaseWrapper;
 
-using ForwardSoftware.Windows.Forms.SharedImageLists;
 
 using PersonnelGlobalWrapper;
 using PersonnelGui;

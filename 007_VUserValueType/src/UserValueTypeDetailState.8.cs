@@ -1,28 +1,13 @@
 using System;
-using BaseGui;
 using BaseWrapper;
-using FrameworkGui;
-using FrameworkWrapper;
-using ListWrapper;
 using PersonnelGui;
-using PersonnelGlobalGui;
 using PersonnelGlobalWrapper;
 using PersonnelWrapper;
 using PersonnelStringLists;
-using StringListWrapper;
-using Bravario.StringListWrapper;
 using PForms;
 using VarCom10;
-using VarCom10.Controls;
-using VarCom10.Forms;
-using VarCom10.Grid;
-using VFrameworkStringLists;
-using XLSExporter;
 using System.Windows.Forms;
 using System.Linq.Expressions;
-using PersonnelTopPanel;
-using PersonnelMessage;
-using PersonnelToolBar;
 using ValueType = PersonnelWrapper.ValueType;
 
 namespace VUserValueType {

@@ -1,7 +1,6 @@
 using System;
 
 using BaseWrapper;
-using FrameworkWrapper;
 using PersonnelWrapper;
 using PersonnelGui;
 using PersonnelStringLists;

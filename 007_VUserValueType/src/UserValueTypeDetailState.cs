@@ -2,16 +2,13 @@ using VarCom10;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using PCompassignment = PersonnelWrapper.Compassignment;
 using PersonnelStringLists;
 using PersonnelWrapper;
+using ValueType = PersonnelWrapper.ValueType;
 using PForms;
-using ForwardSoftware.Windows.Forms;
-using PCompassignmentWrapper;
 using FrameworkStringLists;
 namespace VUserValueType {
 	using PersonnelGui;
-	using VarCom10.ExMsgBox;
 
 	public partial class UserValueTypeDetailState : VDetailState<ValueType, EmptyData> {
 		/// <summary>

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using BaseWrapper;
-using FWStr = VFrameworkStringLists.Strings;
 using PersonnelWrapper;
-using PStr = PersonnelStringLists.Strings;
 using PersonnelStringLists;
 using VarCom10;
 using PersonnelGui;
@@ -38,6 +36,31 @@ namespace VUserValueType
 		private ValueTypeSysActiveStringList mValueTypeSysActiveStringList = null;
 		#endregion
 		
+		/// <summary>
+		/// The main list gets no data source; the history and effective lists get the main list,
+		/// whose selected value type they show the entries of. Each filter combo box starts with an
+		/// empty entry that sets no filter.
+		/// </summary>
+		public UserValueTypeListState(TVUserValueTypeListFrame frame, UserValueTypeController controller, UserValueTypeListState dataSource) : base(controller)
+		{
+			mFrame = frame;
+			mController = controller;
+			mGrid = frame.Grid;
+			mDataSource = dataSource;
+			mClassificationEnumStringListForFilter = new ClassificationEnumStringList();
+			mClassificationEnumStringListForFilter.Insert(0, "");
+			mTypeOfValueTypeEnumStringListForFilter = new TypeOfValueTypeEnumStringList();
+			mTypeOfValueTypeEnumStringListForFilter.Insert(0, "");
+			mTypeOfPaymentEnumStringListForFilter = new TypeOfPaymentEnumStringList();
+			mTypeOfPaymentEnumStringListForFilter.Insert(0, "");
+			mFrame.ClassificationVComboBox.VItems = mClassificationEnumStringListForFilter;
+			mFrame.TypeOfValueTypeVComboBox.VItems = mTypeOfValueTypeEnumStringListForFilter;
+			mFrame.TypeOfPaymentVComboBox.VItems = mTypeOfPaymentEnumStringListForFilter;
+			mFrame.TypeOfPaymentSalaryHistoryVComboBox.VItems = mTypeOfPaymentEnumStringListForFilter;
+			mFrame.SysValueTypeVComboBox.Items.Add("");
+			mFrame.SysValueTypeVComboBox.Enabled = false;
+		}
+
 		#region API-functions
 		protected override void Dispose(bool disposing)
 		{

@@ -119,9 +119,9 @@ namespace PersonnelCompassignmentWrapper
 	public enum ModeOfProcedureEnum
 	{
 		einsundzwanzig = 0,
-		neunundzwanzig = 1,
+		vereinfachtesVerfahren = 1,
+		neunundzwanzig = vereinfachtesVerfahren,
 		Nachweisverfahren = einsundzwanzig,
-		vereinfachtesVerfahren = neunundzwanzig,
 	}
 
 	public enum OffsetInMonthEnum

@@ -81,15 +81,15 @@ namespace PersonnelWrapper
 
 	public enum CategoryEnum
 	{
-		NetSalaryEmployee = 0,
+		GrossGoodsValueBenefitInKind37b = 0,
 		NetGoodsValue = 1,
 		NetGoodsValueEmployee = 2,
-		NetComputedGoodsValueEmployee = 3,
-		PayMinorationDirectInsurance = 4,
-		ExtraServiceDirectInsurance = 5,
-		TaxAndAnnuityFreeServiceOfEmployer = 6,
-		PersonalAmount = 7,
-		PersonalDeduction = 8,
+		NetComputedGoodsValue = 3,
+		NetComputedGoodsValueEmployee = 4,
+		SingleDirectInsurance = 5,
+		PayMinorationDirectInsurance = 6,
+		PersonalDeduction = 7,
+		Others = 8,
 		TotalAmount = 9,
 		SystemInformation = 10,
 		CalcNetSalaryBaseWage = 11,
@@ -101,31 +101,31 @@ namespace PersonnelWrapper
 		IncomeTaxableSubjectServiceOfEmployer = 17,
 		EEntitledToBruttobezug = 18,
 		EEntitledToNettobezugAG = 19,
-		EEntitledToBruttosachbezug = 20,
-		EEntitledToBruttosachbezug37b = 21,
+		EEntitledToNettobezugAN = 20,
+		EEntitledToBruttosachbezug = 21,
 		EEntitledToNetto_SBZ_AG = 22,
 		EEntitledToNetto_SBZ_AN = 23,
-		EEntitledToNetto_ERM_SBZ_AG = 24,
-		EDirektversicherungEinmalzahlungAN = 25,
-		EDirecktZahlung = 26,
-		ENurInformation = 27,
-		ESonstiges = 28,
+		EDirektversicherungZusatzleistungAG = 24,
+		EArAkSvStpflLst = 25,
+		EPersoenlicherBezug = 26,
+		EDirecktZahlung = 27,
+		ENurInformation = 28,
 		GrossSalary = EEntitledToBruttobezug,
 		NetSalary = EEntitledToNettobezugAG,
+		NetSalaryEmployee = EEntitledToNettobezugAN,
 		GrossGoodsValue = EEntitledToBruttosachbezug,
-		GrossGoodsValueBenefitInKind37b = EEntitledToBruttosachbezug37b,
-		NetComputedGoodsValue = EEntitledToNetto_ERM_SBZ_AG,
-		SingleDirectInsurance = EDirektversicherungEinmalzahlungAN,
+		ExtraServiceDirectInsurance = EDirektversicherungZusatzleistungAG,
+		TaxAndAnnuityFreeServiceOfEmployer = EArAkSvStpflLst,
+		PersonalAmount = EPersoenlicherBezug,
 		CostBilling = EDirecktZahlung,
 		Information = ENurInformation,
-		Others = ESonstiges,
-		EEntitledToNettobezugAN = NetSalaryEmployee,
+		EEntitledToBruttosachbezug37b = GrossGoodsValueBenefitInKind37b,
+		EEntitledToNetto_ERM_SBZ_AG = NetComputedGoodsValue,
 		EEntitledToNetto_ERM_SBZ_AN = NetComputedGoodsValueEmployee,
+		EDirektversicherungEinmalzahlungAN = SingleDirectInsurance,
 		EDirektversicherungBarumwandlungAN = PayMinorationDirectInsurance,
-		EDirektversicherungZusatzleistungAG = ExtraServiceDirectInsurance,
-		EArAkSvStpflLst = TaxAndAnnuityFreeServiceOfEmployer,
-		EPersoenlicherBezug = PersonalAmount,
 		EPersoenlicherAbzug = PersonalDeduction,
+		ESonstiges = Others,
 	}
 
 	public enum CheckToExceedanceEnum
@@ -159,7 +159,7 @@ namespace PersonnelWrapper
 		EFlextimeCarryoverSV = 18,
 		EVBLU = 19,
 		bonus = 20,
-		SVGELTWG = 21,
+		SVGELTWG = ESocialInsurance,
 	}
 
 	public enum ComparisonEnum
@@ -199,8 +199,8 @@ namespace PersonnelWrapper
 		LS = 4,
 		Wert = 5,
 		Wertgruppe = 6,
-		Value0 = 7,
-		AVG_BETWEEN_EXTREMA_N_MONTH = 8,
+		AVG_BETWEEN_EXTREMA_N_MONTH = 7,
+		Value0 = KeineVerdichtung,
 	}
 
 	public enum CompressionOnAccountOfMovementEnum
@@ -233,7 +233,6 @@ namespace PersonnelWrapper
 		_Tageslohn = 4,
 		_Monatslohn = 5,
 		_Jahreslohn = 6,
-		IVkeineUmrechnung = 7,
 		stunden = _Stunden,
 		tage = _Tage,
 		stundenlohn = _Stundenlohn,
@@ -248,6 +247,7 @@ namespace PersonnelWrapper
 		MonthlyWage = _Monatslohn,
 		YearlyWage = _Jahreslohn,
 		None = KeinUmrechnung,
+		IVkeineUmrechnung = KeinUmrechnung,
 	}
 
 	public enum CountOfAbsentDaysEnum
@@ -268,9 +268,9 @@ namespace PersonnelWrapper
 		NachKonkretenSollTagen = 6,
 		NachFestenSollStunden = 7,
 		NachKonkretenSollStunden = 8,
-		keine = 9,
-		NoCut = 10,
-		ivBetragInEinheitsmassstab = 11,
+		keine = KeineKuerzung,
+		NoCut = KeineKuerzung,
+		ivBetragInEinheitsmassstab = KeineKuerzung,
 	}
 
 	public enum CutByPartTimeWorkEnum
@@ -278,7 +278,7 @@ namespace PersonnelWrapper
 		Ohnekuerzung = 0,
 		Kuerzung = 1,
 		Kuerzungmitrestbewertung = 2,
-		keineTeilzeitkuerzung = 3,
+		keineTeilzeitkuerzung = Ohnekuerzung,
 	}
 
 	public enum CutByZeroPartialPayPeriodEnum
@@ -292,9 +292,9 @@ namespace PersonnelWrapper
 		NachKonkretenSollTagen = 6,
 		NachFestenSollStunden = 7,
 		NachKonkretenSollStunden = 8,
-		keine = 9,
-		NoCut = 10,
-		keineKuerzung = 11,
+		keine = KeineKuerzungAufNull,
+		NoCut = KeineKuerzungAufNull,
+		keineKuerzung = KeineKuerzungAufNull,
 	}
 
 	public enum CutOfSocialInsuranceDaysEnum
@@ -356,10 +356,10 @@ namespace PersonnelWrapper
 		EliminationPeriodEnum_eEliminationPeriodEarningsLast0 = 1,
 		EliminationPeriodEnum_eEliminationPeriodHoursLast0 = 2,
 		EliminationPeriodEnum_eEliminationPeriodDaysLast0 = 3,
-		no = 4,
-		keinVergleichNullverschleifungszeitraum = 5,
-		keinNullverschleifungszeitraum = 6,
-		FullMonth = 7,
+		no = EliminationPeriodEnum_eEliminationPeriod1,
+		keinVergleichNullverschleifungszeitraum = EliminationPeriodEnum_eEliminationPeriod1,
+		keinNullverschleifungszeitraum = EliminationPeriodEnum_eEliminationPeriod1,
+		FullMonth = EliminationPeriodEnum_eEliminationPeriod1,
 	}
 
 	public enum ERAEvaluationEnum
@@ -428,9 +428,9 @@ namespace PersonnelWrapper
 		Calendardays = 21,
 		MonthsSinceEntrydate = 22,
 		MonthsSinceSocialdate = 23,
-		konstant = 24,
-		ConstantValue = 25,
-		ivKeineFesteZuordnung = 26,
+		konstant = FixIn,
+		ConstantValue = FixIn,
+		ivKeineFesteZuordnung = NoAssignment,
 	}
 
 	public enum FixComparisonEnum
@@ -455,12 +455,12 @@ namespace PersonnelWrapper
 		OsDailyAblYearly = 17,
 		OsConstantTargetDaysYearly = 18,
 		FixIn = 19,
-		konstant = 20,
-		keine = 21,
-		ConstantValue = 22,
-		None = 23,
-		manuell = 24,
-		ivKeineFesteZuordnung = 25,
+		konstant = FixIn,
+		keine = Off,
+		ConstantValue = FixIn,
+		None = Off,
+		manuell = FixIn,
+		ivKeineFesteZuordnung = Off,
 	}
 
 	public enum FixDailyWageInHourlyMonthlyOrYearlyWageEnum
@@ -477,12 +477,12 @@ namespace PersonnelWrapper
 		osDailyAblYearly = 9,
 		osConstantTargetDaysYearly = 10,
 		Fixout = 11,
-		konstant = 12,
-		konstantMTag = 13,
-		Constant = 14,
-		Value1 = 15,
-		manuell = 16,
-		dailywage = 17,
+		konstant = FixIn,
+		konstantMTag = Fixout,
+		Constant = FixIn,
+		Value1 = Fixout,
+		manuell = FixIn,
+		dailywage = Fixout,
 	}
 
 	public enum FixDaysInHoursEnum
@@ -491,9 +491,9 @@ namespace PersonnelWrapper
 		DsDailyTarget = 1,
 		OsDailyTarget = 2,
 		FixOut = 3,
-		konstant = 4,
-		Constant = 5,
-		manuell = 6,
+		konstant = FixOut,
+		Constant = FixOut,
+		manuell = FixOut,
 	}
 
 	public enum FixHourlyWageInDailyMonthlyOrYearlyWageEnum
@@ -510,10 +510,10 @@ namespace PersonnelWrapper
 		OsConstantTargetYearly = 9,
 		FixIn = 10,
 		SixtyOut = 11,
-		konstant = 12,
-		Constant = 13,
-		skip = 14,
-		manuell = 15,
+		konstant = FixIn,
+		Constant = FixIn,
+		skip = SixtyOut,
+		manuell = FixIn,
 	}
 
 	public enum FixHoursInDaysEnum
@@ -522,9 +522,9 @@ namespace PersonnelWrapper
 		DsDailyTarget = 1,
 		OsDailyTarget = 2,
 		FixOut = 3,
-		konstant = 4,
-		Constant = 5,
-		manuell = 6,
+		konstant = FixOut,
+		Constant = FixOut,
+		manuell = FixOut,
 	}
 
 	public enum FixMonthlyWageInHourlyDailyOrYearlyWageEnum
@@ -541,12 +541,12 @@ namespace PersonnelWrapper
 		OsConstantTarget = 9,
 		FixIn = 10,
 		DsDailyTargetYearlyFixed = 11,
-		konstantJahresverdienst = 12,
-		konstant = 13,
-		DaysInHoursMonth = 14,
-		Constant = 15,
-		manuell = 16,
-		monthlywage = 17,
+		konstantJahresverdienst = FixOut,
+		konstant = FixIn,
+		DaysInHoursMonth = FixOut,
+		Constant = FixIn,
+		manuell = FixIn,
+		monthlywage = FixOut,
 	}
 
 	public enum FontEnum
@@ -729,8 +729,8 @@ namespace PersonnelWrapper
 		Gegenwart = 0,
 		Vergangenheit = 1,
 		VergangenheitNurAktJahr = 2,
-		ivErfassungsperiode = 3,
-		nichtDefiniert = 4,
+		nichtDefiniert = 3,
+		ivErfassungsperiode = Gegenwart,
 	}
 
 	public enum PrintEnum
@@ -747,18 +747,18 @@ namespace PersonnelWrapper
 		CutEveryMonth = 1,
 		CutAtTheEnd = 2,
 		CutToNull = 3,
-		keinKuerzen = 4,
-		kuerzung = 5,
-		restbewertung = 6,
-		kuerzungAufNull = 7,
-		NoCut = 8,
-		CutByPartialPayPeriod = 9,
-		RestEvaluationForCutByPartialPayPeriod = 10,
-		CutByZeroPartialPayPeriod = 11,
-		period = 12,
-		value = 13,
-		zero = 14,
-		of100ZuEnsprechendenPZurWertungHinzurechnen = 15,
+		keinKuerzen = None,
+		kuerzung = CutEveryMonth,
+		restbewertung = CutAtTheEnd,
+		kuerzungAufNull = CutToNull,
+		NoCut = None,
+		CutByPartialPayPeriod = CutEveryMonth,
+		RestEvaluationForCutByPartialPayPeriod = CutAtTheEnd,
+		CutByZeroPartialPayPeriod = CutToNull,
+		period = CutEveryMonth,
+		value = CutAtTheEnd,
+		zero = CutToNull,
+		of100ZuEnsprechendenPZurWertungHinzurechnen = None,
 	}
 
 	public enum RestEvaluationForCutByPartialPayPeriodEnum
@@ -772,9 +772,9 @@ namespace PersonnelWrapper
 		NumberOfPartialPayPeriodWorkScheduleDays = 6,
 		NumberOfFixedWorkScheduleHours = 7,
 		NumberOfPartialPayPeriodWorkScheduleHours = 8,
-		keine = 9,
-		NoCut = 10,
-		ivAnteilAnKuerzungMitFestbetrag = 11,
+		keine = None,
+		NoCut = None,
+		ivAnteilAnKuerzungMitFestbetrag = None,
 	}
 
 	public enum TagEnum
@@ -806,48 +806,48 @@ namespace PersonnelWrapper
 
 	public enum TruncationEnum
 	{
-		TruncationEnum_eRoundUp = 0,
-		NO = 1,
-		COMMERCIAL = 2,
-		DOWN = 3,
-		SWISS = 4,
-		UP_ON_FIVER = 5,
+		TruncationEnum_eNoTruncation = 0,
+		TruncationEnum_eCommercialtruncation = 1,
+		TruncationEnum_eRoundDown = 2,
+		TruncationEnum_e5RoundingUp = 3,
+		UP = 4,
+		SWISS = 5,
 		kA = 6,
-		TruncationEnum_eNoTruncation = NO,
-		TruncationEnum_eCommercialtruncation = COMMERCIAL,
-		TruncationEnum_eRoundDown = DOWN,
+		TruncationEnum_eRoundUp = UP,
 		TruncationEnum_e5Rounding = SWISS,
-		TruncationEnum_e5RoundingUp = UP_ON_FIVER,
-		UP = TruncationEnum_eRoundUp,
+		NO = TruncationEnum_eNoTruncation,
+		COMMERCIAL = TruncationEnum_eCommercialtruncation,
+		DOWN = TruncationEnum_eRoundDown,
+		UP_ON_FIVER = TruncationEnum_e5RoundingUp,
 	}
 
 	public enum TruncationScaleEnum
 	{
 		TruncationScaleEnum_eVK6 = 0,
 		TruncationScaleEnum_eVK5 = 1,
-		TruncationScaleEnum_eVK3 = 2,
-		TruncationScaleEnum_eVK1 = 3,
-		TruncationScaleEnum_eNK1 = 4,
-		TruncationScaleEnum_eNK3 = 5,
-		TruncationScaleEnum_eNK5 = 6,
-		FRONT_4 = 7,
-		FRONT_2 = 8,
+		TruncationScaleEnum_eVK4 = 2,
+		TruncationScaleEnum_eNK5 = 3,
+		TruncationScaleEnum_eNK6 = 4,
+		FRONT_3 = 5,
+		FRONT_2 = 6,
+		FRONT_1 = 7,
+		BACK_1 = 8,
 		BACK_2 = 9,
-		BACK_4 = 10,
-		BACK_6 = 11,
+		BACK_3 = 10,
+		BACK_4 = 11,
 		eilfWert = 12,
-		TruncationScaleEnum_eVK4 = FRONT_4,
+		TruncationScaleEnum_eVK3 = FRONT_3,
 		TruncationScaleEnum_eVK2 = FRONT_2,
+		TruncationScaleEnum_eVK1 = FRONT_1,
+		TruncationScaleEnum_eNK1 = BACK_1,
 		TruncationScaleEnum_eNK2 = BACK_2,
+		TruncationScaleEnum_eNK3 = BACK_3,
 		TruncationScaleEnum_eNK4 = BACK_4,
-		TruncationScaleEnum_eNK6 = BACK_6,
 		FRONT_6 = TruncationScaleEnum_eVK6,
 		FRONT_5 = TruncationScaleEnum_eVK5,
-		FRONT_3 = TruncationScaleEnum_eVK3,
-		FRONT_1 = TruncationScaleEnum_eVK1,
-		BACK_1 = TruncationScaleEnum_eNK1,
-		BACK_3 = TruncationScaleEnum_eNK3,
+		FRONT_4 = TruncationScaleEnum_eVK4,
 		BACK_5 = TruncationScaleEnum_eNK5,
+		BACK_6 = TruncationScaleEnum_eNK6,
 	}
 
 	public enum TypeOfActualTimeAndUnitEnum
@@ -1019,7 +1019,7 @@ namespace PersonnelWrapper
 	{
 		nomeanfaktor = 0,
 		meanfaktor = 1,
-		ivOhneDurchschnittswertsteuerung = 2,
+		ivOhneDurchschnittswertsteuerung = nomeanfaktor,
 	}
 
 	public enum TypeOfPieceAverageHandleEnum
@@ -1037,7 +1037,7 @@ namespace PersonnelWrapper
 		pieceworktimeaverage = 3,
 		piecetimelevel = 4,
 		piecetimelevelcompare = 5,
-		ivOhneLeistungslohn = 6,
+		ivOhneLeistungslohn = nopiecekind,
 	}
 
 	public enum TypeOfQuantityUnitEnum
@@ -1219,7 +1219,7 @@ namespace PersonnelWrapper
 		MINUTE2 = 5,
 		QUANTITY = 6,
 		SUM = 7,
-		notDefined = 8,
+		notDefined = NONE,
 	}
 
 	public enum UnitFactorEnum
@@ -1317,8 +1317,8 @@ namespace PersonnelWrapper
 		IncByNumberOfYearlyHoursBN = 7,
 		IncByFixedNumberOfYearlyHoursBN = 8,
 		IncFix = 9,
-		konstant = 10,
-		Constant = 11,
-		manuell = 12,
+		konstant = IncFix,
+		Constant = IncFix,
+		manuell = IncFix,
 	}
 }

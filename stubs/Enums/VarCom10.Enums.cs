@@ -11,13 +11,13 @@ namespace VarCom10
 	public enum FormOfAddressEnum
 	{
 		NoFormOfAddress = 0,
-		Ladylike = 1,
+		Titled = 1,
 		Individual = 2,
-		Herr = 3,
+		Frau = 3,
 		NotUsed = 4,
-		Titled = Herr,
+		Ladylike = Frau,
 		NoInformation = NoFormOfAddress,
 		keineAngabe = NoFormOfAddress,
-		Frau = Ladylike,
+		Herr = Titled,
 	}
 }

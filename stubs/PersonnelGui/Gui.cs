@@ -10,7 +10,15 @@ using VarCom10;
 
 namespace PersonnelGui
 {
-	public enum StateType { INITIALIZE, ST_LTActual, ST_LTHistory, ST_LTEffective }
+	public enum StateType
+	{
+		INITIALIZE, ST_LTActual, ST_LTHistory, ST_LTEffective,
+		// The spellings of screen 007: its lists and details are current, history (periods) or
+		// effective (as of a date); its details count every kind from the history on as read-only.
+		LIST_TYPE = ST_LTActual, LIST_TYPE_HISTORY = ST_LTHistory, LIST_TYPE_EFFECTIVE = ST_LTEffective,
+		STATE_TYPE_PERIOD_HISTORY = ST_LTHistory, STATE_TYPE_VDATE_HISTORY = ST_LTEffective,
+		Init = INITIALIZE, List = ST_LTHistory, edit = ST_LTHistory, Locked = ST_LTHistory
+	}
 
 	public partial class VPDocumentController : VDocumentController
 	{
@@ -45,7 +53,7 @@ namespace PersonnelGui
 			switch (mListType)
 			{
 				case StateType.ST_LTHistory: GetHistoryBos(); break;
-				case StateType.ST_LTEffective: GetALLEffectiveBos(); break;
+				case StateType.ST_LTEffective: if (mEffectiveDate == null || mEffectiveDate.IsEmpty()) GetALLEffectiveBos(); else GetEffectiveBos(new VDate(mEffectiveDate)); break;
 				default: GetActiveBos(); break;
 			}
 			return mBos;

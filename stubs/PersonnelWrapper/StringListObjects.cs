@@ -44,7 +44,7 @@ namespace PersonnelWrapper
 		}
 	}
 
-	public class ValueTypeFilter
+	public partial class ValueTypeFilter
 	{
 		public string ValueTypeKey, TypeOfValueType, Category, RankingNumber;
 		public ClassificationEnum? Classification;
@@ -66,34 +66,9 @@ namespace PersonnelWrapper
 		}
 	}
 
-	public class FoundationGeneral
-	{
-		private readonly Record R;
-		public FoundationGeneral(Record r) { R = r; }
-		public string GetShortDescription() { return R.S("ShortDescription"); }
-		public void SetShortDescription(string v) { R.Set("ShortDescription", v); }
-		public string GetLongDescription() { return R.S("LongDescription"); }
-		public void SetLongDescription(string v) { R.Set("LongDescription", v); }
-	}
-
-	public class ValueTypeFoundation
-	{
-		private readonly Record R;
-		public ValueTypeFoundation(Record r) { R = r; }
-		public FoundationGeneral GetFoundationGeneral() { return new FoundationGeneral(R); }
-	}
-
 	/// <summary>A value type (Wertart): system types are stored with System="true".</summary>
 	public partial class ValueType : BusinessObject
 	{
-		public ValueType() : base("ValueType") { }
-		public ValueType(Record r) : base(r) { }
-		public ValueType(ValueType other) : base(other) { }
-		public ValueType GetRoot() { return this; }
-		public ValueType GetHistory() { return this; }
-		public int GetVTypeKey() { return R.I("VTypeKey"); }
-		public ValueTypeFoundation GetFoundation() { return new ValueTypeFoundation(R); }
-
 		internal static IEnumerable<Record> Filtered(List<ValueTypeFilter> filters, bool system)
 		{
 			return DataStore.All("ValueType").Where(r => r.B("System") == system && (filters == null || filters.Count == 0 || filters.Any(f => f.Matches(r))));
@@ -126,17 +101,7 @@ namespace PersonnelWrapper
 		}
 	}
 
-	public class ValueTypeShort : BusinessObject
-	{
-		public ValueTypeShort(Record r) : base(r) { }
-		public ValueTypeShort(ValueTypeShort other) : base(other) { }
-		public ValueTypeShort GetRoot() { return this; }
-		public ValueTypeShort GetHistory() { return this; }
-		public int GetVTypeKey() { return R.I("VTypeKey"); }
-		public FoundationGeneral GetFoundationGeneral() { return new FoundationGeneral(R); }
-	}
-
-	public class WageFactor : BusinessObject
+	public partial class WageFactor : BusinessObject
 	{
 		public WageFactor(Record r) : base(r) { }
 		public WageFactor(WageFactor other) : base(other) { }
@@ -153,7 +118,7 @@ namespace PersonnelWrapper
 		public int GetSerialNumber() { return R.I("SerialNumber"); }
 	}
 
-	public class AverageShort : BusinessObject { public AverageShort(Record r) : base(r) { } }
+	public partial class AverageShort : BusinessObject { public AverageShort(Record r) : base(r) { } }
 
 	public partial class Designation : BusinessObject { public Designation(Record r) : base(r) { } }
 

@@ -230,7 +230,7 @@ namespace VarCom10
 
 		public virtual void ShowException(VException e) { TVMessageDialog.ShowMessage(e.Reason()); }
 
-		public virtual void Save() { Run(() => mState.Save()); }
+		public virtual void Save() { Run(() => { CheckRequiredInput(); mState.Save(); }); }
 		public virtual void Create() { Run(() => mState.Create()); }
 		public virtual void Delete() { Run(() => mState.Delete()); }
 		public virtual void Reload() { Run(() => mState.DoReload()); }

@@ -11,7 +11,7 @@ namespace VarCom10
 {
 	public delegate void OnCheckBoxClickEvent(object sender, int col, int row, bool state);
 
-	public class VCellFormatter
+	public partial class VCellFormatter
 	{
 		public virtual string Format(object value)
 		{
@@ -142,7 +142,7 @@ namespace VarCom10
 			{
 				DataGridViewCell cell = Rows[row].Cells[col];
 				cell.Tag = value;
-				cell.Value = Formatter(col, row).Format(value);
+				cell.Value = !ShowZero && IsZero(value) ? "" : Formatter(col, row).Format(value);
 			}
 			finally
 			{

@@ -78,7 +78,9 @@ namespace VarCom10
 			return -1;
 		}
 
-		public T GetEnum(int index) { return Objects[index] is T ? (T)Objects[index] : default(T); }
+		public T GetEnum(int index) { return index >= 0 && index < Objects.Count && Objects[index] is T ? (T)Objects[index] : default(T); }
+
+		public int GetIndex(string label) { return IndexOf(label); }
 
 		public T GetEnum(string label)
 		{
@@ -128,9 +130,11 @@ namespace VarCom10
 
 		public T GetObject(ref int index) { return index >= 0 && index < Count && Objects[index] is T ? (T)Objects[index] : default(T); }
 
+		/// <summary>The object of that label; a label the list does not hold is refused.</summary>
 		public T GetObject(string label)
 		{
 			int index = IndexOf(label);
+			if (index < 0) throw new BaseWrapper.VException("StringList", "Kein Eintrag \"" + label + "\" vorhanden", 0);
 			return GetObject(ref index);
 		}
 

@@ -1,0 +1,170 @@
+// Stand-in for the VarCom10 framework library: required grid input, the state grid's explicit
+// initialisation calls, and the plain grid (VGrid) that a screen fills and reads cell by cell.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Windows.Forms;
+using BaseWrapper;
+
+namespace VarCom10
+{
+	public partial class VCellFormatter
+	{
+		private bool mInputRequired;
+
+		/// <summary>A required cell must not be left empty when the screen is saved.</summary>
+		public void SetInputRequired(bool required) { mInputRequired = required; }
+		public bool IsInputRequired() { return mInputRequired; }
+	}
+
+	public partial class VStateGrid
+	{
+		public void BeginInit() { ((System.ComponentModel.ISupportInitialize)this).BeginInit(); }
+		public void EndInit() { ((System.ComponentModel.ISupportInitialize)this).EndInit(); }
+
+		private static bool IsZero(object value)
+		{
+			if (value is int) return (int)value == 0;
+			var f = value as VFixed;
+			return f != null && f.GetValue() == 0;
+		}
+
+		/// <summary>Refuses the first row of the grid's state whose required cell is empty.</summary>
+		public void CheckRequiredInput()
+		{
+			if (mState == null) return;
+			for (int row = 0; row < RowCount && IsRowIndexValid(row); row++)
+				for (int col = 0; col < ColumnCount; col++)
+				{
+					VCellFormatter f = mState.GridGetCellFormatter(col, row);
+					if (f != null && f.IsInputRequired() && string.IsNullOrEmpty(Convert.ToString(Rows[row].Cells[col].Value)))
+					{
+						SelectCellAt(col, row);
+						throw new VException("VStateGrid", "Bitte geben Sie in Zeile " + (row + 1).ToString(CultureInfo.InvariantCulture) + " einen Wert für \"" + Columns[col].HeaderText + "\" ein.", 0);
+					}
+				}
+		}
+	}
+
+	public delegate bool VGridCellEditableHandler(int col, int row);
+	public delegate VCellFormatter VGridCellFormatterHandler(int col, int row);
+	public delegate IList<string> VGridCellItemsHandler(int col, int row);
+	public delegate void VGridComboBoxDataChangedHandler(int col, int row, int newIndex);
+
+	/// <summary>A grid the screen fills and reads cell by cell. The screen says which cells may be
+	/// edited and which values a cell offers; a cell with offered values takes only those.</summary>
+	public class VGrid : DataGridView
+	{
+		public VGridCellEditableHandler CellEditable;
+		public VGridCellFormatterHandler CellFormatter;
+		public VGridCellItemsHandler CellItems;
+
+		/// <summary>A cell with offered values took another one of them.</summary>
+		public event VGridComboBoxDataChangedHandler ComboBoxDataChanged;
+
+		public bool ShowZero { get; set; }
+		public int FixedCols { get; set; }
+
+		public VGrid()
+		{
+			AllowUserToAddRows = false;
+			AllowUserToDeleteRows = false;
+			RowHeadersWidth = 24;
+		}
+
+		/// <summary>Leaves one empty row.</summary>
+		public void Empty()
+		{
+			Rows.Clear();
+			if (ColumnCount > 0) Rows.Add();
+		}
+
+		public void AppendRow() { Rows.Add(); }
+		public int GetRowCount() { return RowCount; }
+
+		public void RemoveRow(int row)
+		{
+			if (row >= 0 && row < RowCount) Rows.RemoveAt(row);
+		}
+
+		private DataGridViewCell Cell(int col, int row)
+		{
+			return col >= 0 && col < ColumnCount && row >= 0 && row < RowCount ? Rows[row].Cells[col] : null;
+		}
+
+		public void SetCellValue(int col, int row, string value)
+		{
+			if (col < 0 || col >= ColumnCount) return;
+			while (RowCount <= row) Rows.Add();
+			Rows[row].Cells[col].Value = value ?? "";
+		}
+
+		public string GetCellValueAsString(int col, int row)
+		{
+			DataGridViewCell cell = Cell(col, row);
+			return cell == null ? "" : Convert.ToString(cell.Value) ?? "";
+		}
+
+		public VString GetCellValueAsVString(int col, int row) { return new VString(GetCellValueAsString(col, row)); }
+
+		public int GetSelectedRowIndex() { return CurrentCell == null ? -1 : CurrentCell.RowIndex; }
+
+		public void SelectRow(int row)
+		{
+			if (row < 0 || row >= RowCount || ColumnCount == 0) return;
+			CurrentCell = Rows[row].Cells[CurrentCell != null ? CurrentCell.ColumnIndex : 0];
+		}
+
+		public void SelectCellAt(int col, int row)
+		{
+			DataGridViewCell cell = Cell(col, row);
+			if (cell != null && cell.Visible) CurrentCell = cell;
+		}
+
+		protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+		{
+			if (CellEditable != null && !CellEditable(e.ColumnIndex, e.RowIndex)) e.Cancel = true;
+			base.OnCellBeginEdit(e);
+		}
+
+		/// <summary>The editor of a cell with offered values completes them.</summary>
+		protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
+		{
+			base.OnEditingControlShowing(e);
+			var box = e.Control as TextBox;
+			if (box == null || CurrentCell == null) return;
+			IList<string> items = CellItems == null ? null : CellItems(CurrentCell.ColumnIndex, CurrentCell.RowIndex);
+			box.AutoCompleteMode = items == null ? AutoCompleteMode.None : AutoCompleteMode.SuggestAppend;
+			box.AutoCompleteSource = items == null ? AutoCompleteSource.None : AutoCompleteSource.CustomSource;
+			if (items != null)
+			{
+				var source = new AutoCompleteStringCollection();
+				source.AddRange(items.Where(i => !string.IsNullOrEmpty(i)).ToArray());
+				box.AutoCompleteCustomSource = source;
+			}
+		}
+
+		/// <summary>A cell with offered values refuses any other text.</summary>
+		protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
+		{
+			base.OnCellValidating(e);
+			if (!IsCurrentCellInEditMode || CellItems == null) return;
+			IList<string> items = CellItems(e.ColumnIndex, e.RowIndex);
+			string text = Convert.ToString(e.FormattedValue) ?? "";
+			if (items != null && text.Length > 0 && !items.Contains(text))
+			{
+				e.Cancel = true;
+				TVMessageDialog.ShowMessage("\"" + text + "\" ist kein gültiger Eintrag.");
+			}
+		}
+
+		protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+		{
+			base.OnCellValueChanged(e);
+			if (e.RowIndex < 0 || e.ColumnIndex < 0 || CellItems == null || ComboBoxDataChanged == null || !IsCurrentCellInEditMode) return;
+			IList<string> items = CellItems(e.ColumnIndex, e.RowIndex);
+			if (items != null) ComboBoxDataChanged(e.ColumnIndex, e.RowIndex, items.IndexOf(GetCellValueAsString(e.ColumnIndex, e.RowIndex)));
+		}
+	}
+}
