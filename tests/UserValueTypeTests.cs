@@ -51,6 +51,16 @@ namespace Tests
 			finally { TVSearchFormBase.Answer = null; }
 		}
 
+		/// <summary>Edits a grid cell as a user does: the editor opens, takes the text and closes.</summary>
+		private static void Edit(DataGridView grid, int col, int row, string text)
+		{
+			grid.CurrentCell = grid.Rows[row].Cells[col];
+			Assert.True(grid.IsCurrentCellInEditMode || grid.BeginEdit(false));
+			grid.EditingControl.Text = text;
+			grid.EndEdit();
+			Application.DoEvents();
+		}
+
 		[Fact]
 		public void ListShowsTheUserValueTypesAndFilters()
 		{
@@ -252,6 +262,112 @@ namespace Tests
 				Assert.Equal("Soll der ausgewählte Datensatz gelöscht werden?", TVMessageDialog.Shown.Last());
 				screen.Run("ReloadAction");
 				Assert.Equal(new[] { "4.711", "5.000", "6.100" }, Column(form.VUserValueTypeListFrame1.Grid, 0));
+			}
+		}
+			[Fact]
+		public void ConsequencesAreAddedChangedDeletedAndSavedWithTheValueType()
+		{
+			using (var screen = new Screen("VUserValueType"))
+			{
+				var form = Open(screen);
+				var d = Detail(screen, form, 0);
+				var c = d.VConsequenceOfUserValueTypeListFrame1;
+				d.PageControl1.SelectedTab = d.TabSheet3;
+				Application.DoEvents();
+				Assert.Equal(new[] { "Fahrgeld Dienstreisen" }, Column(c.Grid, 1));
+				Assert.Equal("Ausgangswert nach Resultat", c.DelivieredResultVComboBox.Text);
+				Assert.Equal("Ausgangswert nach ZWSP", c.BufferResultVComboBox.Text);
+
+				d.PTopPanel1.VDateField.Text = VDate.Today().GetFirstDayOfMonth().ToString();
+				c.NewValueTypeAction.DoExecute();
+				Edit(c.Grid, 0, 1, "7200");
+				Assert.Equal("Kantinenessen", Column(c.Grid, 1)[1]);
+				Pick(c.DelivieredFactor1VComboBox, "Eingangswert nach Lohnsatz");
+				c.Grid.SelectRow(0);
+				Application.DoEvents();
+				Assert.Equal("Ausgangswert nach Resultat", c.DelivieredResultVComboBox.Text);
+				c.DeleteValueTypeAction.DoExecute();
+				screen.Run("SaveAction");
+
+				screen.Run("BackAction");
+				screen.Run("ReloadAction");
+				d = Detail(screen, form, 0);
+				Assert.Equal(new[] { "Kantinenessen" }, Column(c.Grid, 1));
+				Assert.Equal("Eingangswert nach Lohnsatz", c.DelivieredFactor1VComboBox.Text);
+				Assert.Equal("keine Weitergabe", c.DelivieredResultVComboBox.Text);
+			}
+		}
+
+		[Fact]
+		public void FormulasNeedTheirOrderAndAreSavedWithTheValueType()
+		{
+			using (var screen = new Screen("VUserValueType"))
+			{
+				var form = Open(screen);
+				var d = Detail(screen, form, 0);
+				var f = d.VFormulaListFrame1;
+				d.PageControl1.SelectedTab = d.ConditionsTabSheet;
+				Application.DoEvents();
+				Assert.Equal(new[] { "1" }, Column(f.Grid, 1));
+				d.PTopPanel1.VDateField.Text = VDate.Today().GetFirstDayOfMonth().ToString();
+				f.NewFormulaAction.DoExecute();
+				Edit(f.Grid, 0, 1, "Alter in Jahren");
+				Edit(f.Grid, 2, 1, "<");
+				Edit(f.Grid, 3, 1, "60");
+				Edit(f.Grid, 5, 1, "100");
+				screen.Run("SaveAction");
+				Assert.Equal("Bitte geben Sie in Zeile 2 einen Wert für \"Reihenfolge der Bearbeitung\" ein.", TVMessageDialog.Shown.Last());
+
+				Edit(f.Grid, 1, 1, "2");
+				f.Grid.SelectRow(0);
+				f.DeleteFormulaAction.DoExecute();
+				screen.Run("SaveAction");
+				screen.Run("BackAction");
+				screen.Run("ReloadAction");
+				d = Detail(screen, form, 0);
+				Assert.Equal(new[] { "Alter in Jahren", "2", "<", "60", "", "100,00" }, Enumerable.Range(0, 6).Select(col => Column(f.Grid, col)[0]));
+			}
+		}
+
+		[Fact]
+		public void ClassificationRowsFollowTheirCellRulesAndAreSaved()
+		{
+			using (var screen = new Screen("VUserValueType"))
+			{
+				var form = Open(screen);
+				var d = Detail(screen, form, 0);
+				var g = d.ClassificationVGrid;
+				d.PageControl1.SelectedTab = d.TabSheet2;
+				d.PageControl7.SelectedTab = d.TabSheet13;
+				Application.DoEvents();
+				Assert.Equal(new[] { "SV-Beitragspflicht" }, Column(g, 0));
+				Assert.Equal(new[] { "2000 KV-Beitrag AN" }, Column(g, 1));
+				d.PTopPanel1.VDateField.Text = VDate.Today().GetFirstDayOfMonth().ToString();
+
+				d.New1.PerformClick();
+				g.CurrentCell = g.Rows[1].Cells[1];
+				Assert.False(g.BeginEdit(false));
+				Edit(g, 0, 1, "Lohnsteuerpflicht");
+				Edit(g, 1, 1, "1010 Kirchensteuer");
+				Edit(g, 0, 1, "Pfändung");
+				Assert.Equal("", Column(g, 1)[1]);
+				Edit(g, 0, 1, "Lohnsteuerpflicht");
+				g.CurrentCell = g.Rows[1].Cells[1];
+				g.BeginEdit(false);
+				g.EditingControl.Text = "2000 KV-Beitrag AN";
+				Assert.False(g.EndEdit());
+				Assert.Equal("\"2000 KV-Beitrag AN\" ist kein gültiger Eintrag.", TVMessageDialog.Shown.Last());
+				g.EditingControl.Text = "1010 Kirchensteuer";
+				g.EndEdit();
+				g.SelectRow(0);
+				d.Delete1.PerformClick();
+				screen.Run("SaveAction");
+
+				screen.Run("BackAction");
+				screen.Run("ReloadAction");
+				d = Detail(screen, form, 0);
+				Assert.Equal(new[] { "Lohnsteuerpflicht" }, Column(g, 0));
+				Assert.Equal(new[] { "1010 Kirchensteuer" }, Column(g, 1));
 			}
 		}
 	}

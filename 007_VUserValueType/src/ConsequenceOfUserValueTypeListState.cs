@@ -161,6 +161,25 @@ namespace VUserValueType
       }
       return(formater);
     }
+    /// <summary>
+    /// The key column is a look-up: a typed number that hits one value type takes it, F4 shows
+    /// the search; the chosen value type becomes the row's consequence.
+    /// </summary>
+    public override void GridDetailInvoked(int col, int row, ref string s, bool mustShow)
+    {
+      if(col != 0 || !IsValid(row) || !mGridEditable)
+      {
+        return;
+      }
+      PForms.TVValueTypeAllSearchForm form = mController.GetValueTypeAllSearchForm();
+      if(form.Search(s, mustShow) == System.Windows.Forms.DialogResult.OK)
+      {
+        mBos[row].SetOidConsequenceOfValueType(form.GetSelected().GetRoot().GetObjectID());
+        s = "" + form.GetSelected().GetRoot().GetVTypeKey();
+        FillRow(row);
+        EnableSave();
+      }
+    }
     public override bool IsCompanySelectable()
     {
       return(false);

@@ -48,12 +48,9 @@ namespace VUserValueType
 			}
 		}
 
-		private void ClassificationVGridCellValueChanged(object sender, DataGridViewCellEventArgs e)
+		private void ClassificationVGridCellEdited(object sender, DataGridViewCellEventArgs e)
 		{
-			if (this.ClassificationVGrid.IsCurrentCellInEditMode)
-			{
-				Change(sender, e);
-			}
+			Change(sender, e);
 		}
 
 		private void NewActionExecute(object sender, EventArgs e)

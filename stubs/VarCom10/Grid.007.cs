@@ -68,6 +68,7 @@ namespace VarCom10
 
 		public VGrid()
 		{
+			EditMode = DataGridViewEditMode.EditOnEnter;
 			AllowUserToAddRows = false;
 			AllowUserToDeleteRows = false;
 			RowHeadersWidth = 24;
@@ -122,9 +123,12 @@ namespace VarCom10
 			if (cell != null && cell.Visible) CurrentCell = cell;
 		}
 
+		private string mEditStartText;
+
 		protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
 		{
 			if (CellEditable != null && !CellEditable(e.ColumnIndex, e.RowIndex)) e.Cancel = true;
+			mEditStartText = GetCellValueAsString(e.ColumnIndex, e.RowIndex);
 			base.OnCellBeginEdit(e);
 		}
 
@@ -159,12 +163,16 @@ namespace VarCom10
 			}
 		}
 
+		/// <summary>The user changed a cell's value.</summary>
+		public event DataGridViewCellEventHandler CellEdited;
+
 		protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
 		{
 			base.OnCellValueChanged(e);
-			if (e.RowIndex < 0 || e.ColumnIndex < 0 || CellItems == null || ComboBoxDataChanged == null || !IsCurrentCellInEditMode) return;
-			IList<string> items = CellItems(e.ColumnIndex, e.RowIndex);
-			if (items != null) ComboBoxDataChanged(e.ColumnIndex, e.RowIndex, items.IndexOf(GetCellValueAsString(e.ColumnIndex, e.RowIndex)));
+			if (e.RowIndex < 0 || e.ColumnIndex < 0 || !IsCurrentCellInEditMode || GetCellValueAsString(e.ColumnIndex, e.RowIndex) == mEditStartText) return;
+			IList<string> items = CellItems == null ? null : CellItems(e.ColumnIndex, e.RowIndex);
+			if (items != null && ComboBoxDataChanged != null) ComboBoxDataChanged(e.ColumnIndex, e.RowIndex, items.IndexOf(GetCellValueAsString(e.ColumnIndex, e.RowIndex)));
+			if (CellEdited != null) CellEdited(this, e);
 		}
 	}
 }

@@ -141,6 +141,8 @@ namespace VarCom10
 			try
 			{
 				DataGridViewCell cell = Rows[row].Cells[col];
+				// A value filled in under an open editor replaces what the editor would commit.
+				if (IsCurrentCellInEditMode && CurrentCell == cell) CancelEdit();
 				cell.Tag = value;
 				cell.Value = !ShowZero && IsZero(value) ? "" : Formatter(col, row).Format(value);
 			}
@@ -256,6 +258,8 @@ namespace VarCom10
 			bool valid = true;
 			mState.GridEditorExit(e.ColumnIndex, e.RowIndex, ref value, ref valid);
 			if (!valid) return;
+			VCellFormatter formatter = Formatter(e.ColumnIndex, e.RowIndex);
+			if ((formatter is VDetailCellFormatter || formatter is VIntDetailCellFormatter) && value != formatter.Format(cell.Tag)) mState.GridDetailInvoked(e.ColumnIndex, e.RowIndex, ref value, false);
 			object old = cell.Tag;
 			if (old is VDate) SetCellValue(e.ColumnIndex, e.RowIndex, VDate.Parse(value));
 			else if (old is int) { int i; int.TryParse(value.Replace(".", ""), out i); SetCellValue(e.ColumnIndex, e.RowIndex, i); }
