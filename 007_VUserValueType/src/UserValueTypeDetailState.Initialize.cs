@@ -420,35 +420,52 @@ namespace VUserValueType
 		#region View helpers
 
 		/// <summary>
-		/// Without conversion every conversion control of the coefficient is hidden.
+		/// Without conversion every conversion control of the coefficient is hidden; a fixed conversion
+		/// shows its kind, the multiply and divide constants, the cut by employment and the rounding; a
+		/// conversion by a constant value adds the constant, one by an average the average and its periods.
 		/// </summary>
-		public void ShowSelectionOfConversionNone1()
+		public void ShowSelectionOfConversionNone1() { ShowConversionControls1(false, false, false); }
+		public void ShowConversion1() { ShowConversionControls1(true, false, false); }
+		public void ShowConversionConstant1() { ShowConversionControls1(true, true, false); }
+		public void ShowConversionAverage1() { ShowConversionControls1(true, false, true); }
+
+		public void ShowSelectionOfConversionNone2() { ShowConversionControls2(false, false, false); }
+		public void ShowConversion2() { ShowConversionControls2(true, false, false); }
+		public void ShowConversionConstant2() { ShowConversionControls2(true, true, false); }
+		public void ShowConversionAverage2() { ShowConversionControls2(true, false, true); }
+
+		public void ShowSelectionOfConversionNone3() { ShowConversionControls3(false, false, false); }
+		public void ShowConversion3() { ShowConversionControls3(true, false, false); }
+		public void ShowConversionConstant3() { ShowConversionControls3(true, true, false); }
+		public void ShowConversionAverage3() { ShowConversionControls3(true, false, true); }
+
+		private void ShowConversionControls1(bool conversion, bool constant, bool average)
 		{
-			mFrame.ConversionVComboBox1.Visible = false;
-			mFrame.ConversionVLabel1.Visible = false;
-			mFrame.ConversionConstantValueVNumberField1.Visible = false;
-			mFrame.ConversionConstantValueVLabel1.Visible = false;
-			mFrame.ConversionAverageVComboBox1.Visible = false;
-			mFrame.ConversionAverageVLabel1.Visible = false;
-			mFrame.ConversionPeriodVComboBox1.Visible = false;
-			mFrame.ConversionPeriodVLabel1.Visible = false;
-			mFrame.ConversionReferencePeriodVNumberField1.Visible = false;
-			mFrame.ConversionReferencePeriodVLabel1.Visible = false;
-			mFrame.ConversionRelativePeriodVNumberField1.Visible = false;
-			mFrame.ConversionRelativePeriodVLabel1.Visible = false;
-			mFrame.ConversionAbsolutePeriodVNumberField1.Visible = false;
-			mFrame.ConversionAbsolutePeriodVLabel1.Visible = false;
-			mFrame.ConversionBalanceVCheckBox1.Visible = false;
-			mFrame.ConversionBalanceVLabel1.Visible = false;
-			mFrame.ConversionAverageVCheckBox1.Visible = false;
-			mFrame.ConversionAverageVLabel11.Visible = false;
-			mFrame.ConversionConstantValueForMultiplyVNumberField1.Visible = false;
-			mFrame.ConversionConstantValueForMultiplyVLabel1.Visible = false;
-			mFrame.ConversionConstantValueForDivideVNumberField1.Visible = false;
-			mFrame.ConversionConstantValueForDivideVLabel1.Visible = false;
-			mFrame.ConversionCutReferenzByEmploymentVCheckBox1.Visible = false;
-			mFrame.ConversionCutReferenzByEmployment1VLabel.Visible = false;
-			mFrame.ConversionPTruncationPanel1.Visible = false;
+			mFrame.ConversionVComboBox1.Visible = conversion;
+			mFrame.ConversionVLabel1.Visible = conversion;
+			mFrame.ConversionConstantValueVNumberField1.Visible = constant;
+			mFrame.ConversionConstantValueVLabel1.Visible = constant;
+			mFrame.ConversionAverageVComboBox1.Visible = average;
+			mFrame.ConversionAverageVLabel1.Visible = average;
+			mFrame.ConversionPeriodVComboBox1.Visible = average;
+			mFrame.ConversionPeriodVLabel1.Visible = average;
+			mFrame.ConversionReferencePeriodVNumberField1.Visible = average;
+			mFrame.ConversionReferencePeriodVLabel1.Visible = average;
+			mFrame.ConversionRelativePeriodVNumberField1.Visible = average;
+			mFrame.ConversionRelativePeriodVLabel1.Visible = average;
+			mFrame.ConversionAbsolutePeriodVNumberField1.Visible = average;
+			mFrame.ConversionAbsolutePeriodVLabel1.Visible = average;
+			mFrame.ConversionBalanceVCheckBox1.Visible = average;
+			mFrame.ConversionBalanceVLabel1.Visible = average;
+			mFrame.ConversionAverageVCheckBox1.Visible = average;
+			mFrame.ConversionAverageVLabel11.Visible = average;
+			mFrame.ConversionConstantValueForMultiplyVNumberField1.Visible = conversion;
+			mFrame.ConversionConstantValueForMultiplyVLabel1.Visible = conversion;
+			mFrame.ConversionConstantValueForDivideVNumberField1.Visible = conversion;
+			mFrame.ConversionConstantValueForDivideVLabel1.Visible = conversion;
+			mFrame.ConversionCutReferenzByEmploymentVCheckBox1.Visible = conversion;
+			mFrame.ConversionCutReferenzByEmployment1VLabel.Visible = conversion;
+			mFrame.ConversionPTruncationPanel1.Visible = conversion;
 			mFrame.ConversionEliminationPeriodVComboBox1.Visible = false;
 			mFrame.ConversionEliminationPeriodVLabel1.Visible = false;
 			mFrame.ConversionMarginalValueVNumberField1.Visible = false;
@@ -461,162 +478,33 @@ namespace VUserValueType
 			mFrame.ConversionShiftPeriodVLabel1.Visible = false;
 		}
 
-		/// <summary>
-		/// A fixed conversion shows its kind, the multiply and divide constants, the cut by employment and the rounding.
-		/// </summary>
-		public void ShowConversion1()
+		private void ShowConversionControls2(bool conversion, bool constant, bool average)
 		{
-			mFrame.ConversionVComboBox1.Visible = true;
-			mFrame.ConversionVLabel1.Visible = true;
-			mFrame.ConversionConstantValueVNumberField1.Visible = false;
-			mFrame.ConversionConstantValueVLabel1.Visible = false;
-			mFrame.ConversionAverageVComboBox1.Visible = false;
-			mFrame.ConversionAverageVLabel1.Visible = false;
-			mFrame.ConversionPeriodVComboBox1.Visible = false;
-			mFrame.ConversionPeriodVLabel1.Visible = false;
-			mFrame.ConversionReferencePeriodVNumberField1.Visible = false;
-			mFrame.ConversionReferencePeriodVLabel1.Visible = false;
-			mFrame.ConversionRelativePeriodVNumberField1.Visible = false;
-			mFrame.ConversionRelativePeriodVLabel1.Visible = false;
-			mFrame.ConversionAbsolutePeriodVNumberField1.Visible = false;
-			mFrame.ConversionAbsolutePeriodVLabel1.Visible = false;
-			mFrame.ConversionBalanceVCheckBox1.Visible = false;
-			mFrame.ConversionBalanceVLabel1.Visible = false;
-			mFrame.ConversionAverageVCheckBox1.Visible = false;
-			mFrame.ConversionAverageVLabel11.Visible = false;
-			mFrame.ConversionConstantValueForMultiplyVNumberField1.Visible = true;
-			mFrame.ConversionConstantValueForMultiplyVLabel1.Visible = true;
-			mFrame.ConversionConstantValueForDivideVNumberField1.Visible = true;
-			mFrame.ConversionConstantValueForDivideVLabel1.Visible = true;
-			mFrame.ConversionCutReferenzByEmploymentVCheckBox1.Visible = true;
-			mFrame.ConversionCutReferenzByEmployment1VLabel.Visible = true;
-			mFrame.ConversionPTruncationPanel1.Visible = true;
-			mFrame.ConversionEliminationPeriodVComboBox1.Visible = false;
-			mFrame.ConversionEliminationPeriodVLabel1.Visible = false;
-			mFrame.ConversionMarginalValueVNumberField1.Visible = false;
-			mFrame.ConversionMarginalValueVLabel1.Visible = false;
-			mFrame.ConversionMinNumberOfPeriodVNumberField1.Visible = false;
-			mFrame.ConversionMinNumberOfPeriodVLabel1.Visible = false;
-			mFrame.ConversionLimitNumberOfPeriodVNumberField1.Visible = false;
-			mFrame.ConversionLimitNumberOfPeriodVLabel1.Visible = false;
-			mFrame.ConversionShiftPeriodVCheckBox1.Visible = false;
-			mFrame.ConversionShiftPeriodVLabel1.Visible = false;
-		}
-
-		/// <summary>
-		/// A conversion by a constant value shows the fixed conversion controls and the constant.
-		/// </summary>
-		public void ShowConversionConstant1()
-		{
-			mFrame.ConversionVComboBox1.Visible = true;
-			mFrame.ConversionVLabel1.Visible = true;
-			mFrame.ConversionConstantValueVNumberField1.Visible = true;
-			mFrame.ConversionConstantValueVLabel1.Visible = true;
-			mFrame.ConversionAverageVComboBox1.Visible = false;
-			mFrame.ConversionAverageVLabel1.Visible = false;
-			mFrame.ConversionPeriodVComboBox1.Visible = false;
-			mFrame.ConversionPeriodVLabel1.Visible = false;
-			mFrame.ConversionReferencePeriodVNumberField1.Visible = false;
-			mFrame.ConversionReferencePeriodVLabel1.Visible = false;
-			mFrame.ConversionRelativePeriodVNumberField1.Visible = false;
-			mFrame.ConversionRelativePeriodVLabel1.Visible = false;
-			mFrame.ConversionAbsolutePeriodVNumberField1.Visible = false;
-			mFrame.ConversionAbsolutePeriodVLabel1.Visible = false;
-			mFrame.ConversionBalanceVCheckBox1.Visible = false;
-			mFrame.ConversionBalanceVLabel1.Visible = false;
-			mFrame.ConversionAverageVCheckBox1.Visible = false;
-			mFrame.ConversionAverageVLabel11.Visible = false;
-			mFrame.ConversionConstantValueForMultiplyVNumberField1.Visible = true;
-			mFrame.ConversionConstantValueForMultiplyVLabel1.Visible = true;
-			mFrame.ConversionConstantValueForDivideVNumberField1.Visible = true;
-			mFrame.ConversionConstantValueForDivideVLabel1.Visible = true;
-			mFrame.ConversionCutReferenzByEmploymentVCheckBox1.Visible = true;
-			mFrame.ConversionCutReferenzByEmployment1VLabel.Visible = true;
-			mFrame.ConversionPTruncationPanel1.Visible = true;
-			mFrame.ConversionEliminationPeriodVComboBox1.Visible = false;
-			mFrame.ConversionEliminationPeriodVLabel1.Visible = false;
-			mFrame.ConversionMarginalValueVNumberField1.Visible = false;
-			mFrame.ConversionMarginalValueVLabel1.Visible = false;
-			mFrame.ConversionMinNumberOfPeriodVNumberField1.Visible = false;
-			mFrame.ConversionMinNumberOfPeriodVLabel1.Visible = false;
-			mFrame.ConversionLimitNumberOfPeriodVNumberField1.Visible = false;
-			mFrame.ConversionLimitNumberOfPeriodVLabel1.Visible = false;
-			mFrame.ConversionShiftPeriodVCheckBox1.Visible = false;
-			mFrame.ConversionShiftPeriodVLabel1.Visible = false;
-		}
-
-		/// <summary>
-		/// A conversion by an average shows the fixed conversion controls, the average and its periods.
-		/// </summary>
-		public void ShowConversionAverage1()
-		{
-			mFrame.ConversionVComboBox1.Visible = true;
-			mFrame.ConversionVLabel1.Visible = true;
-			mFrame.ConversionConstantValueVNumberField1.Visible = false;
-			mFrame.ConversionConstantValueVLabel1.Visible = false;
-			mFrame.ConversionAverageVComboBox1.Visible = true;
-			mFrame.ConversionAverageVLabel1.Visible = true;
-			mFrame.ConversionPeriodVComboBox1.Visible = true;
-			mFrame.ConversionPeriodVLabel1.Visible = true;
-			mFrame.ConversionReferencePeriodVNumberField1.Visible = true;
-			mFrame.ConversionReferencePeriodVLabel1.Visible = true;
-			mFrame.ConversionRelativePeriodVNumberField1.Visible = true;
-			mFrame.ConversionRelativePeriodVLabel1.Visible = true;
-			mFrame.ConversionAbsolutePeriodVNumberField1.Visible = true;
-			mFrame.ConversionAbsolutePeriodVLabel1.Visible = true;
-			mFrame.ConversionBalanceVCheckBox1.Visible = true;
-			mFrame.ConversionBalanceVLabel1.Visible = true;
-			mFrame.ConversionAverageVCheckBox1.Visible = true;
-			mFrame.ConversionAverageVLabel11.Visible = true;
-			mFrame.ConversionConstantValueForMultiplyVNumberField1.Visible = true;
-			mFrame.ConversionConstantValueForMultiplyVLabel1.Visible = true;
-			mFrame.ConversionConstantValueForDivideVNumberField1.Visible = true;
-			mFrame.ConversionConstantValueForDivideVLabel1.Visible = true;
-			mFrame.ConversionCutReferenzByEmploymentVCheckBox1.Visible = true;
-			mFrame.ConversionCutReferenzByEmployment1VLabel.Visible = true;
-			mFrame.ConversionPTruncationPanel1.Visible = true;
-			mFrame.ConversionEliminationPeriodVComboBox1.Visible = false;
-			mFrame.ConversionEliminationPeriodVLabel1.Visible = false;
-			mFrame.ConversionMarginalValueVNumberField1.Visible = false;
-			mFrame.ConversionMarginalValueVLabel1.Visible = false;
-			mFrame.ConversionMinNumberOfPeriodVNumberField1.Visible = false;
-			mFrame.ConversionMinNumberOfPeriodVLabel1.Visible = false;
-			mFrame.ConversionLimitNumberOfPeriodVNumberField1.Visible = false;
-			mFrame.ConversionLimitNumberOfPeriodVLabel1.Visible = false;
-			mFrame.ConversionShiftPeriodVCheckBox1.Visible = false;
-			mFrame.ConversionShiftPeriodVLabel1.Visible = false;
-		}
-
-		/// <summary>
-		/// Without conversion every conversion control of the coefficient is hidden.
-		/// </summary>
-		public void ShowSelectionOfConversionNone2()
-		{
-			mFrame.ConversionVComboBox2.Visible = false;
-			mFrame.ConversionVLabel2.Visible = false;
-			mFrame.ConversionConstantValueVNumberField2.Visible = false;
-			mFrame.ConversionConstantValueVLabel2.Visible = false;
-			mFrame.ConversionAverageVComboBox2.Visible = false;
-			mFrame.ConversionAverageVLabel2.Visible = false;
-			mFrame.ConversionPeriodVComboBox2.Visible = false;
-			mFrame.ConversionPeriodVLabel2.Visible = false;
-			mFrame.ConversionReferencePeriodVNumberField2.Visible = false;
-			mFrame.ConversionReferencePeriodVLabel2.Visible = false;
-			mFrame.ConversionRelativePeriodVNumberField2.Visible = false;
-			mFrame.ConversionRelativePeriodVLabel2.Visible = false;
-			mFrame.ConversionAbsolutePeriodVNumberField2.Visible = false;
-			mFrame.ConversionAbsolutePeriodVLabel2.Visible = false;
-			mFrame.ConversionBalanceVCheckBox2.Visible = false;
-			mFrame.ConversionBalanceVLabel2.Visible = false;
-			mFrame.ConversionAverageVCheckBox2.Visible = false;
-			mFrame.ConversionAverageVLabel21.Visible = false;
-			mFrame.ConversionConstantValueForMultiplyVNumberField2.Visible = false;
-			mFrame.ConversionConstantValueForMultiplyVLabel2.Visible = false;
-			mFrame.ConversionConstantValueForDivideVNumberField2.Visible = false;
-			mFrame.ConversionConstantValueForDivideVLabel2.Visible = false;
-			mFrame.ConversionCutReferenzByEmploymentVCheckBox2.Visible = false;
-			mFrame.CutReferenzByEmployment2VLabel.Visible = false;
-			mFrame.ConversionPTruncationPanel2.Visible = false;
+			mFrame.ConversionVComboBox2.Visible = conversion;
+			mFrame.ConversionVLabel2.Visible = conversion;
+			mFrame.ConversionConstantValueVNumberField2.Visible = constant;
+			mFrame.ConversionConstantValueVLabel2.Visible = constant;
+			mFrame.ConversionAverageVComboBox2.Visible = average;
+			mFrame.ConversionAverageVLabel2.Visible = average;
+			mFrame.ConversionPeriodVComboBox2.Visible = average;
+			mFrame.ConversionPeriodVLabel2.Visible = average;
+			mFrame.ConversionReferencePeriodVNumberField2.Visible = average;
+			mFrame.ConversionReferencePeriodVLabel2.Visible = average;
+			mFrame.ConversionRelativePeriodVNumberField2.Visible = average;
+			mFrame.ConversionRelativePeriodVLabel2.Visible = average;
+			mFrame.ConversionAbsolutePeriodVNumberField2.Visible = average;
+			mFrame.ConversionAbsolutePeriodVLabel2.Visible = average;
+			mFrame.ConversionBalanceVCheckBox2.Visible = average;
+			mFrame.ConversionBalanceVLabel2.Visible = average;
+			mFrame.ConversionAverageVCheckBox2.Visible = average;
+			mFrame.ConversionAverageVLabel21.Visible = average;
+			mFrame.ConversionConstantValueForMultiplyVNumberField2.Visible = conversion;
+			mFrame.ConversionConstantValueForMultiplyVLabel2.Visible = conversion;
+			mFrame.ConversionConstantValueForDivideVNumberField2.Visible = conversion;
+			mFrame.ConversionConstantValueForDivideVLabel2.Visible = conversion;
+			mFrame.ConversionCutReferenzByEmploymentVCheckBox2.Visible = conversion;
+			mFrame.CutReferenzByEmployment2VLabel.Visible = conversion;
+			mFrame.ConversionPTruncationPanel2.Visible = conversion;
 			mFrame.ConversionEliminationPeriodVComboBox2.Visible = false;
 			mFrame.ConversionEliminationPeriodVLabel2.Visible = false;
 			mFrame.ConversionMarginalValueVNumberField2.Visible = false;
@@ -629,288 +517,33 @@ namespace VUserValueType
 			mFrame.ConversionShiftPeriodVLabel2.Visible = false;
 		}
 
-		/// <summary>
-		/// A fixed conversion shows its kind, the multiply and divide constants, the cut by employment and the rounding.
-		/// </summary>
-		public void ShowConversion2()
+		private void ShowConversionControls3(bool conversion, bool constant, bool average)
 		{
-			mFrame.ConversionVComboBox2.Visible = true;
-			mFrame.ConversionVLabel2.Visible = true;
-			mFrame.ConversionConstantValueVNumberField2.Visible = false;
-			mFrame.ConversionConstantValueVLabel2.Visible = false;
-			mFrame.ConversionAverageVComboBox2.Visible = false;
-			mFrame.ConversionAverageVLabel2.Visible = false;
-			mFrame.ConversionPeriodVComboBox2.Visible = false;
-			mFrame.ConversionPeriodVLabel2.Visible = false;
-			mFrame.ConversionReferencePeriodVNumberField2.Visible = false;
-			mFrame.ConversionReferencePeriodVLabel2.Visible = false;
-			mFrame.ConversionRelativePeriodVNumberField2.Visible = false;
-			mFrame.ConversionRelativePeriodVLabel2.Visible = false;
-			mFrame.ConversionAbsolutePeriodVNumberField2.Visible = false;
-			mFrame.ConversionAbsolutePeriodVLabel2.Visible = false;
-			mFrame.ConversionBalanceVCheckBox2.Visible = false;
-			mFrame.ConversionBalanceVLabel2.Visible = false;
-			mFrame.ConversionAverageVCheckBox2.Visible = false;
-			mFrame.ConversionAverageVLabel21.Visible = false;
-			mFrame.ConversionConstantValueForMultiplyVNumberField2.Visible = true;
-			mFrame.ConversionConstantValueForMultiplyVLabel2.Visible = true;
-			mFrame.ConversionConstantValueForDivideVNumberField2.Visible = true;
-			mFrame.ConversionConstantValueForDivideVLabel2.Visible = true;
-			mFrame.ConversionCutReferenzByEmploymentVCheckBox2.Visible = true;
-			mFrame.CutReferenzByEmployment2VLabel.Visible = true;
-			mFrame.ConversionPTruncationPanel2.Visible = true;
-			mFrame.ConversionEliminationPeriodVComboBox2.Visible = false;
-			mFrame.ConversionEliminationPeriodVLabel2.Visible = false;
-			mFrame.ConversionMarginalValueVNumberField2.Visible = false;
-			mFrame.ConversionMarginalValueVLabel2.Visible = false;
-			mFrame.ConversionMinNumberOfPeriodVNumberField2.Visible = false;
-			mFrame.ConversionMinNumberOfPeriodVLabel2.Visible = false;
-			mFrame.ConversionLimitNumberOfPeriodVNumberField2.Visible = false;
-			mFrame.ConversionLimitNumberOfPeriodVLabel2.Visible = false;
-			mFrame.ConversionShiftPeriodVCheckBox2.Visible = false;
-			mFrame.ConversionShiftPeriodVLabel2.Visible = false;
-		}
-
-		/// <summary>
-		/// A conversion by a constant value shows the fixed conversion controls and the constant.
-		/// </summary>
-		public void ShowConversionConstant2()
-		{
-			mFrame.ConversionVComboBox2.Visible = true;
-			mFrame.ConversionVLabel2.Visible = true;
-			mFrame.ConversionConstantValueVNumberField2.Visible = true;
-			mFrame.ConversionConstantValueVLabel2.Visible = true;
-			mFrame.ConversionAverageVComboBox2.Visible = false;
-			mFrame.ConversionAverageVLabel2.Visible = false;
-			mFrame.ConversionPeriodVComboBox2.Visible = false;
-			mFrame.ConversionPeriodVLabel2.Visible = false;
-			mFrame.ConversionReferencePeriodVNumberField2.Visible = false;
-			mFrame.ConversionReferencePeriodVLabel2.Visible = false;
-			mFrame.ConversionRelativePeriodVNumberField2.Visible = false;
-			mFrame.ConversionRelativePeriodVLabel2.Visible = false;
-			mFrame.ConversionAbsolutePeriodVNumberField2.Visible = false;
-			mFrame.ConversionAbsolutePeriodVLabel2.Visible = false;
-			mFrame.ConversionBalanceVCheckBox2.Visible = false;
-			mFrame.ConversionBalanceVLabel2.Visible = false;
-			mFrame.ConversionAverageVCheckBox2.Visible = false;
-			mFrame.ConversionAverageVLabel21.Visible = false;
-			mFrame.ConversionConstantValueForMultiplyVNumberField2.Visible = true;
-			mFrame.ConversionConstantValueForMultiplyVLabel2.Visible = true;
-			mFrame.ConversionConstantValueForDivideVNumberField2.Visible = true;
-			mFrame.ConversionConstantValueForDivideVLabel2.Visible = true;
-			mFrame.ConversionCutReferenzByEmploymentVCheckBox2.Visible = true;
-			mFrame.CutReferenzByEmployment2VLabel.Visible = true;
-			mFrame.ConversionPTruncationPanel2.Visible = true;
-			mFrame.ConversionEliminationPeriodVComboBox2.Visible = false;
-			mFrame.ConversionEliminationPeriodVLabel2.Visible = false;
-			mFrame.ConversionMarginalValueVNumberField2.Visible = false;
-			mFrame.ConversionMarginalValueVLabel2.Visible = false;
-			mFrame.ConversionMinNumberOfPeriodVNumberField2.Visible = false;
-			mFrame.ConversionMinNumberOfPeriodVLabel2.Visible = false;
-			mFrame.ConversionLimitNumberOfPeriodVNumberField2.Visible = false;
-			mFrame.ConversionLimitNumberOfPeriodVLabel2.Visible = false;
-			mFrame.ConversionShiftPeriodVCheckBox2.Visible = false;
-			mFrame.ConversionShiftPeriodVLabel2.Visible = false;
-		}
-
-		/// <summary>
-		/// A conversion by an average shows the fixed conversion controls, the average and its periods.
-		/// </summary>
-		public void ShowConversionAverage2()
-		{
-			mFrame.ConversionVComboBox2.Visible = true;
-			mFrame.ConversionVLabel2.Visible = true;
-			mFrame.ConversionConstantValueVNumberField2.Visible = false;
-			mFrame.ConversionConstantValueVLabel2.Visible = false;
-			mFrame.ConversionAverageVComboBox2.Visible = true;
-			mFrame.ConversionAverageVLabel2.Visible = true;
-			mFrame.ConversionPeriodVComboBox2.Visible = true;
-			mFrame.ConversionPeriodVLabel2.Visible = true;
-			mFrame.ConversionReferencePeriodVNumberField2.Visible = true;
-			mFrame.ConversionReferencePeriodVLabel2.Visible = true;
-			mFrame.ConversionRelativePeriodVNumberField2.Visible = true;
-			mFrame.ConversionRelativePeriodVLabel2.Visible = true;
-			mFrame.ConversionAbsolutePeriodVNumberField2.Visible = true;
-			mFrame.ConversionAbsolutePeriodVLabel2.Visible = true;
-			mFrame.ConversionBalanceVCheckBox2.Visible = true;
-			mFrame.ConversionBalanceVLabel2.Visible = true;
-			mFrame.ConversionAverageVCheckBox2.Visible = true;
-			mFrame.ConversionAverageVLabel21.Visible = true;
-			mFrame.ConversionConstantValueForMultiplyVNumberField2.Visible = true;
-			mFrame.ConversionConstantValueForMultiplyVLabel2.Visible = true;
-			mFrame.ConversionConstantValueForDivideVNumberField2.Visible = true;
-			mFrame.ConversionConstantValueForDivideVLabel2.Visible = true;
-			mFrame.ConversionCutReferenzByEmploymentVCheckBox2.Visible = true;
-			mFrame.CutReferenzByEmployment2VLabel.Visible = true;
-			mFrame.ConversionPTruncationPanel2.Visible = true;
-			mFrame.ConversionEliminationPeriodVComboBox2.Visible = false;
-			mFrame.ConversionEliminationPeriodVLabel2.Visible = false;
-			mFrame.ConversionMarginalValueVNumberField2.Visible = false;
-			mFrame.ConversionMarginalValueVLabel2.Visible = false;
-			mFrame.ConversionMinNumberOfPeriodVNumberField2.Visible = false;
-			mFrame.ConversionMinNumberOfPeriodVLabel2.Visible = false;
-			mFrame.ConversionLimitNumberOfPeriodVNumberField2.Visible = false;
-			mFrame.ConversionLimitNumberOfPeriodVLabel2.Visible = false;
-			mFrame.ConversionShiftPeriodVCheckBox2.Visible = false;
-			mFrame.ConversionShiftPeriodVLabel2.Visible = false;
-		}
-
-		/// <summary>
-		/// Without conversion every conversion control of the coefficient is hidden.
-		/// </summary>
-		public void ShowSelectionOfConversionNone3()
-		{
-			mFrame.ConversionVComboBox3.Visible = false;
-			mFrame.ConversionVLabel3.Visible = false;
-			mFrame.ConversionConstantValueVNumberField3.Visible = false;
-			mFrame.ConversionConstantValueVLabel3.Visible = false;
-			mFrame.ConversionAverageVComboBox3.Visible = false;
-			mFrame.ConversionAverageVLabel3.Visible = false;
-			mFrame.ConversionPeriodVComboBox3.Visible = false;
-			mFrame.ConversionPeriodVLabel3.Visible = false;
-			mFrame.ConversionReferencePeriodVNumberField3.Visible = false;
-			mFrame.ConversionReferencePeriodVLabel3.Visible = false;
-			mFrame.ConversionRelativePeriodVNumberField3.Visible = false;
-			mFrame.ConversionRelativePeriodVLabel3.Visible = false;
-			mFrame.ConversionAbsolutePeriodVNumberField3.Visible = false;
-			mFrame.ConversionAbsolutePeriodVLabel3.Visible = false;
-			mFrame.ConversionBalanceVCheckBox3.Visible = false;
-			mFrame.ConversionBalanceVLabel3.Visible = false;
-			mFrame.ConversionAverageVCheckBox3.Visible = false;
-			mFrame.ConversionAverageVLabel31.Visible = false;
-			mFrame.ConversionConstantValueForMultiplyVNumberField3.Visible = false;
-			mFrame.ConversionConstantValueForMultiplyVLabel3.Visible = false;
-			mFrame.ConversionConstantValueForDivideVNumberField3.Visible = false;
-			mFrame.ConversionConstantValueForDivideVLabel3.Visible = false;
-			mFrame.ConversionCutReferenzByEmploymentVCheckBox3.Visible = false;
-			mFrame.ConversionCutReferenzByEmployment3VLabel.Visible = false;
-			mFrame.ConversionPTruncationPanel3.Visible = false;
-			mFrame.ConversionEliminationPeriodVComboBox3.Visible = false;
-			mFrame.ConversionEliminationPeriodVLabel3.Visible = false;
-			mFrame.ConversionMarginalValueVNumberField3.Visible = false;
-			mFrame.ConversionMarginalValueVLabel3.Visible = false;
-			mFrame.ConversionMinNumberOfPeriodVNumberField3.Visible = false;
-			mFrame.ConversionMinNumberOfPeriodVLabel3.Visible = false;
-			mFrame.ConversionLimitNumberOfPeriodVNumberField3.Visible = false;
-			mFrame.ConversionLimitNumberOfPeriodVLabel3.Visible = false;
-			mFrame.ConversionShiftPeriodVCheckBox3.Visible = false;
-			mFrame.ConversionShiftPeriodVLabel3.Visible = false;
-		}
-
-		/// <summary>
-		/// A fixed conversion shows its kind, the multiply and divide constants, the cut by employment and the rounding.
-		/// </summary>
-		public void ShowConversion3()
-		{
-			mFrame.ConversionVComboBox3.Visible = true;
-			mFrame.ConversionVLabel3.Visible = true;
-			mFrame.ConversionConstantValueVNumberField3.Visible = false;
-			mFrame.ConversionConstantValueVLabel3.Visible = false;
-			mFrame.ConversionAverageVComboBox3.Visible = false;
-			mFrame.ConversionAverageVLabel3.Visible = false;
-			mFrame.ConversionPeriodVComboBox3.Visible = false;
-			mFrame.ConversionPeriodVLabel3.Visible = false;
-			mFrame.ConversionReferencePeriodVNumberField3.Visible = false;
-			mFrame.ConversionReferencePeriodVLabel3.Visible = false;
-			mFrame.ConversionRelativePeriodVNumberField3.Visible = false;
-			mFrame.ConversionRelativePeriodVLabel3.Visible = false;
-			mFrame.ConversionAbsolutePeriodVNumberField3.Visible = false;
-			mFrame.ConversionAbsolutePeriodVLabel3.Visible = false;
-			mFrame.ConversionBalanceVCheckBox3.Visible = false;
-			mFrame.ConversionBalanceVLabel3.Visible = false;
-			mFrame.ConversionAverageVCheckBox3.Visible = false;
-			mFrame.ConversionAverageVLabel31.Visible = false;
-			mFrame.ConversionConstantValueForMultiplyVNumberField3.Visible = true;
-			mFrame.ConversionConstantValueForMultiplyVLabel3.Visible = true;
-			mFrame.ConversionConstantValueForDivideVNumberField3.Visible = true;
-			mFrame.ConversionConstantValueForDivideVLabel3.Visible = true;
-			mFrame.ConversionCutReferenzByEmploymentVCheckBox3.Visible = true;
-			mFrame.ConversionCutReferenzByEmployment3VLabel.Visible = true;
-			mFrame.ConversionPTruncationPanel3.Visible = true;
-			mFrame.ConversionEliminationPeriodVComboBox3.Visible = false;
-			mFrame.ConversionEliminationPeriodVLabel3.Visible = false;
-			mFrame.ConversionMarginalValueVNumberField3.Visible = false;
-			mFrame.ConversionMarginalValueVLabel3.Visible = false;
-			mFrame.ConversionMinNumberOfPeriodVNumberField3.Visible = false;
-			mFrame.ConversionMinNumberOfPeriodVLabel3.Visible = false;
-			mFrame.ConversionLimitNumberOfPeriodVNumberField3.Visible = false;
-			mFrame.ConversionLimitNumberOfPeriodVLabel3.Visible = false;
-			mFrame.ConversionShiftPeriodVCheckBox3.Visible = false;
-			mFrame.ConversionShiftPeriodVLabel3.Visible = false;
-		}
-
-		/// <summary>
-		/// A conversion by a constant value shows the fixed conversion controls and the constant.
-		/// </summary>
-		public void ShowConversionConstant3()
-		{
-			mFrame.ConversionVComboBox3.Visible = true;
-			mFrame.ConversionVLabel3.Visible = true;
-			mFrame.ConversionConstantValueVNumberField3.Visible = true;
-			mFrame.ConversionConstantValueVLabel3.Visible = true;
-			mFrame.ConversionAverageVComboBox3.Visible = false;
-			mFrame.ConversionAverageVLabel3.Visible = false;
-			mFrame.ConversionPeriodVComboBox3.Visible = false;
-			mFrame.ConversionPeriodVLabel3.Visible = false;
-			mFrame.ConversionReferencePeriodVNumberField3.Visible = false;
-			mFrame.ConversionReferencePeriodVLabel3.Visible = false;
-			mFrame.ConversionRelativePeriodVNumberField3.Visible = false;
-			mFrame.ConversionRelativePeriodVLabel3.Visible = false;
-			mFrame.ConversionAbsolutePeriodVNumberField3.Visible = false;
-			mFrame.ConversionAbsolutePeriodVLabel3.Visible = false;
-			mFrame.ConversionBalanceVCheckBox3.Visible = false;
-			mFrame.ConversionBalanceVLabel3.Visible = false;
-			mFrame.ConversionAverageVCheckBox3.Visible = false;
-			mFrame.ConversionAverageVLabel31.Visible = false;
-			mFrame.ConversionConstantValueForMultiplyVNumberField3.Visible = true;
-			mFrame.ConversionConstantValueForMultiplyVLabel3.Visible = true;
-			mFrame.ConversionConstantValueForDivideVNumberField3.Visible = true;
-			mFrame.ConversionConstantValueForDivideVLabel3.Visible = true;
-			mFrame.ConversionCutReferenzByEmploymentVCheckBox3.Visible = true;
-			mFrame.ConversionCutReferenzByEmployment3VLabel.Visible = true;
-			mFrame.ConversionPTruncationPanel3.Visible = true;
-			mFrame.ConversionEliminationPeriodVComboBox3.Visible = false;
-			mFrame.ConversionEliminationPeriodVLabel3.Visible = false;
-			mFrame.ConversionMarginalValueVNumberField3.Visible = false;
-			mFrame.ConversionMarginalValueVLabel3.Visible = false;
-			mFrame.ConversionMinNumberOfPeriodVNumberField3.Visible = false;
-			mFrame.ConversionMinNumberOfPeriodVLabel3.Visible = false;
-			mFrame.ConversionLimitNumberOfPeriodVNumberField3.Visible = false;
-			mFrame.ConversionLimitNumberOfPeriodVLabel3.Visible = false;
-			mFrame.ConversionShiftPeriodVCheckBox3.Visible = false;
-			mFrame.ConversionShiftPeriodVLabel3.Visible = false;
-		}
-
-		/// <summary>
-		/// A conversion by an average shows the fixed conversion controls, the average and its periods.
-		/// </summary>
-		public void ShowConversionAverage3()
-		{
-			mFrame.ConversionVComboBox3.Visible = true;
-			mFrame.ConversionVLabel3.Visible = true;
-			mFrame.ConversionConstantValueVNumberField3.Visible = false;
-			mFrame.ConversionConstantValueVLabel3.Visible = false;
-			mFrame.ConversionAverageVComboBox3.Visible = true;
-			mFrame.ConversionAverageVLabel3.Visible = true;
-			mFrame.ConversionPeriodVComboBox3.Visible = true;
-			mFrame.ConversionPeriodVLabel3.Visible = true;
-			mFrame.ConversionReferencePeriodVNumberField3.Visible = true;
-			mFrame.ConversionReferencePeriodVLabel3.Visible = true;
-			mFrame.ConversionRelativePeriodVNumberField3.Visible = true;
-			mFrame.ConversionRelativePeriodVLabel3.Visible = true;
-			mFrame.ConversionAbsolutePeriodVNumberField3.Visible = true;
-			mFrame.ConversionAbsolutePeriodVLabel3.Visible = true;
-			mFrame.ConversionBalanceVCheckBox3.Visible = true;
-			mFrame.ConversionBalanceVLabel3.Visible = true;
-			mFrame.ConversionAverageVCheckBox3.Visible = true;
-			mFrame.ConversionAverageVLabel31.Visible = true;
-			mFrame.ConversionConstantValueForMultiplyVNumberField3.Visible = true;
-			mFrame.ConversionConstantValueForMultiplyVLabel3.Visible = true;
-			mFrame.ConversionConstantValueForDivideVNumberField3.Visible = true;
-			mFrame.ConversionConstantValueForDivideVLabel3.Visible = true;
-			mFrame.ConversionCutReferenzByEmploymentVCheckBox3.Visible = true;
-			mFrame.ConversionCutReferenzByEmployment3VLabel.Visible = true;
-			mFrame.ConversionPTruncationPanel3.Visible = true;
+			mFrame.ConversionVComboBox3.Visible = conversion;
+			mFrame.ConversionVLabel3.Visible = conversion;
+			mFrame.ConversionConstantValueVNumberField3.Visible = constant;
+			mFrame.ConversionConstantValueVLabel3.Visible = constant;
+			mFrame.ConversionAverageVComboBox3.Visible = average;
+			mFrame.ConversionAverageVLabel3.Visible = average;
+			mFrame.ConversionPeriodVComboBox3.Visible = average;
+			mFrame.ConversionPeriodVLabel3.Visible = average;
+			mFrame.ConversionReferencePeriodVNumberField3.Visible = average;
+			mFrame.ConversionReferencePeriodVLabel3.Visible = average;
+			mFrame.ConversionRelativePeriodVNumberField3.Visible = average;
+			mFrame.ConversionRelativePeriodVLabel3.Visible = average;
+			mFrame.ConversionAbsolutePeriodVNumberField3.Visible = average;
+			mFrame.ConversionAbsolutePeriodVLabel3.Visible = average;
+			mFrame.ConversionBalanceVCheckBox3.Visible = average;
+			mFrame.ConversionBalanceVLabel3.Visible = average;
+			mFrame.ConversionAverageVCheckBox3.Visible = average;
+			mFrame.ConversionAverageVLabel31.Visible = average;
+			mFrame.ConversionConstantValueForMultiplyVNumberField3.Visible = conversion;
+			mFrame.ConversionConstantValueForMultiplyVLabel3.Visible = conversion;
+			mFrame.ConversionConstantValueForDivideVNumberField3.Visible = conversion;
+			mFrame.ConversionConstantValueForDivideVLabel3.Visible = conversion;
+			mFrame.ConversionCutReferenzByEmploymentVCheckBox3.Visible = conversion;
+			mFrame.ConversionCutReferenzByEmployment3VLabel.Visible = conversion;
+			mFrame.ConversionPTruncationPanel3.Visible = conversion;
 			mFrame.ConversionEliminationPeriodVComboBox3.Visible = false;
 			mFrame.ConversionEliminationPeriodVLabel3.Visible = false;
 			mFrame.ConversionMarginalValueVNumberField3.Visible = false;
