@@ -22,6 +22,7 @@ namespace Personnel
             { "VEEEmployment", () => new VEEEmployment.TVEEEmploymentForm() },
             { "VEEInsurance", () => new VEEInsurance.TVEEInsuranceForm() },
             { "VCompanyDisability", () => new VCompanyDisability.TVCompanyDisabilityForm() },
+            { "VUserValueType", () => new VUserValueType.TVUserValueTypeForm() },
         };
 
         [STAThread]

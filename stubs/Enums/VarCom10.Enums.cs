@@ -11,13 +11,13 @@ namespace VarCom10
 	public enum FormOfAddressEnum
 	{
 		NoFormOfAddress = 0,
-		Ladylike = 1,
+		Titled = 1,
 		Individual = 2,
-		Herr = 3,
-		Titled = Herr,
+		Frau = 3,
+		Ladylike = Frau,
 		NoInformation = NoFormOfAddress,
 		keineAngabe = NoFormOfAddress,
+		Herr = Titled,
 		NotUsed = NoFormOfAddress,
-		Frau = Ladylike,
 	}
 }

@@ -9,15 +9,17 @@ using VarCom10;
 
 namespace PComponents
 {
-	public enum TopPanelValues { Single_Key, Double_Key, No_Key }
+	public enum TopPanelValues { Single_Key, Double_Key, No_Key, ValueTypes, ValueTypesComp }
 
-	public class TPTopPanel : UserControl
+	public class TPTopPanel : TVPanel
 	{
 		public readonly Label EmployeeLabel = new Label();
 		public readonly Label VDateValueLabel = new Label();
 		private readonly Label mDateLabel = new Label { Text = "gültig ab", AutoSize = true };
 		/// <summary>The date the shown values are valid from.</summary>
 		public readonly TVDateField VDateField = new TVDateField { Width = 80 };
+		/// <summary>The stored begin of the shown entry.</summary>
+		public readonly TVDateField OriginalValidFromVDateField = new TVDateField { Width = 80, Enabled = false };
 		private string mKey = "", mDescription = "";
 
 		public TPTopPanel()
@@ -28,14 +30,22 @@ namespace PComponents
 			mDateLabel.Location = new Point(650, 6);
 			VDateField.Location = new Point(710, 3);
 			EmployeeLabel.Font = new Font(Font, FontStyle.Bold);
-			Controls.AddRange(new Control[] { EmployeeLabel, VDateValueLabel, mDateLabel, VDateField });
+			OriginalValidFromVDateField.Location = new Point(800, 3);
+			Controls.AddRange(new Control[] { EmployeeLabel, VDateValueLabel, mDateLabel, VDateField, OriginalValidFromVDateField });
 		}
 
 		public string KeyLabel { get; set; }
 		public int Left0 { get; set; }
 		public string TopLabel { get; set; }
 		public bool TopLabelVisible { get; set; }
-		public TopPanelValues Type { get; set; }
+		private TopPanelValues mType;
+
+		/// <summary>The comparing kind (history views) shows the date, it does not take one.</summary>
+		public TopPanelValues Type
+		{
+			get { return mType; }
+			set { mType = value; VDateField.Enabled = value != TopPanelValues.ValueTypesComp; }
+		}
 		public string VDateLabel { get; set; }
 
 		public void SetEmployeeDetails(EmployeeShort employee)
@@ -71,5 +81,8 @@ namespace PComponents
 		public string GetVDateText() { return VDateValueLabel.Text; }
 
 		public void GetVDate(ref VDate date) { date = VDateField.GetVDate(); }
+
+		public void SetType(TopPanelValues type) { Type = type; }
+		public void SetFocusPanel() { VDateField.Focus(); }
 	}
 }

@@ -52,6 +52,7 @@ namespace PForms
 		public TVDesignationsSearchForm() : base("Bezeichnung suchen", "Bezeichnung", "Beschreibung") { }
 
 		public void SetType(TypeOfDesignationEnum type) { mType = type; }
+		public TypeOfDesignationEnum TypeOfDesignation { get { return mType; } set { mType = value; } }
 
 		protected override IEnumerable<Designation> GetItems() { return Designation.GetDesignations(mOidPCompany, mType); }
 		protected override string[] GetRow(Designation d) { return new[] { d.GetDesignation(), d.GetDescription() }; }

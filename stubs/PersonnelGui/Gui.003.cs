@@ -13,6 +13,7 @@ namespace PersonnelGui
 		{
 			Run(() =>
 			{
+				CheckRequiredInput();
 				foreach (VState s in mStates)
 				{
 					var list = s as VBaseListState;

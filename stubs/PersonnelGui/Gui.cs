@@ -13,7 +13,12 @@ namespace PersonnelGui
 	public enum StateType
 	{
 		INITIALIZE, ST_LTActual, ST_LTHistory, ST_LTEffective,
-		_addcopy = -2, _edit = -1, CURRENT = ST_LTActual, DefaultList = ST_LTActual, _none = ST_LTActual, HISTORY = ST_LTHistory, EFFECTIVE = ST_LTEffective
+		_addcopy = -2, _edit = -1, CURRENT = ST_LTActual, DefaultList = ST_LTActual, _none = ST_LTActual, HISTORY = ST_LTHistory, EFFECTIVE = ST_LTEffective,
+		// The spellings of screen 007: its lists and details are current, history (periods) or
+		// effective (as of a date); its details count every kind from the history on as read-only.
+		LIST_TYPE = ST_LTActual, LIST_TYPE_HISTORY = ST_LTHistory, LIST_TYPE_EFFECTIVE = ST_LTEffective,
+		STATE_TYPE_PERIOD_HISTORY = ST_LTHistory, STATE_TYPE_VDATE_HISTORY = ST_LTEffective,
+		Init = INITIALIZE, List = ST_LTHistory, edit = ST_LTHistory, Locked = ST_LTHistory
 	}
 
 	public partial class VPDocumentController : VDocumentController

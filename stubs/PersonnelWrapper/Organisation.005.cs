@@ -7,7 +7,7 @@ using BaseWrapper;
 
 namespace PersonnelWrapper
 {
-	internal static class Lookup
+	internal static partial class Lookup
 	{
 		/// <summary>The stored object of that type and oid; a missing one is the backend's error.</summary>
 		public static Record Find(string type, string oid)

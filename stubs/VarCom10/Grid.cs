@@ -136,7 +136,7 @@ namespace VarCom10
 
 		private VCellFormatter Formatter(int col, int row)
 		{
-			return (mState == null ? null : mState.GridGetCellFormatter(col, row)) ?? new VCellFormatter();
+			return (mState == null ? (CellFormatter == null ? null : CellFormatter(col, row)) : mState.GridGetCellFormatter(col, row)) ?? new VCellFormatter();
 		}
 
 		/// <summary>The text a cell shows for its value; a zero number shows empty unless ShowZero.</summary>
@@ -148,11 +148,15 @@ namespace VarCom10
 
 		public void SetCellValue(int col, int row, object value)
 		{
+			// A plain grid (one without a state) grows to the row it is given.
+			if (mState == null && row >= RowCount && col >= 0 && col < ColumnCount) SetRowCount(row + 1);
 			if (col < 0 || col >= ColumnCount || row < 0 || row >= RowCount) return;
 			mFilling = true;
 			try
 			{
 				DataGridViewCell cell = Rows[row].Cells[col];
+				// A value filled in under an open editor replaces what the editor would commit.
+				if (IsCurrentCellInEditMode && CurrentCell == cell) CancelEdit();
 				cell.Tag = value;
 				cell.Value = Display(col, row, value);
 				InvalidateCell(cell);
@@ -261,28 +265,35 @@ namespace VarCom10
 
 		protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
 		{
-			if (mState == null || !mState.GridIsCellEditable(e.ColumnIndex, e.RowIndex) || Formatter(e.ColumnIndex, e.RowIndex) is VBoolCellFormatter)
+			if (mState == null ? CellEditable != null && !CellEditable(e.ColumnIndex, e.RowIndex) : !mState.GridIsCellEditable(e.ColumnIndex, e.RowIndex) || Formatter(e.ColumnIndex, e.RowIndex) is VBoolCellFormatter)
 				e.Cancel = true;
+			mEditStartText = GetCellValueAsString(e.ColumnIndex, e.RowIndex);
 			base.OnCellBeginEdit(e);
 		}
 
 		protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
 		{
 			base.OnCellEndEdit(e);
-			if (mState == null) return;
+			// In a grid without a state the edited text is the cell's value.
+			if (mState == null)
+			{
+				Rows[e.RowIndex].Cells[e.ColumnIndex].Tag = null;
+				return;
+			}
 			DataGridViewCell cell = Rows[e.RowIndex].Cells[e.ColumnIndex];
 			string value = Convert.ToString(cell.Value) ?? "";
 			if (value == Display(e.ColumnIndex, e.RowIndex, cell.Tag)) return;
 			bool valid = true;
 			mState.GridEditorExit(e.ColumnIndex, e.RowIndex, ref value, ref valid);
 			if (!valid) return;
+			VCellFormatter formatter = Formatter(e.ColumnIndex, e.RowIndex);
+			if (value.Length > 0 && (formatter is VDetailCellFormatter || formatter is VIntDetailCellFormatter) && value != formatter.Format(cell.Tag)) mState.GridDetailInvoked(e.ColumnIndex, e.RowIndex, ref value, false);
 			object old = cell.Tag;
 			if (old is VDate) SetCellValue(e.ColumnIndex, e.RowIndex, VDate.Parse(value));
 			else if (old is int) { int i; int.TryParse(value.Replace(".", ""), out i); SetCellValue(e.ColumnIndex, e.RowIndex, i); }
 			else if (old is VFixed) SetCellValue(e.ColumnIndex, e.RowIndex, new VFixed(value));
 			else SetCellValue(e.ColumnIndex, e.RowIndex, value);
 			mState.GridDataChanged(e.ColumnIndex, e.RowIndex);
-			if (value.Length > 0 && Formatter(e.ColumnIndex, e.RowIndex) is VDetailCellFormatter) mState.GridDetailInvoked(e.ColumnIndex, e.RowIndex, ref value, false);
 		}
 
 		protected override void OnCellClick(DataGridViewCellEventArgs e)
