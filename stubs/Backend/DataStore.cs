@@ -32,6 +32,12 @@ namespace BaseWrapper
 		public VDate D(string name) { return VDate.Parse(S(name)); }
 		public VFixed F(string name) { return new VFixed(S(name).Replace('.', ',')); }
 
+		/// <summary>Whether the object is in effect at the date (an empty date takes every one).</summary>
+		public bool IsEffectiveAt(VDate date)
+		{
+			return date == null || date.IsEmpty() || D("EffectiveFrom").CompareTo(date) <= 0;
+		}
+
 		public T E<T>(string name) where T : struct
 		{
 			T v;

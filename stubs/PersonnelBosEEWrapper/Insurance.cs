@@ -15,21 +15,6 @@ namespace PersonnelBosEEWrapper
 		public void SetSurname(string v) { R.Set("Surname", v); }
 		public void SetPersonnelNumber(int v) { R.Set("Pnr", v); }
 		public void SetOidPCompany(string v) { R.Set("OidPCompany", v); }
-
-		/// <summary>The employees that the employee succeeds or that succeed it, the employee
-		/// first (Vorgänger und Nachfolger, linked through OidPredecessor).</summary>
-		public static List<string> GetLinkedEmployees(string oidEmployee)
-		{
-			var linked = new List<string> { oidEmployee };
-			for (int i = 0; i < linked.Count; i++)
-			{
-				Record r = DataStore.Find("Employee", linked[i]);
-				var next = DataStore.All("Employee").Where(e => e.S("OidPredecessor") == linked[i]).Select(e => e.Oid).ToList();
-				if (r != null && r.S("OidPredecessor").Length > 0) next.Add(r.S("OidPredecessor"));
-				linked.AddRange(next.Where(o => !linked.Contains(o)));
-			}
-			return linked;
-		}
 	}
 
 	/// <summary>The values of one insurance period. GetInsurance hands out a copy, SetInsurance
@@ -505,8 +490,8 @@ namespace PersonnelBosEEWrapper
 		public static List<EEInsurance> GetActiveEffectiveInsuranceHistory(string oid) { return Periods(new[] { EmployeeOf(oid) }, Active); }
 		public static List<EEInsurance> GetAllInsuranceHistory(string oid) { return Periods(new[] { EmployeeOf(oid) }, r => true); }
 		public static List<EEInsurance> GetEffectiveInsuranceHistory(string oid, VDate date) { VDate d = new VDate(date); return Periods(new[] { EmployeeOf(oid) }, r => EffectiveAt(r, d)); }
-		public static List<EEInsurance> GetLinkedActiveEffectiveInsuranceHistory(string oid) { return Periods(EmployeeShort.GetLinkedEmployees(EmployeeOf(oid)), Active); }
-		public static List<EEInsurance> GetLinkedAllInsuranceHistory(string oid) { return Periods(EmployeeShort.GetLinkedEmployees(EmployeeOf(oid)), r => true); }
+		public static List<EEInsurance> GetLinkedActiveEffectiveInsuranceHistory(string oid) { return Periods(EmployeeShort.GetLinkedOids(EmployeeOf(oid)), Active); }
+		public static List<EEInsurance> GetLinkedAllInsuranceHistory(string oid) { return Periods(EmployeeShort.GetLinkedOids(EmployeeOf(oid)), r => true); }
 
 		/// <summary>The period of the employee (or of the period oid) that is valid and effective at
 		/// the dates.</summary>

@@ -16,14 +16,9 @@ namespace PersonnelCompassignmentWrapper
 		public string GetOidBank() { return R.S("OidBank"); }
 		public string GetIban() { return R.S("Iban"); }
 
-		private static bool ValidAt(Record r, VDate date)
-		{
-			return date == null || date.IsEmpty() || r.D("EffectiveFrom").CompareTo(date) <= 0;
-		}
-
 		public static List<CompanyAccount> GetCompanyAccounts(string oidPCompany, VDate effectiveFrom, VDate validFrom)
 		{
-			return Query("CompanyAccount", r => r.S("OidPCompany") == oidPCompany && ValidAt(r, effectiveFrom), null, r => new CompanyAccount(r));
+			return Query("CompanyAccount", r => r.S("OidPCompany") == oidPCompany && r.IsEffectiveAt(effectiveFrom), null, r => new CompanyAccount(r));
 		}
 
 		public static List<CompanyAccount> GetCompanyAccountsWithPlant(string oidPCompany, string oidPlant, VDate effectiveFrom, VDate validFrom)

@@ -17,7 +17,7 @@ namespace PersonnelGlobalWrapper
 		/// <summary>The senders valid at the effective date, in the given order.</summary>
 		public static List<DEUVSender> GetDEUVSenders(List<DEUVSenderFilter> filters, Sortierung sort, VDate effectiveFrom, VDate validFrom)
 		{
-			return Query("DEUVSender", r => effectiveFrom == null || effectiveFrom.IsEmpty() || r.D("EffectiveFrom").CompareTo(effectiveFrom) <= 0, sort, r => new DEUVSender(r));
+			return Query("DEUVSender", r => r.IsEffectiveAt(effectiveFrom), sort, r => new DEUVSender(r));
 		}
 	}
 

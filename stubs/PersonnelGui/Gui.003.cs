@@ -31,14 +31,8 @@ namespace PersonnelGui
 		/// that class (in the order they were added), e.g. "CompanyDisabilityListState0".</summary>
 		public override string GetId()
 		{
-			int index = 0;
-			if (mDocumentController != null)
-				foreach (VState s in mDocumentController.GetStates())
-				{
-					if (s == this) break;
-					if (s.GetType() == GetType()) index++;
-				}
-			return GetType().Name + index;
+			int n = mDocumentController == null ? -1 : mDocumentController.GetStateNumber(this);
+			return GetType().Name + (n < 0 ? 0 : n);
 		}
 
 		/// <summary>A list of the current objects with a detail behind it creates new objects.</summary>

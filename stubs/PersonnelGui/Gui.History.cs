@@ -58,15 +58,13 @@ namespace PersonnelGui
 		}
 
 		/// <summary>Shows the form; OK with "Werte zum Zeitpunkt" needs a date.</summary>
-		public DialogResult ShowSelect()
+		public DialogResult Ask()
 		{
 			DialogResult result = Answer != null ? Answer(this) : ShowDialog();
 			if (result == DialogResult.OK && DestinationTimePointRadioButton.Checked && DestinationTimePointVDateField.GetVDate().IsEmpty())
 				result = DialogResult.Cancel;
 			return result;
 		}
-
-		public DialogResult Ask() { return ShowSelect(); }
 
 		/// <summary>The chosen time point, or null for the complete history.</summary>
 		public VDate GetDestinationTimePoint()
@@ -158,11 +156,10 @@ namespace PersonnelGui
 					if (mDocumentController != null) mDocumentController.UpdateActions();
 					while (!mStopped && !callback.IsFinished())
 					{
-						foreach (TBo bo in callback.GetNextPacket())
-						{
-							mBos.Add(bo);
-							FillRow(mBos.Count - 1);
-						}
+						int first = mBos.Count;
+						mBos.AddRange(callback.GetNextPacket());
+						if (mGrid != null) mGrid.SetRowCount(mBos.Count);
+						for (int row = first; row < mBos.Count; row++) FillRow(row);
 						Application.DoEvents();
 					}
 				}
@@ -173,7 +170,8 @@ namespace PersonnelGui
 			}
 			mPos = mBos.Count > 0 ? 0 : -1;
 			SetmPos();
-			FillGrid();
+			SetGridFormat();
+			if (mGrid != null && mPos >= 0) mGrid.SelectRow(mPos);
 			if (mDocumentController != null) mDocumentController.UpdateActions();
 		}
 

@@ -34,13 +34,8 @@ namespace PersonnelWrapper
 		/// <summary>The levels of one pay-scale group that are valid on the effective date.</summary>
 		public static List<PayScaleLevel> GetPayScaleLevels(string oidPayScaleGroup, VDate effectiveFrom, VDate validFrom)
 		{
-			return Query("PayScaleLevel", r => r.S("OidPayScaleGroup") == oidPayScaleGroup && ValidAt(r, effectiveFrom), null, r => new PayScaleLevel(r))
+			return Query("PayScaleLevel", r => r.S("OidPayScaleGroup") == oidPayScaleGroup && r.IsEffectiveAt(effectiveFrom), null, r => new PayScaleLevel(r))
 				.OrderBy(p => p.GetPayScaleLevel()).ToList();
-		}
-
-		internal static bool ValidAt(Record r, VDate date)
-		{
-			return date == null || date.IsEmpty() || r.D("EffectiveFrom").CompareTo(date) <= 0;
 		}
 	}
 
@@ -81,7 +76,7 @@ namespace PersonnelWrapper
 
 		public static List<ValueTypeShort> GetWithoutCBSystemValueTypes(List<ValueTypeFilter> filters, Sortierung sort, VDate effectiveFrom, VDate validFrom)
 		{
-			return DataStore.Sort(Filtered(filters, true).Where(r => PayScaleLevel.ValidAt(r, effectiveFrom)), SortByKey(sort)).Select(r => new ValueTypeShort(r.Clone())).ToList();
+			return DataStore.Sort(Filtered(filters, true).Where(r => r.IsEffectiveAt(effectiveFrom)), SortByKey(sort)).Select(r => new ValueTypeShort(r.Clone())).ToList();
 		}
 
 		/// <summary>The backend's VALUETYPENUMBER is the stored VTypeKey.</summary>
