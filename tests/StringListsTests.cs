@@ -44,6 +44,18 @@ namespace Tests
 			Assert.Equal("allgemeiner Beitrag", list.Strings[1]);
 			Assert.Equal("Firmenzahler freiw. KV", list.Strings[7]);
 		}
+
+		[Fact]
+		public void UnitListMapsEachFactorToItsPlaceAndBack()
+		{
+			var list = new UnitStringList();
+			for (int i = 0; i < list.Count; i++)
+			{
+				VFixed unit = null;
+				list.GetUnit(ref unit, i);
+				Assert.Equal(i, list.IndexOfUnit(unit));
+			}
+		}
 	}
 
 	public class EnumListRules

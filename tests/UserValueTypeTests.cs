@@ -179,6 +179,28 @@ namespace Tests
 			}
 		}
 			[Fact]
+		public void UnitFactorBelowOneAndTheAverageHandlingAreSavedAsShown()
+		{
+			using (var screen = new Screen("VUserValueType"))
+			{
+				var form = Open(screen);
+				var d = Detail(screen, form, 0);
+				d.PTopPanel1.VDateField.Text = VDate.Today().GetFirstDayOfMonth().ToString();
+				Pick(d.UnitVComboBox1, "Anzahl/Menge");
+				Pick(d.UnitFactorVComboBox1, "0,01");
+				Pick(d.PerformanceFactorAsAverageVComboBox, "Durchschnitt");
+				Pick(d.AverageHandleVComboBox, "Verdienstgrad");
+				Pick(d.PerformanceFactorAsAverageVComboBox, "kein Durchschnitt");
+				Assert.Equal("Zeitgrad", d.AverageHandleVComboBox.Text);
+				screen.Run("SaveAction");
+				screen.Run("BackAction");
+				screen.Run("ReloadAction");
+				d = Detail(screen, form, 0);
+				Assert.Equal(new[] { "0,01", "Zeitgrad" }, new[] { d.UnitFactorVComboBox1.Text, d.AverageHandleVComboBox.Text });
+			}
+		}
+
+		[Fact]
 		public void BadInputIsRefusedWithItsMessage()
 		{
 			using (var screen = new Screen("VUserValueType"))

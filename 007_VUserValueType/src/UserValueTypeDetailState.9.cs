@@ -408,7 +408,7 @@ namespace VUserValueType
 		private void PieceWorkAverageFieldsInitialize()
 		{
 			mFrame.AverageVComboBox.SelectedIndex = (int)PersonnelWrapper.TypeOfPerformanceFactorAsAverageEnum.ivOhneDurchschnittswertsteuerung;
-			mFrame.AverageHandleVComboBox.SelectedIndex = (int)PersonnelWrapper.AverageHandlingEnum.ivWohnortUndEinsatzbetrieb;
+			mFrame.AverageHandleVComboBox.SelectedIndex = mController.GetTypeOfPieceAverageHandleEnumStringList().GetIndex(PersonnelWrapper.TypeOfPieceAverageHandleEnum.TimeLevel);
 
 			mFrame.ReferencePeriodVNumberField.SetInt(0);
 			mFrame.RelativePeriodVNumberField.SetInt(0);

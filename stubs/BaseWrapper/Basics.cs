@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Text.RegularExpressions;
 
 namespace BaseWrapper
 {
@@ -81,7 +82,14 @@ namespace BaseWrapper
 		public VFixed(int value) { mValue = value; }
 		public VFixed(decimal value) { mValue = value; }
 		public VFixed(double value) { mValue = (decimal)value; }
-		public VFixed(string text) { decimal.TryParse((text ?? "").Replace(".", "").Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture, out mValue); }
+		/// <summary>Reads a German number ("1.250,5"); a text without a comma whose points do not
+		/// group thousands ("0.01") has a decimal point.</summary>
+		public VFixed(string text)
+		{
+			string t = (text ?? "").Trim();
+			bool point = t.IndexOf(',') < 0 && !Regex.IsMatch(t, @"^[-+]?[1-9]\d{0,2}(\.\d{3})+$");
+			decimal.TryParse(point ? t : t.Replace(".", "").Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture, out mValue);
+		}
 
 		public decimal GetValue() { return mValue; }
 		public double GetDouble() { return (double)mValue; }
