@@ -159,6 +159,11 @@ namespace Tests
 				screen.Run("DetailAction");
 				Assert.Equal(new[] { "", "", "", "" }, Texts(detail.EmploymentOfficeKeyVEdit, detail.EmploymentOfficeLongDescriptionVEditPanel, detail.OidCommunityVEdit, detail.OidCommunityVEditPanel));
 				Assert.Empty(TVMessageDialog.Shown);
+
+				// An unknown key is not kept.
+				Type(detail.EmploymentOfficeKeyVEdit, "99999", detail.ReferenceNumberIntegrationOfficeVEdit);
+				Type(detail.OidCommunityVEdit, "99999999", detail.ReferenceNumberIntegrationOfficeVEdit);
+				Assert.Equal(new[] { "", "" }, Texts(detail.EmploymentOfficeKeyVEdit, detail.OidCommunityVEdit));
 			}
 		}
 
@@ -187,6 +192,9 @@ namespace Tests
 				Assert.Equal("WfB-Aufträge: Bitte geben Sie die Leistung der Werkstatt an", TVMessageDialog.Shown.Last());
 
 				Type(orders.WorkshopPerformanceVMemo, "Gartenpflege", orders.DateOfOrderVDateField);
+				screen.Run("SaveAction");
+				Assert.Equal("WfB-Aufträge: Bitte geben Sie das Auftragsdatum an", TVMessageDialog.Shown.Last());
+				Assert.Equal(9, orders.Grid.CurrentCell.ColumnIndex);
 				Type(orders.DateOfOrderVDateField, "02.03.2026", orders.DateOfPaymentVDateField);
 				Type(orders.DateOfPaymentVDateField, "30.03.2026", orders.TotalInvoiceAmountVNumberField);
 				screen.Run("SaveAction");
@@ -200,6 +208,43 @@ namespace Tests
 				screen.Run("DetailAction");
 				Assert.Equal(new[] { "2.025", "2.025", "2.026" }, Column(orders.Grid, 0));
 				Assert.Equal(new[] { "1", "Diakonie Werkstatt", "76133", "Gartenpflege", "30.03.2026", "300,00" }, new[] { 1, 2, 4, 7, 10, 12 }.Select(c => orders.Grid.GetCellValueAsString(c, 2)).ToArray());
+			}
+		}
+
+		[Fact]
+		public void OrderGridAndDetailTakeEachOthersChangesAlsoAfterASave()
+		{
+			using (var screen = new Screen("VCompanyDisability"))
+			{
+				var detail = OpenDetail(screen, "1");
+				detail.PageControl1.SelectedTab = detail.TabSheet4;
+				var orders = detail.VCompanyOrderDisabilityListFrame1;
+				TVSearchFormBase.Answer = f => { f.SelectRow(1); return DialogResult.OK; };
+				EditCell(orders.Grid, 4, 1, "7017");
+				EditCell(orders.Grid, 3, 1, "Neue Straße 1");
+				Assert.Equal(new[] { "Neue Straße 1", "70174", "Stuttgart" }, new[] { 3, 4, 5 }.Select(c => orders.Grid.GetCellValueAsString(c, 1)).ToArray());
+				Assert.Equal(new[] { "Neue Straße 1", "70174", "Stuttgart" }, Texts(orders.StreetWorkshopVEdit, orders.PostalCodeWorkshopVEdit, orders.DomicileWorkshopVEditPanel));
+				screen.Run("SaveAction");
+				Type(orders.DateOfPaymentVDateField, "01.03.2026", orders.TotalInvoiceAmountVNumberField);
+				Type(orders.TotalInvoiceAmountVNumberField, "1300", orders.AccountableAmountVNumberField);
+				screen.Run("SaveAction");
+				screen.Run("BackAction");
+				screen.Run("DetailAction");
+				Assert.Equal(new[] { "Neue Straße 1", "70174", "01.03.2026", "1.300,00" }, new[] { 3, 4, 10, 11 }.Select(c => orders.Grid.GetCellValueAsString(c, 1)).ToArray());
+				Assert.Empty(TVMessageDialog.Shown);
+			}
+		}
+
+		[Fact]
+		public void ReloadInTheDetailShowsTheStoredLists()
+		{
+			using (var screen = new Screen("VCompanyDisability"))
+			{
+				var plants = OpenDetail(screen, "1").VCompanionPlantListFrame1;
+				plants.NewAction.DoExecute();
+				EditCell(plants.Grid, 1, 1, "002");
+				screen.Run("ReloadAction");
+				Assert.Equal(new[] { "001" }, Column(plants.Grid, 1));
 			}
 		}
 

@@ -639,7 +639,7 @@ namespace VCompanyDisability
 
 		/// <summary>
 		/// Looks the employment office up by key or, without a key, by description; the chosen
-		/// office fills both fields.
+		/// office fills both fields. When none is chosen, both are cleared.
 		/// </summary>
 		public void SearchEmploymentOffice(bool mustShow, string key, string description)
 		{
@@ -649,13 +649,19 @@ namespace VCompanyDisability
 				EmploymentOffice office = form.GetSelected();
 				this.mFrame.EmploymentOfficeKeyVEdit.Text = office.GetKey();
 				this.mFrame.EmploymentOfficeLongDescriptionVEditPanel.Text = office.GetHistory().GetLongDescription();
-				EnableSave();
 			}
+			else
+			{
+				this.mFrame.EmploymentOfficeKeyVEdit.Text = "";
+				this.mFrame.EmploymentOfficeLongDescriptionVEditPanel.Text = "";
+			}
+			EnableSave();
 		}
 
 		/// <summary>
 		/// Looks the community up by its general community key or, without a key, by description;
-		/// the chosen community fills both fields and is kept for saving.
+		/// the chosen community fills both fields and is kept for saving. When none is chosen, both
+		/// are cleared.
 		/// </summary>
 		public void SearchCommunity(bool mustShow, string key, string description)
 		{
@@ -666,8 +672,13 @@ namespace VCompanyDisability
 				this.mFrame.OidCommunityVEdit.Text = community.GetRoot().GetGeneralCommunityKey();
 				this.mFrame.OidCommunityVEditPanel.Text = community.GetHistory().GetLongDescription();
 				this.mOidCommunity = community.GetObjectID();
-				EnableSave();
 			}
+			else
+			{
+				this.mFrame.OidCommunityVEdit.Text = "";
+				this.mFrame.OidCommunityVEditPanel.Text = "";
+			}
+			EnableSave();
 		}
 
 		/// <summary>

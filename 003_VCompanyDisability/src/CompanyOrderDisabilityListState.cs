@@ -215,18 +215,18 @@ namespace VCompanyDisability
         }
         /// <summary>
         /// Copies every grid row back into its business object by moving mPos over all rows and
-        /// calling RetrieveData for each. When it returns, mPos equals mBos.Count and no longer
-        /// points at a row, so callers must set the position again before using the selection.
+        /// calling RetrieveData for each. The selected row is selected again afterwards.
         /// </summary>
         public List<CompanyOrderDisability> GetmBos()
         {
+            int selected = mPos;
             mPos = 0;
             while (mPos < mBos.Count)
             {
                 RetrieveData();
                 mPos++;
             }
-
+            mPos = selected;
 
             return mBos;
         }

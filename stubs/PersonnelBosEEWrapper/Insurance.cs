@@ -383,7 +383,7 @@ namespace PersonnelBosEEWrapper
 		public void GetEffectiveUntil(ref VDate result) { result = OpenEnd(R.D("EffectiveUntil")); }
 		public VDate GetValidFrom() { return R.D("ValidFrom"); }
 		public VDate GetInternalValidFrom() { return R.D("ValidFrom"); }
-		public void SetValidFrom(VDate date) { R.Set("ValidFrom", date.ToString()); }
+		public void SetValidFrom(VDate date) { R.Set("ValidFrom", date); }
 		public VDate GetValidUntil() { return OpenEnd(R.D("ValidUntil")); }
 		public void SetChangeOfAdressInMaster(bool v) { mChangeOfAdressInMaster = v; }
 

@@ -88,6 +88,8 @@ namespace VarCom10
 
 		protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
 		{
+			// A state's grid announces a typed value once it has stored it (OnCellEndEdit).
+			if (mState != null && !mFilling && IsCurrentCellInEditMode) return;
 			base.OnCellValueChanged(e);
 			if (e.RowIndex < 0 || e.ColumnIndex < 0 || !IsCurrentCellInEditMode || GetCellValueAsString(e.ColumnIndex, e.RowIndex) == mEditStartText) return;
 			IList<string> items = CellItems == null ? null : CellItems(e.ColumnIndex, e.RowIndex);

@@ -208,10 +208,12 @@ namespace VarCom10
 			return v is bool && (bool)v;
 		}
 
+		/// <summary>The date of a cell; null for a cell without a date.</summary>
 		public VDate GetCellValueAsVDate(int col, int row)
 		{
 			object v = GetCellValue(col, row);
-			return v is VDate ? new VDate((VDate)v) : VDate.Parse(Convert.ToString(v));
+			VDate date = v is VDate ? new VDate((VDate)v) : VDate.Parse(Convert.ToString(v));
+			return date.IsEmpty() ? null : date;
 		}
 
 		public VFixed GetCellValueAsFixed(int col, int row)
@@ -287,12 +289,24 @@ namespace VarCom10
 			mState.GridEditorExit(e.ColumnIndex, e.RowIndex, ref value, ref valid);
 			if (!valid) return;
 			VCellFormatter formatter = Formatter(e.ColumnIndex, e.RowIndex);
-			if (value.Length > 0 && (formatter is VDetailCellFormatter || formatter is VIntDetailCellFormatter) && value != formatter.Format(cell.Tag)) mState.GridDetailInvoked(e.ColumnIndex, e.RowIndex, ref value, false);
+			string committed = Convert.ToString(cell.Value);
+			if (value.Length > 0 && (formatter is VDetailCellFormatter || formatter is VIntDetailCellFormatter) && value != formatter.Format(cell.Tag))
+			{
+				mState.GridDetailInvoked(e.ColumnIndex, e.RowIndex, ref value, false);
+				// A look-up that filled the cell itself keeps what it chose.
+				if (Convert.ToString(cell.Value) != committed)
+				{
+					mState.GridDataChanged(e.ColumnIndex, e.RowIndex);
+					return;
+				}
+			}
 			object old = cell.Tag;
 			if (old is VDate) SetCellValue(e.ColumnIndex, e.RowIndex, VDate.Parse(value));
 			else if (old is int) { int i; int.TryParse(value.Replace(".", ""), out i); SetCellValue(e.ColumnIndex, e.RowIndex, i); }
 			else if (old is VFixed) SetCellValue(e.ColumnIndex, e.RowIndex, new VFixed(value));
 			else SetCellValue(e.ColumnIndex, e.RowIndex, value);
+			// The change is announced once the value is stored; a value shown as typed raised no event.
+			if (Convert.ToString(cell.Value) == committed) OnCellValueChanged(e);
 			mState.GridDataChanged(e.ColumnIndex, e.RowIndex);
 		}
 

@@ -208,12 +208,14 @@ namespace VarCom10
 			UpdateActions();
 		}
 
+		/// <summary>Reads the object again and shows it as on entering the state, with all that
+		/// the state loads there.</summary>
 		public override void DoReload()
 		{
 			var bo = mBo as BusinessObject;
 			if (bo != null) bo.Reload();
 			mChanged = false;
-			FillData();
+			Initialize();
 		}
 
 		/// <summary>A new object becomes this state's object.</summary>
