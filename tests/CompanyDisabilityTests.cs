@@ -150,6 +150,11 @@ namespace Tests
 				detail.OidCommunityVEditPanel.PerformButtonClick();
 				Assert.Equal(new[] { "31100", "Agentur für Arbeit Karlsruhe-Rastatt", "09162000", "München, Landeshauptstadt" }, Texts(detail.EmploymentOfficeKeyVEdit, detail.EmploymentOfficeLongDescriptionVEditPanel, detail.OidCommunityVEdit, detail.OidCommunityVEditPanel));
 				screen.Run("SaveAction");
+				// A button search that is cancelled keeps what was there.
+				TVSearchFormBase.Answer = f => DialogResult.Cancel;
+				detail.EmploymentOfficeLongDescriptionVEditPanel.PerformButtonClick();
+				detail.OidCommunityVEditPanel.PerformButtonClick();
+				Assert.Equal(new[] { "31100", "Agentur für Arbeit Karlsruhe-Rastatt", "09162000", "München, Landeshauptstadt" }, Texts(detail.EmploymentOfficeKeyVEdit, detail.EmploymentOfficeLongDescriptionVEditPanel, detail.OidCommunityVEdit, detail.OidCommunityVEditPanel));
 
 				Type(detail.EmploymentOfficeKeyVEdit, "", detail.ReferenceNumberIntegrationOfficeVEdit);
 				Type(detail.OidCommunityVEdit, "", detail.ReferenceNumberIntegrationOfficeVEdit);

@@ -639,7 +639,8 @@ namespace VCompanyDisability
 
 		/// <summary>
 		/// Looks the employment office up by key or, without a key, by description; the chosen
-		/// office fills both fields. When none is chosen, both are cleared.
+		/// office fills both fields. When a search on the typed key or description finds none to
+		/// choose, both are cleared; a search opened by the button and cancelled keeps them.
 		/// </summary>
 		public void SearchEmploymentOffice(bool mustShow, string key, string description)
 		{
@@ -650,7 +651,7 @@ namespace VCompanyDisability
 				this.mFrame.EmploymentOfficeKeyVEdit.Text = office.GetKey();
 				this.mFrame.EmploymentOfficeLongDescriptionVEditPanel.Text = office.GetHistory().GetLongDescription();
 			}
-			else
+			else if (!mustShow)
 			{
 				this.mFrame.EmploymentOfficeKeyVEdit.Text = "";
 				this.mFrame.EmploymentOfficeLongDescriptionVEditPanel.Text = "";
@@ -660,8 +661,8 @@ namespace VCompanyDisability
 
 		/// <summary>
 		/// Looks the community up by its general community key or, without a key, by description;
-		/// the chosen community fills both fields and is kept for saving. When none is chosen, both
-		/// are cleared.
+		/// the chosen community fills both fields and is kept for saving. When a search on the typed
+		/// text finds none to choose, both are cleared; a cancelled button search keeps them.
 		/// </summary>
 		public void SearchCommunity(bool mustShow, string key, string description)
 		{
@@ -673,7 +674,7 @@ namespace VCompanyDisability
 				this.mFrame.OidCommunityVEditPanel.Text = community.GetHistory().GetLongDescription();
 				this.mOidCommunity = community.GetObjectID();
 			}
-			else
+			else if (!mustShow)
 			{
 				this.mFrame.OidCommunityVEdit.Text = "";
 				this.mFrame.OidCommunityVEditPanel.Text = "";
