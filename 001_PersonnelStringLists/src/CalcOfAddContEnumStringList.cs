@@ -11,8 +11,8 @@ namespace PersonnelStringLists
 		public override void Initialize()
 		{
 			AddVObject("keine", CalcOfAddContEnum.None);
-			AddVObject("pauschaliert AG", CalcOfAddContEnum.Lumpsum);
-			AddVObject("pauschaliert AN", CalcOfAddContEnum.EmployerLumpSum);
+			AddVObject("pauschaliert AG", CalcOfAddContEnum.EmployerLumpSum);
+			AddVObject("pauschaliert AN", CalcOfAddContEnum.Lumpsum);
 			AddVObject("individuell", CalcOfAddContEnum.Individual);	
 		}
 	}
