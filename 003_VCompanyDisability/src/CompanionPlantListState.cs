@@ -140,7 +140,7 @@ namespace VCompanyDisability
         /// </summary>
         public override bool GridIsCellEditable(int column, int row)
         {
-            if (!IsValid(row))
+            if (!mGridEditable || !IsValid(row))
                 return false;
 
             switch (column)
@@ -218,13 +218,12 @@ namespace VCompanyDisability
                 {
                     mBos.RemoveAt(mPos);
                     mGrid.RemoveRow(mPos);
-                    continue;
                 }
                 else
                 {
                     this.RetrieveData();
+                    mPos++;
                 }
-                mPos++;
             }
             return mBos;
         }
