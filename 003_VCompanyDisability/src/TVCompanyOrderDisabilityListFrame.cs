@@ -1056,11 +1056,11 @@ namespace VCompanyDisability
 
     /// <summary>
     /// This handler is wired both to PlusButton and to clicks on the empty area of VPanelDetail.
-    /// Unlike the other handlers, it does not check mState for null.
+    /// Like the other handlers, it does nothing while mState is null.
     /// </summary>
     private void PlusButtonClick(object sender, EventArgs e)
     {
-			mState.PlusButtonClick();
+			if (mState != null) mState.PlusButtonClick();
     }
   }
 }
