@@ -113,7 +113,7 @@ namespace VEEEmployment
 			}
 
 			// The group name typed in the panel goes in the third argument and the second stays
-			// empty. The edit-exit handler below does the same with the code.
+			// empty. The edit-exit handler below passes the code in the second argument instead.
 			if(mState != null && OidOccupationGroupReEntryVEditPanel.Text.Length > 0)
 				mState.SearchOccupationGroupReEntry(false,"",OidOccupationGroupReEntryVEditPanel.Text);
 		}
@@ -135,7 +135,7 @@ namespace VEEEmployment
 			}
 
 			if(mState != null && OidOccupationGroupReEntryVEdit.Text.Length > 0)
-				mState.SearchOccupationGroupReEntry(false,"",OidOccupationGroupReEntryVEdit.Text);
+				mState.SearchOccupationGroupReEntry(false,OidOccupationGroupReEntryVEdit.Text,"");
 		
 		}
 
