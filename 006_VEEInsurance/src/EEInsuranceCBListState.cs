@@ -267,7 +267,6 @@ namespace VEEInsurance
       using (PersonnelBosEEWrapper.Insurance insurance = new PersonnelBosEEWrapper.Insurance(selected.GetInsurance()))
       using (PersonnelBosEEWrapper.EmployeeShort employeeShort = new PersonnelBosEEWrapper.EmployeeShort(selected.GetRoot()))
       {
-        employeeShort.SetSurname(this.mGrid.GetCellValueAsString(2, this.mPos));
         employeeShort.SetPersonnelNumber(this.mGrid.GetCellValueAsInt(1, this.mPos));
         employeeShort.SetOidPCompany(this.mController.GetCurrentCompany().ObjectID);
         selected.SetValidFrom(this.mGrid.GetCellValueAsVDate(5, this.mPos));

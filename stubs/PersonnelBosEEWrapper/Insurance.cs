@@ -12,7 +12,6 @@ namespace PersonnelBosEEWrapper
 	public partial class EmployeeShort
 	{
 		public string GetOidPCompany() { return R.S("OidPCompany"); }
-		public void SetSurname(string v) { R.Set("Surname", v); }
 		public void SetPersonnelNumber(int v) { R.Set("Pnr", v); }
 		public void SetOidPCompany(string v) { R.Set("OidPCompany", v); }
 	}
