@@ -102,6 +102,14 @@ namespace Tests
 				var form = Open(screen);
 				form.VUserValueTypeListFrame1.HistoryAction.DoExecute();
 				Assert.Equal(new[] { "01.01.2022", "01.01.2024" }, Column(form.HVUserValueTypeListFrame.Grid, 3));
+				form.HVUserValueTypeListFrame.Grid.SelectRow(1);
+				screen.Run("DetailAction");
+				form.VUserValueTypeDetailFrame1.PageControl1.SelectedTab = form.VUserValueTypeDetailFrame1.ConditionsTabSheet;
+				Application.DoEvents();
+				var formulas = form.VUserValueTypeDetailFrame1.VFormulaListFrame1.Grid;
+				formulas.CurrentCell = formulas.Rows[0].Cells[1];
+				Assert.False(formulas.IsCurrentCellInEditMode || formulas.BeginEdit(false));
+				screen.Run("BackAction");
 
 				screen.Run("BackAction");
 				TVEffectiveSelectForm.Answer = f => DialogResult.OK;

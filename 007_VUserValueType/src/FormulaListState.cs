@@ -27,7 +27,7 @@ namespace VUserValueType
 		private UserValueTypeController mController ;
 		private ValueType mValueType ;
 		private DataSource <Formula, EmptyData> mDataSource ;
-		private bool mGridEditable ;
+		private bool mGridEditable = true ;
 
 
         /// <summary>
@@ -139,9 +139,7 @@ namespace VUserValueType
 		{
 			if (IsValid(row))
 			{
-				// Any valid row sets the flag to true and reports it as editable, so an earlier
-				// SetGridEditable(false) does not stop editing of valid rows here.
-				this.mGridEditable = true;
+				// A valid row is editable as long as SetGridEditable has not switched editing off.
 				return this.mGridEditable;
 			}
 			return false;
