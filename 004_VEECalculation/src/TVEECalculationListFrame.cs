@@ -863,12 +863,11 @@ namespace VEECalculation
         }
 
         /// <summary>
-        /// Unlike the other handlers this one does not check mState, so it relies on SetState
-        /// having run first.
+        /// Like the other handlers, it does nothing while mState is null.
         /// </summary>
         private void DetailActionExecute(object Sender, System.EventArgs e)
         {
-            mState.mController.NextPage();
+            if (mState != null) mState.mController.NextPage();
         }
 
         private void ResetInValuationActionExecute(object Sender, System.EventArgs e)
