@@ -266,7 +266,7 @@ namespace VCalculationCase
             this.ReloadToolButton.Text = "Reload";
             this.VPageControlWithoutTabs1.ActivePage = this.DetailTabSheet;
             this.VPageControlWithoutTabs1.ActivePageIndex = 0;
-            this.VPageControlWithoutTabs1.Controls.Add((Control)this.DetailTabSheet);
+            this.VPageControlWithoutTabs1.Controls.Add(this.DetailTabSheet);
             this.VPageControlWithoutTabs1.Dock = DockStyle.Fill;
             this.VPageControlWithoutTabs1.Location = new System.Drawing.Point(0, 26);
             this.VPageControlWithoutTabs1.Multiline = true;
@@ -276,7 +276,7 @@ namespace VCalculationCase
             this.VPageControlWithoutTabs1.TabIndex = 1;
             this.VPageControlWithoutTabs1.TabStop = false;
             this.ActionList1.SetAction(this.DetailTabSheet, null);
-            this.DetailTabSheet.Controls.Add((Control)this.VCalculationCaseListFrame1);
+            this.DetailTabSheet.Controls.Add(this.VCalculationCaseListFrame1);
             this.DetailTabSheet.ImageIndex = 1;
             this.DetailTabSheet.Location = new System.Drawing.Point(4, 22);
             this.DetailTabSheet.Name = "DetailTabSheet";
@@ -338,7 +338,7 @@ namespace VCalculationCase
             this.FormTranslator.MinimumSize = new System.Drawing.Size(26, 26);
             this.FormTranslator.Module = "calculationCase";
             this.FormTranslator.Name = "FormTranslator";
-            this.FormTranslator.ParentControl = (Control) this;
+            this.FormTranslator.ParentControl = this;
             this.FormTranslator.Size = new System.Drawing.Size(26, 26);
             this.FormTranslator.TabIndex = 4;
             this.ToolbarTranslator.BackgroundImage = (System.Drawing.Image) resources.GetObject("ToolbarTranslator.BackgroundImage");
@@ -368,13 +368,13 @@ namespace VCalculationCase
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = SystemColors.Control;
             this.ClientSize = new System.Drawing.Size(0x45d, 0x237);
-            this.Controls.Add((Control) this.VPageControlWithoutTabs1);
-            this.Controls.Add((Control) this.BoStatusBar);
-            this.Controls.Add((Control) this.ActionList1);
-            this.Controls.Add((Control) this.FormTranslator);
-            this.Controls.Add((Control) this.ToolbarTranslator);
-            this.Controls.Add((Control) this.VHelpInfo1);
-            this.Controls.Add((Control) this.ClientToolBar);
+            this.Controls.Add(this.VPageControlWithoutTabs1);
+            this.Controls.Add(this.BoStatusBar);
+            this.Controls.Add(this.ActionList1);
+            this.Controls.Add(this.FormTranslator);
+            this.Controls.Add(this.ToolbarTranslator);
+            this.Controls.Add(this.VHelpInfo1);
+            this.Controls.Add(this.ClientToolBar);
             this.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.ForeColor = SystemColors.ControlText;
             this.ID = "VCalculationCaseForm";

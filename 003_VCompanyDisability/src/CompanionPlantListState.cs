@@ -179,10 +179,10 @@ namespace VCompanyDisability
             }
         }
 
-        public override bool IsCompanySelectable() { var ret = false; return ret; }
+        public override bool IsCompanySelectable() { return false; }
 
 
-        public override bool IsCreateable() { var ret = false; return ret; }
+        public override bool IsCreateable() { return false; }
 
         public override VarCom10.TVTranslator GetTranslator() { return mFrame.VTranslator1; }
 

@@ -55,7 +55,7 @@ namespace VCompanyDisability
             }
         }
 
-        public override bool IsCompanySelectionEnabled() { var ret = false; return ret; }
+        public override bool IsCompanySelectionEnabled() { return false; }
         /// <summary>
         /// The check depends on the active state's id string, so renaming that id turns this off
         /// silently.

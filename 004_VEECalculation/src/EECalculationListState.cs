@@ -234,7 +234,7 @@ namespace VEECalculation
 			((VGrid)mGrid).SelectRow(mPos);
 			// A single result, or any typed personnel number, inverts every tick box once; after a
 			// fresh fill all boxes are false, so each row ends ticked.
-			if (mBos.Count == 1 || ((TextBoxBase)mFrame.PersNumberVEdit).Text.Length > 0 && mBos.Count > 0)
+			if (mBos.Count == 1 || mFrame.PersNumberVEdit.Text.Length > 0 && mBos.Count > 0)
 			{
 				ResetSelect();
 			}
@@ -284,8 +284,8 @@ namespace VEECalculation
 			result = new List<EmployeeFilter>();
 			employeeFilter = new EmployeeFilter();
 			employeeFilter.SetOidPCompany(((BWObjectStruct)((VDocumentController)mController).GetCurrentCompany()).ObjectID);
-			employeeFilter.SetPersonnelnumber(((TextBoxBase)mFrame.PersNumberVEdit).Text);
-			employeeFilter.SetSurname(((TextBoxBase)mFrame.SurnameVEdit).Text);
+			employeeFilter.SetPersonnelnumber(mFrame.PersNumberVEdit.Text);
+			employeeFilter.SetSurname(mFrame.SurnameVEdit.Text);
 			employeeFilter.SetJournalizedUntil(mFrame.JournalizedUntilVDateField.GetVDate());
 			// Index 0 means no restriction, 1 filters for true and any other index for false; the
 			// combo order must match this.
@@ -316,7 +316,7 @@ namespace VEECalculation
 			employeeFilter.SetExtendedFilter(mFrame.TPEmployeeExtendedFilterPanel1.GetFilter());
 			// A typed personnel number forces the list display to POSITION and writes it back to
 			// the combo box, so the screen shows the mode actually used.
-			if (string.IsNullOrEmpty(((TextBoxBase)mFrame.PersNumberVEdit).Text))
+			if (string.IsNullOrEmpty(mFrame.PersNumberVEdit.Text))
 			{
 				employeeFilter.SetListDisplayOfEmployeeEnum(mListDisplayStringListForFilter.GetEnum(mFrame.ListDisplayForFilterVComboBox.SelectedIndex));
 			}
@@ -576,9 +576,9 @@ namespace VEECalculation
 		{
 			mFrame.StateOfValuationVComboBox.SelectedIndex = 0;
 			mFrame.InValuationVComboBox.SelectedIndex = 0;
-			((TextBoxBase)mFrame.JournalizedUntilVDateField).Text = "";
-			((TextBoxBase)mFrame.PersNumberVEdit).Text = "";
-			((TextBoxBase)mFrame.SurnameVEdit).Text = "";
+			mFrame.JournalizedUntilVDateField.Text = "";
+			mFrame.PersNumberVEdit.Text = "";
+			mFrame.SurnameVEdit.Text = "";
 			mFrame.TPEmployeeExtendedFilterPanel1.ClearFilterFields();
 			mFrame.ListDisplayForFilterVComboBox.SelectedIndex = mListDisplayStringListForFilter.GetIndex(ListDisplayOfEmployeeEnum.ALL);
 		}
@@ -620,11 +620,11 @@ namespace VEECalculation
 		{
 			if (((CheckBox)mFrame.MoreFilterVCheckBox).Checked)
 			{
-				((Control)mFrame.CaptionPanel).Height = 234;
+				mFrame.CaptionPanel.Height = 234;
 				return;
 			}
 			mFrame.TPEmployeeExtendedFilterPanel1.ClearFilterFields();
-			((Control)mFrame.CaptionPanel).Height = 98;
+			mFrame.CaptionPanel.Height = 98;
 		}
 
 		private void ReleaseResources()

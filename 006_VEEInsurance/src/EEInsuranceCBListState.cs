@@ -652,7 +652,7 @@ namespace VEEInsurance
       }
       NetHelpers.delVec<EEInsuranceFilter>(ref eeInsuranceFilterList);
       this.FillAndSelect();
-      ((Control) this.mController.GetVDocument()).BringToFront();
+      this.mController.GetVDocument().BringToFront();
     }
 
     public override void UpdateActions()
