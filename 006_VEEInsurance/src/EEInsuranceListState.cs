@@ -51,43 +51,43 @@ namespace VEEInsurance
 
 		public override void FillData()
 		{
-			EmployeeShort employeeShort;
-			EmployeeShort employeeShort2;
-			EEInsurance employeeShort3;
+			EmployeeShort linkedEmployee;
+			EmployeeShort rootEmployee;
+			EEInsurance selected;
 			Insurance insurance;
 			HealthFund healthFund;
-			HealthFund healthFund2;
-			HealthFund healthFund3;
-			HealthFund healthFund4;
-			HealthFund healthFund5;
-			HealthFund healthFund6;
-			VException exception4;
-			VException exception5;
-			VException exception6;
-			VException exception7;
-			State state;
-			State state2;
+			HealthFund legalHealthFund;
+			HealthFund healthFundToDispose;
+			HealthFund legalHealthFundToDispose;
+			HealthFund healthFundKVdR;
+			HealthFund healthFundKVdRToDispose;
+			VException healthFundException;
+			VException healthFundKVdRException;
+			VException nationalityException;
+			VException legalHealthFundException;
+			State nationality;
+			State nationalityToDispose;
 			OccupationLong occupationLong;
-			OccupationLong occupationLong2;
-			VStateGrid vStateGrid;
-			int i;
-			VDate vDate;
-			employeeShort3 = null;
+			OccupationLong occupationLongToDispose;
+			VStateGrid grid;
+			int row;
+			VDate effectiveUntil;
+			selected = null;
 			insurance = null;
-			employeeShort2 = null;
-			employeeShort = null;
-			healthFund3 = null;
-			healthFund4 = null;
-			healthFund6 = null;
-			exception4 = null;
-			exception5 = null;
-			exception6 = null;
-			exception7 = null;
+			rootEmployee = null;
+			linkedEmployee = null;
+			healthFundToDispose = null;
+			legalHealthFundToDispose = null;
+			healthFundKVdRToDispose = null;
+			healthFundException = null;
+			healthFundKVdRException = null;
+			nationalityException = null;
+			legalHealthFundException = null;
 			occupationLong = null;
-			occupationLong2 = null;
-			state = null;
-			state2 = null;
-			vDate = null;
+			occupationLongToDispose = null;
+			nationality = null;
+			nationalityToDispose = null;
+			effectiveUntil = null;
 			this.mGrid.EditorMode = false;
 			// Nothing is filled when the state is not valid, but editor mode is switched off first
 			// in every case.
@@ -98,74 +98,74 @@ namespace VEEInsurance
 			{
 				// The guard spans all of FillData and is disposed on both normal and exceptional
 				// exit, like the insurance and employee wrappers nested inside it.
-				Guard guard2 = new Guard(this.mDocumentController);
-				bool flag = false;
+				Guard guard = new Guard(this.mDocumentController);
+				bool guardDone = false;
 				try
 				{
-					employeeShort3 = this.GetSelected();
-					Insurance insurance3 = new Insurance(employeeShort3.GetInsurance());
-					bool flag2 = false;
+					selected = this.GetSelected();
+					Insurance createdInsurance = new Insurance(selected.GetInsurance());
+					bool insuranceDone = false;
 					try
 					{
-						insurance = insurance3;
-						EmployeeShort employeeShort4 = new EmployeeShort(employeeShort3.GetRoot());
-						bool flag3 = false;
+						insurance = createdInsurance;
+						EmployeeShort createdRootEmployee = new EmployeeShort(selected.GetRoot());
+						bool rootEmployeeDone = false;
 						try
 							
 						{
-							employeeShort2 = employeeShort4;
+							rootEmployee = createdRootEmployee;
 							if (this.mController.IsViewLinked())
 							{
-								this.mController.GetEERootCB(ref employeeShort);
-								bool flag4 = false;
+								this.mController.GetEERootCB(ref linkedEmployee);
+								bool linkedEmployeeDone = false;
 								try
 								{
 									// In linked view the header shows the employee fetched through
 									// the controller, and the grid rows still use the record's own
 									// root employee; the fetched object is disposed right after
 									// the header is filled.
-									this.mFrame.PTopPanel1.SetEmployeeDetails(employeeShort);
-									flag4 = true;
+									this.mFrame.PTopPanel1.SetEmployeeDetails(linkedEmployee);
+									linkedEmployeeDone = true;
 								}
 								finally
 								{
-									if (!flag4)
+									if (!linkedEmployeeDone)
 									{
-										employeeShort.Dispose();
+										linkedEmployee.Dispose();
 									}
 								}
-								employeeShort.Dispose();
+								linkedEmployee.Dispose();
 							}
 							else
 							{
-								mFrame.PTopPanel1.SetEmployeeDetails(employeeShort2);
+								mFrame.PTopPanel1.SetEmployeeDetails(rootEmployee);
 							}
-							mGrid.SetCellValue(0, mPos, employeeShort2.GetPersonnelNumber());
-							mGrid.SetCellValue(4, mPos, employeeShort3.GetInternalValidFrom());
-							mGrid.SetCellValue(5, mPos, employeeShort3.GetValidUntil());
-							mGrid.SetCellValue(2, mPos, employeeShort3.GetEffectiveFrom());
+							mGrid.SetCellValue(0, mPos, rootEmployee.GetPersonnelNumber());
+							mGrid.SetCellValue(4, mPos, selected.GetInternalValidFrom());
+							mGrid.SetCellValue(5, mPos, selected.GetValidUntil());
+							mGrid.SetCellValue(2, mPos, selected.GetEffectiveFrom());
 							// The effective-until date comes back through a ref parameter and is
 							// disposed only if reading the grid and position fails before the cell
 							// is set.
-							employeeShort3.GetEffectiveUntil(ref vDate);
-							bool flag5 = false;
+							selected.GetEffectiveUntil(ref effectiveUntil);
+							bool effectiveUntilDone = false;
 							try
 							{
-								vStateGrid = mGrid;
-								i = mPos;
-								flag5 = true;
+								grid = mGrid;
+								row = mPos;
+								effectiveUntilDone = true;
 							}
 							finally
 							{
-								if (!flag5)
+								if (!effectiveUntilDone)
 								{
-									vDate.Dispose();
+									effectiveUntil.Dispose();
 								}
 							}
-							vStateGrid.SetCellValue(3, i, vDate);
+							grid.SetCellValue(3, row, effectiveUntil);
 							// Column 1 holds "Surname, Firstname" built from the record's root
 							// employee, not from the linked header employee.
-							mGrid.SetCellValue(1, mPos, employeeShort2.GetSurname() + ", " + employeeShort2.GetFirstname());
+							mGrid.SetCellValue(1, mPos, rootEmployee.GetSurname() + ", " + rootEmployee.GetFirstname());
 							if (insurance.GetOidHealthFund().Length > 0)
 							{
 								try
@@ -174,30 +174,30 @@ namespace VEEInsurance
 									// effective-from and valid-from dates. On a VException the
 									// error is shown and the cell keeps its previous value instead
 									// of being cleared.
-									healthFund = new HealthFund(HealthFund.GetObjectFromObjectId(insurance.GetOidHealthFund(), employeeShort3.GetEffectiveFrom(), employeeShort3.GetValidFrom()));
-									bool flag6 = false;
+									healthFund = new HealthFund(HealthFund.GetObjectFromObjectId(insurance.GetOidHealthFund(), selected.GetEffectiveFrom(), selected.GetValidFrom()));
+									bool healthFundDone = false;
 									try
 									{
-										healthFund3 = healthFund;
+										healthFundToDispose = healthFund;
 										// The health fund object is disposed once the key is
 										// copied into the cell; the guard flag keeps it from being
 										// disposed twice when SetCellValue throws.
-										mGrid.SetCellValue(6, mPos, healthFund3.GetHealthFundRoot().GetHealthFundKey());
-										flag6 = true;
+										mGrid.SetCellValue(6, mPos, healthFundToDispose.GetHealthFundRoot().GetHealthFundKey());
+										healthFundDone = true;
 									}
 									finally
 									{
-										if (!flag6)
+										if (!healthFundDone)
 										{
-											healthFund3.Dispose();
+											healthFundToDispose.Dispose();
 										}
 									}
-									healthFund3.Dispose();
+									healthFundToDispose.Dispose();
 								}
-								catch (VException exception8)
+								catch (VException caughtHealthFundException)
 								{
-									exception4 = exception8;
-									this.mDocumentController.ShowException(exception4);
+									healthFundException = caughtHealthFundException;
+									this.mDocumentController.ShowException(healthFundException);
 								}
 							}
 							else
@@ -208,27 +208,27 @@ namespace VEEInsurance
 							{
 								try
 								{
-									healthFund2 = new HealthFund(HealthFund.GetObjectFromObjectId(insurance.GetOidLegalHealthFund(), employeeShort3.GetEffectiveFrom(), employeeShort3.GetValidFrom()));
-									bool flag7 = false;
+									legalHealthFund = new HealthFund(HealthFund.GetObjectFromObjectId(insurance.GetOidLegalHealthFund(), selected.GetEffectiveFrom(), selected.GetValidFrom()));
+									bool legalHealthFundDone = false;
 									try
 									{
-										healthFund4 = healthFund2;
-										mGrid.SetCellValue(26, mPos, healthFund4.GetHealthFundRoot().GetHealthFundKey());
-										flag7 = true;
+										legalHealthFundToDispose = legalHealthFund;
+										mGrid.SetCellValue(26, mPos, legalHealthFundToDispose.GetHealthFundRoot().GetHealthFundKey());
+										legalHealthFundDone = true;
 									}
 									finally
 									{
-										if (!flag7)
+										if (!legalHealthFundDone)
 										{
-											healthFund4.Dispose();
+											legalHealthFundToDispose.Dispose();
 										}
 									}
-									healthFund4.Dispose();
+									legalHealthFundToDispose.Dispose();
 								}
-								catch (VException exception9)
+								catch (VException caughtLegalHealthFundException)
 								{
-									exception7 = exception9;
-									this.mDocumentController.ShowException(exception7);
+									legalHealthFundException = caughtLegalHealthFundException;
+									this.mDocumentController.ShowException(legalHealthFundException);
 								}
 							}
 							else
@@ -239,27 +239,27 @@ namespace VEEInsurance
 							{
 								try
 								{
-									healthFund5 = new HealthFund(HealthFund.GetObjectFromObjectId(insurance.GetOidHealthFundKVdR(), employeeShort3.GetEffectiveFrom(), employeeShort3.GetValidFrom()));
-									bool flag8 = false;
+									healthFundKVdR = new HealthFund(HealthFund.GetObjectFromObjectId(insurance.GetOidHealthFundKVdR(), selected.GetEffectiveFrom(), selected.GetValidFrom()));
+									bool healthFundKVdRDone = false;
 									try
 									{
-										healthFund6 = healthFund5;
-										mGrid.SetCellValue(7, mPos, healthFund6.GetHealthFundRoot().GetHealthFundKey());
-										flag8 = true;
+										healthFundKVdRToDispose = healthFundKVdR;
+										mGrid.SetCellValue(7, mPos, healthFundKVdRToDispose.GetHealthFundRoot().GetHealthFundKey());
+										healthFundKVdRDone = true;
 									}
 									finally
 									{
-										if (!flag8)
+										if (!healthFundKVdRDone)
 										{
-											healthFund6.Dispose();
+											healthFundKVdRToDispose.Dispose();
 										}
 									}
-									healthFund6.Dispose();
+									healthFundKVdRToDispose.Dispose();
 								}
-								catch (VException exception10)
+								catch (VException caughtHealthFundKVdRException)
 								{
-									exception5 = exception10;
-									this.mDocumentController.ShowException(exception5);
+									healthFundKVdRException = caughtHealthFundKVdRException;
+									this.mDocumentController.ShowException(healthFundKVdRException);
 								}
 							}
 							else
@@ -268,10 +268,10 @@ namespace VEEInsurance
 							}
 							mGrid.SetCellValue(8, mPos, insurance.GetInsuranceNo());
 							mGrid.SetCellValue(9, mPos, insurance.GetPersonGroup());
-							int num = insurance.GetDuesGroupHI();
+							int duesGroupHI = insurance.GetDuesGroupHI();
 							// The four dues groups are concatenated without separators, so HI 1
 							// with PI "0", UI "1", NI "1" shows as "1011".
-							mGrid.SetCellValue(10, mPos, num.ToString() + insurance.GetDuesGroupPI() + insurance.GetDuesGroupUI() + insurance.GetDuesGroupNI());
+							mGrid.SetCellValue(10, mPos, duesGroupHI.ToString() + insurance.GetDuesGroupPI() + insurance.GetDuesGroupUI() + insurance.GetDuesGroupNI());
 							mGrid.SetCellValue(11, mPos, ((VEnumStringList<AssessmentDutyEnum>) this.mController.GetAssessmentDutyEnumStringList()).GetString(insurance.GetAssessmentDuty()));
 							mGrid.SetCellValue(12, mPos, insurance.GetInsolvencyDuty());
 							mGrid.SetCellValue(13, mPos, ((VEnumStringList<ContributionScaleVHIEnum>) this.mController.GetContributionScaleVHIEnumStringList()).GetString(insurance.GetContScaleVHI()));
@@ -282,22 +282,22 @@ namespace VEEInsurance
 							{
 								try
 								{
-									occupationLong = new OccupationLong(OccupationLong.GetObjectFromObjectId(insurance.GetOidOccupationLong(), employeeShort3.GetEffectiveFrom(), employeeShort3.GetValidFrom()));
-									bool flag9 = false;
+									occupationLong = new OccupationLong(OccupationLong.GetObjectFromObjectId(insurance.GetOidOccupationLong(), selected.GetEffectiveFrom(), selected.GetValidFrom()));
+									bool occupationLongDone = false;
 									try
 									{
-										occupationLong2 = occupationLong;
-										mGrid.SetCellValue(17, mPos, occupationLong2.GetRoot().GetOccupationKey());
-										flag9 = true;
+										occupationLongToDispose = occupationLong;
+										mGrid.SetCellValue(17, mPos, occupationLongToDispose.GetRoot().GetOccupationKey());
+										occupationLongDone = true;
 									}
 									finally
 									{
-										if (!flag9)
+										if (!occupationLongDone)
 										{
-											occupationLong2.Dispose();
+											occupationLongToDispose.Dispose();
 										}
 									}
-									occupationLong2.Dispose();
+									occupationLongToDispose.Dispose();
 								}
 								catch (VException )
 								{
@@ -343,63 +343,63 @@ namespace VEEInsurance
 							{
 								try
 								{
-									state = new State(State.GetObjectFromObjectId(insurance.GetOidNationality(), employeeShort3.GetEffectiveFrom(), employeeShort3.GetValidFrom()));
-									bool flag10 = false;
+									nationality = new State(State.GetObjectFromObjectId(insurance.GetOidNationality(), selected.GetEffectiveFrom(), selected.GetValidFrom()));
+									bool nationalityDone = false;
 									try
 									{
-										state2 = state;
-										mGrid.SetCellValue(25, mPos, state2.GetRoot().GetState());
-										flag10 = true;
+										nationalityToDispose = nationality;
+										mGrid.SetCellValue(25, mPos, nationalityToDispose.GetRoot().GetState());
+										nationalityDone = true;
 									}
 									finally
 									{
-										if (!flag10)
+										if (!nationalityDone)
 										{
-											state2.Dispose();
+											nationalityToDispose.Dispose();
 										}
 									}
-									state2.Dispose();
+									nationalityToDispose.Dispose();
 								}
-								catch (VException exception11)
+								catch (VException caughtNationalityException)
 								{
-									exception6 = exception11;
-									this.mDocumentController.ShowException(exception6);
+									nationalityException = caughtNationalityException;
+									this.mDocumentController.ShowException(nationalityException);
 								}
 							}
 							else
 							{
 								mGrid.SetCellValue(25, mPos, "");
 							}
-							flag3 = true;
+							rootEmployeeDone = true;
 						}
 						finally
 						{
-							if (!flag3)
+							if (!rootEmployeeDone)
 							{
-								employeeShort2.Dispose();
+								rootEmployee.Dispose();
 							}
 						}
-						employeeShort2.Dispose();
-						flag2 = true;
+						rootEmployee.Dispose();
+						insuranceDone = true;
 					}
 					finally
 					{
-						if (!flag2)
+						if (!insuranceDone)
 						{
 							insurance.Dispose();
 						}
 					}
 					insurance.Dispose();
-					flag = true;
+					guardDone = true;
 				}
 				finally
 				{
-					if (!flag)
+					if (!guardDone)
 					{
-						guard2.Dispose();
+						guard.Dispose();
 					}
 				}
-				guard2.Dispose();
+				guard.Dispose();
 			}
 		}
 
