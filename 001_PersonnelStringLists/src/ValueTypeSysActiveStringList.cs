@@ -24,10 +24,10 @@ public class ValueTypeSysActiveStringList : ValueTypeStringList
         Sortierung sortierung = null;
         SortierungElement sortierungElement = null;
         List<SortierungElement> list = null;
-        List<ValueType> list2 = null;
+        List<ValueType> valueTypes = null;
         ValueType valueType = null;
         mClassificationEnumStringList = new ClassificationEnumStringList();
-        List<ValueTypeFilter> list3 = new List<ValueTypeFilter>();
+        List<ValueTypeFilter> filters = new List<ValueTypeFilter>();
         valueTypeFilter = new ValueTypeFilter();
         valueTypeFilter.ClearValueTypeKey();
         valueTypeFilter.ClearTypeOfValueType();
@@ -36,7 +36,7 @@ public class ValueTypeSysActiveStringList : ValueTypeStringList
         // cleared so they do not restrict the result.
         valueTypeFilter.SetClassification(mClassificationEnumStringList.GetEnum(mIndex));
         valueTypeFilter.ClearRankingNumber();
-        list3.Add(valueTypeFilter);
+        filters.Add(valueTypeFilter);
         sortierung = new Sortierung();
         sortierungElement = new SortierungElement();
         sortierungElement.SetAttributeName("VALUETYPENUMBER");
@@ -48,11 +48,11 @@ public class ValueTypeSysActiveStringList : ValueTypeStringList
         {
             // A VException leaves the list empty or holding only the entries added before the
             // failure; it is swallowed and is not passed on to the caller.
-            list2 = ValueType.GetActiveSystemValueTypes(list3, sortierung);
+            valueTypes = ValueType.GetActiveSystemValueTypes(filters, sortierung);
             int num = 0;
-            while (num < list2.Count)
+            while (num < valueTypes.Count)
             {
-                valueType = list2[num];
+                valueType = valueTypes[num];
                 // Each entry is shown as key plus short description and stores its own copy of the
                 // wage type.
                 AddVObjectPointer(valueType.GetRoot().GetVTypeKey() + " " + valueType.GetHistory().GetFoundation().GetFoundationGeneral()
@@ -64,7 +64,7 @@ public class ValueTypeSysActiveStringList : ValueTypeStringList
         {
         }
         // The filters and the helper list are released on both the success and the failure path.
-        NetHelpers.delVec(ref list3);
+        NetHelpers.delVec(ref filters);
         if (mClassificationEnumStringList != null)
         {
             mClassificationEnumStringList.Dispose();

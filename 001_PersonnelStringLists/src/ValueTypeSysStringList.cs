@@ -24,10 +24,10 @@ public class ValueTypeSysStringList : ValueTypeShortStringList
         Sortierung sortierung = null;
         SortierungElement sortierungElement = null;
         List<SortierungElement> list = null;
-        List<ValueTypeShort> list2 = null;
+        List<ValueTypeShort> valueTypes = null;
         ValueTypeShort valueTypeShort = null;
         mClassificationEnumStringList = new ClassificationEnumStringList();
-        List<ValueTypeFilter> list3 = new List<ValueTypeFilter>();
+        List<ValueTypeFilter> filters = new List<ValueTypeFilter>();
         valueTypeFilter = new ValueTypeFilter();
         valueTypeFilter.ClearValueTypeKey();
         valueTypeFilter.ClearTypeOfValueType();
@@ -36,7 +36,7 @@ public class ValueTypeSysStringList : ValueTypeShortStringList
         // helper list cannot map gives no meaningful filter.
         valueTypeFilter.SetClassification(mClassificationEnumStringList.GetEnum(mIndex));
         valueTypeFilter.ClearRankingNumber();
-        list3.Add(valueTypeFilter);
+        filters.Add(valueTypeFilter);
         sortierung = new Sortierung();
         sortierungElement = new SortierungElement();
         sortierungElement.SetAttributeName("VALUETYPENUMBER");
@@ -48,11 +48,11 @@ public class ValueTypeSysStringList : ValueTypeShortStringList
         {
             // The result depends on mEffectiveFrom and mValidFrom, so entries reflect the wage
             // type history at those dates.
-            list2 = ValueType.GetWithoutCBSystemValueTypes(list3, sortierung, mEffectiveFrom, mValidFrom);
+            valueTypes = ValueType.GetWithoutCBSystemValueTypes(filters, sortierung, mEffectiveFrom, mValidFrom);
             int num = 0;
-            while (num < list2.Count)
+            while (num < valueTypes.Count)
             {
-                valueTypeShort = list2[num];
+                valueTypeShort = valueTypes[num];
                 // The short form reads the description directly from its history, not through a
                 // foundation object.
                 AddVObjectPointer(valueTypeShort.GetRoot().GetVTypeKey() + " " + valueTypeShort.GetHistory().GetFoundationGeneral()
@@ -64,7 +64,7 @@ public class ValueTypeSysStringList : ValueTypeShortStringList
         {
         }
         // Cleanup after the query, whether it succeeded or threw.
-        NetHelpers.delVec(ref list3);
+        NetHelpers.delVec(ref filters);
         if (mClassificationEnumStringList != null)
         {
             mClassificationEnumStringList.Dispose();

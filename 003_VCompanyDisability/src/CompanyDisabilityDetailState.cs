@@ -484,14 +484,12 @@ namespace VCompanyDisability
 		public void TransferRehadat()
 		{
 			String s = null;
-			VException v2 = null;
 			using (VarCom10.VWaitCursor value = new VarCom10.VWaitCursor())
 			{
 				s = this.mFrame.PathNameVEdit.Text;
 				if (String.IsNullOrEmpty(s))
 				{
-					VException v1 = new VException("Priravio", "Der Ausgabepfad ist leer.", 0);
-					this.mDocumentController.ShowException(v1);
+					this.mDocumentController.ShowException(new VException("Priravio", "Der Ausgabepfad ist leer.", 0));
 					return;
 				}
 				try
@@ -499,10 +497,9 @@ namespace VCompanyDisability
 					CCompanyDisability.TransferRehaDatElan(((PCompany)(this.mBo.GetRoot())).GetObjectID(), mFrame.NotificationYearVNumberField.Text, this.mFrame.OrderFromVDateField.GetVDate(), this.mFrame.OrderUntilVDateField.GetVDate(), s);
 					VarCom10.TVMessageDialog.MessageDlg("Dateien für IW-Elan erzeugt", MessageBoxIcon.Asterisk, MessageBoxButtons.OK);
 				}
-				catch (VException v3)
+				catch (VException exception)
 				{
-					v2 = v3;
-					this.mDocumentController.ShowException(v2);
+					this.mDocumentController.ShowException(exception);
 				}
 			}
 		}
