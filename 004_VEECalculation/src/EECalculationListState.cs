@@ -81,9 +81,9 @@ namespace VEECalculation
 		/// </summary>
 		public void SetCalculationValidFromForAll()
 		{
-			for (int row = 0; row < ((VGrid)mGrid).GetRowCount(); row++)
+			for (int row = 0; row < mGrid.GetRowCount(); row++)
 			{
-				((VGrid)mGrid).SetCellValue(5, row, mFrame.CalculationValidFromVDateField.GetVDate());
+				mGrid.SetCellValue(5, row, mFrame.CalculationValidFromVDateField.GetVDate());
 			}
 		}
 
@@ -117,7 +117,7 @@ namespace VEECalculation
 			EmployeeAfterCalculate employeeAfterCalculate = null;
 			VDateTime vDateTime = null;
 			Guard guard = null;
-			((VGrid)mGrid).EditorMode = false;
+			mGrid.EditorMode = false;
 			if (!IsValid())
 			{
 				return;
@@ -125,36 +125,36 @@ namespace VEECalculation
 			using (guard = new Guard(mDocumentController))
 			{
 				employeeAfterCalculate = GetSelected();
-				((VGrid)mGrid).SetCellValue(0, mPos, false);
-				((VGrid)mGrid).SetCellValue(1, mPos, employeeAfterCalculate.GetEmployee().GetEeShort().GetPersonnelNumber());
-				((VGrid)mGrid).SetCellValue(2, mPos, employeeAfterCalculate.GetObjectID());
-				((VGrid)mGrid).SetCellValue(3, mPos, employeeAfterCalculate.GetEmployee().GetEeShort().GetSurname() + ", " + employeeAfterCalculate.GetEmployee().GetEeShort().GetFirstname());
-				((VGrid)mGrid).SetCellValue(4, mPos, employeeAfterCalculate.GetEmployee().GetEeShort().GetJournalizedUntil());
-				((VGrid)mGrid).SetCellValue(5, mPos, employeeAfterCalculate.GetEmployee().GetEeShort().GetJournalizedUntil().AddDay(1));
-				((VGrid)mGrid).SetCellValue(5, mPos, employeeAfterCalculate.GetDateOfReverseProjection());
-				((VGrid)mGrid).SetCellValue(6, mPos, employeeAfterCalculate.GetEmployee().GetInValuation());
+				mGrid.SetCellValue(0, mPos, false);
+				mGrid.SetCellValue(1, mPos, employeeAfterCalculate.GetEmployee().GetEeShort().GetPersonnelNumber());
+				mGrid.SetCellValue(2, mPos, employeeAfterCalculate.GetObjectID());
+				mGrid.SetCellValue(3, mPos, employeeAfterCalculate.GetEmployee().GetEeShort().GetSurname() + ", " + employeeAfterCalculate.GetEmployee().GetEeShort().GetFirstname());
+				mGrid.SetCellValue(4, mPos, employeeAfterCalculate.GetEmployee().GetEeShort().GetJournalizedUntil());
+				mGrid.SetCellValue(5, mPos, employeeAfterCalculate.GetEmployee().GetEeShort().GetJournalizedUntil().AddDay(1));
+				mGrid.SetCellValue(5, mPos, employeeAfterCalculate.GetDateOfReverseProjection());
+				mGrid.SetCellValue(6, mPos, employeeAfterCalculate.GetEmployee().GetInValuation());
 				// An empty last-calculation date leaves column 7 blank rather than converting it;
 				// otherwise the stored GMT value is shown in local time.
 				if (employeeAfterCalculate.GetDateLastCalculationOfEmployee().IsEmpty())
 				{
-					((VGrid)mGrid).SetCellValue(7, mPos, "");
+					mGrid.SetCellValue(7, mPos, "");
 				}
 				else
 				{
 					using (vDateTime = new VDateTime(DateHelper.GmtToLocalTime(employeeAfterCalculate.GetDateLastCalculationOfEmployee())))
 					{
-						((VGrid)mGrid).SetCellValue(7, mPos, DateHelper.GetViewDate(vDateTime));
+						mGrid.SetCellValue(7, mPos, DateHelper.GetViewDate(vDateTime));
 					}
 				}
-				((VGrid)mGrid).SetCellValue(8, mPos, employeeAfterCalculate.GetEmployee().GetStateOfValMessage());
+				mGrid.SetCellValue(8, mPos, employeeAfterCalculate.GetEmployee().GetStateOfValMessage());
 				// Column 9 stays unset when there is no exception, so its string reads empty;
 				// RestoreInValuation treats an empty column 9 as a valid state of valuation.
 				if (employeeAfterCalculate.HasException())
 				{
-					((VGrid)mGrid).SetCellValue(9, mPos, employeeAfterCalculate.GetException().ErrorNumber());
+					mGrid.SetCellValue(9, mPos, employeeAfterCalculate.GetException().ErrorNumber());
 				}
-				((VGrid)mGrid).SetCellValue(10, mPos, employeeAfterCalculate.GetEmployee().GetEeShort().GetDateOfEntry());
-				((VGrid)mGrid).SetCellValue(11, mPos, employeeAfterCalculate.GetEmployee().GetEeShort().GetDateOfWithDrawal());
+				mGrid.SetCellValue(10, mPos, employeeAfterCalculate.GetEmployee().GetEeShort().GetDateOfEntry());
+				mGrid.SetCellValue(11, mPos, employeeAfterCalculate.GetEmployee().GetEeShort().GetDateOfWithDrawal());
 			}
 		}
 
@@ -186,18 +186,18 @@ namespace VEECalculation
 			int num = 0;
 			while (true)
 			{
-				if (num >= ((VGrid)mGrid).GetRowCount())
+				if (num >= mGrid.GetRowCount())
 				{
 					EnableSave();
 					return;
 				}
-				if (((VGrid)mGrid).GetCellValueAsBool(0, num))
+				if (mGrid.GetCellValueAsBool(0, num))
 				{
-					((VGrid)mGrid).SetCellValue(0, num, false);
+					mGrid.SetCellValue(0, num, false);
 				}
 				else
 				{
-					((VGrid)mGrid).SetCellValue(0, num, true);
+					mGrid.SetCellValue(0, num, true);
 				}
 				num++;
 			}
@@ -213,7 +213,7 @@ namespace VEECalculation
 			{
 				if (mPos > 0)
 				{
-					((VGrid)mGrid).AppendRow();
+					mGrid.AppendRow();
 				}
 				FillData();
 				mPos++;
@@ -229,9 +229,9 @@ namespace VEECalculation
 			((VDocumentController)mController).UpdateActions();
 			if (IsCurrentState())
 			{
-				((VGrid)mGrid).Focus();
+				mGrid.Focus();
 			}
-			((VGrid)mGrid).SelectRow(mPos);
+			mGrid.SelectRow(mPos);
 			// A single result, or any typed personnel number, inverts every tick box once; after a
 			// fresh fill all boxes are false, so each row ends ticked.
 			if (mBos.Count == 1 || mFrame.PersNumberVEdit.Text.Length > 0 && mBos.Count > 0)
@@ -340,17 +340,17 @@ namespace VEECalculation
 			}
 			list = new List<EmployeeForCalculate>();
 			num = 0;
-			while (num < ((VGrid)mGrid).GetRowCount())
+			while (num < mGrid.GetRowCount())
 			{
-				if (((VGrid)mGrid).GetCellValueAsBool(0, num))
+				if (mGrid.GetCellValueAsBool(0, num))
 				{
 					employeeForCalculate = new EmployeeForCalculate();
 					// Column 2 carries the object ID written by FillData; it identifies the
 					// employee for the calculation.
-					employeeForCalculate.SetOidEmployee(((VGrid)mGrid).GetCellValueAsString(2, num));
+					employeeForCalculate.SetOidEmployee(mGrid.GetCellValueAsString(2, num));
 					// Column 5 holds the date of reverse projection written by FillData, so each
 					// recalculation starts from that date.
-					employeeForCalculate.SetCalculateValidFrom(((VGrid)mGrid).GetCellValueAsVDate(5, num));
+					employeeForCalculate.SetCalculateValidFrom(mGrid.GetCellValueAsVDate(5, num));
 					list.Add(employeeForCalculate);
 				}
 				num++;
@@ -376,12 +376,12 @@ namespace VEECalculation
 			List<EmployeeRoot> list = null;
 			list = new List<EmployeeRoot>();
 			num = 0;
-			while (num < ((VGrid)mGrid).GetRowCount())
+			while (num < mGrid.GetRowCount())
 			{
 				// Only rows that are both ticked and flagged in valuation (column 6) are sent;
 				// IsResetable applies the same test so the action is enabled exactly when this
 				// list would be non-empty.
-				if (((VGrid)mGrid).GetCellValueAsBool(0, num) && ((VGrid)mGrid).GetCellValueAsBool(6, num))
+				if (mGrid.GetCellValueAsBool(0, num) && mGrid.GetCellValueAsBool(6, num))
 				{
 					employeeRoot = new EmployeeRoot();
 					// Object ID and version come from the loaded business object at the same
@@ -389,10 +389,10 @@ namespace VEECalculation
 					employeeRoot.SetObjectid(mBos[num].GetEmployee().GetEeShort().GetObjectid());
 					employeeRoot.SetVersion(mBos[num].GetEmployee().GetEeShort().GetVersion());
 					employeeRoot.SetOidPCompany(((BWObjectStruct)((VDocumentController)mController).GetCurrentCompany()).ObjectID);
-					employeeRoot.SetPersonnelnumber(((VGrid)mGrid).GetCellValueAsInt(1, num));
-					employeeRoot.SetJournalizedUntil(((VGrid)mGrid).GetCellValueAsVDate(4, num));
-					employeeRoot.SetInValuation(((VGrid)mGrid).GetCellValueAsBool(6, num));
-					if (((VGrid)mGrid).GetCellValueAsString(9, num).Length == 0)
+					employeeRoot.SetPersonnelnumber(mGrid.GetCellValueAsInt(1, num));
+					employeeRoot.SetJournalizedUntil(mGrid.GetCellValueAsVDate(4, num));
+					employeeRoot.SetInValuation(mGrid.GetCellValueAsBool(6, num));
+					if (mGrid.GetCellValueAsString(9, num).Length == 0)
 					{
 						employeeRoot.SetStateOfValuation(true);
 					}
@@ -428,12 +428,12 @@ namespace VEECalculation
 			while (true)
 			{
 				bool result;
-				if (num >= ((VGrid)mGrid).GetRowCount())
+				if (num >= mGrid.GetRowCount())
 				{
 					result = false;
 					return result;
 				}
-				if (((VGrid)mGrid).GetCellValueAsBool(0, num) && ((VGrid)mGrid).GetCellValueAsBool(6, num))
+				if (mGrid.GetCellValueAsBool(0, num) && mGrid.GetCellValueAsBool(6, num))
 				{
 					result = true;
 					return result;
@@ -449,12 +449,12 @@ namespace VEECalculation
 			while (true)
 			{
 				bool result;
-				if (num >= ((VGrid)mGrid).GetRowCount())
+				if (num >= mGrid.GetRowCount())
 				{
 					result = false;
 					return result;
 				}
-				if (((VGrid)mGrid).GetCellValueAsBool(0, num))
+				if (mGrid.GetCellValueAsBool(0, num))
 				{
 					result = true;
 					return result;
@@ -551,12 +551,12 @@ namespace VEECalculation
 				int num = 0;
 				while (true)
 				{
-					if (num >= ((VGrid)mGrid).GetRowCount())
+					if (num >= mGrid.GetRowCount())
 					{
 						SetChanged(false);
 						break;
 					}
-					if (((VGrid)mGrid).GetCellValueAsBool(0, num))
+					if (mGrid.GetCellValueAsBool(0, num))
 					{
 						SetChanged(true);
 						break;
@@ -585,11 +585,11 @@ namespace VEECalculation
 
 		public void GridDrawCell(DataGridViewCellPaintingEventArgs e)
 		{
-			int num = ((VGrid)mGrid).CellToDataColumnIndex(e.ColumnIndex);
-			int row = ((VGrid)mGrid).CellToDataRowIndex(e.RowIndex);
+			int num = mGrid.CellToDataColumnIndex(e.ColumnIndex);
+			int row = mGrid.CellToDataRowIndex(e.RowIndex);
 			// Only the personnel number column is marked for withdrawn employees, and only when
 			// the row maps to a loaded object.
-			if (num == 1 && ((VGrid)mGrid).IsRowIndexValid(row) && mBos != null && mBos.Count > 0)
+			if (num == 1 && mGrid.IsRowIndexValid(row) && mBos != null && mBos.Count > 0)
 			{
 				PHelper.MarkWithDrawalEE(e, new EmployeeShort(GetPos(row).GetEmployee().GetEeShort()), mGrid);
 			}
@@ -618,7 +618,7 @@ namespace VEECalculation
 		/// </summary>
 		public void ManageMoreFilterView()
 		{
-			if (((CheckBox)mFrame.MoreFilterVCheckBox).Checked)
+			if (mFrame.MoreFilterVCheckBox.Checked)
 			{
 				mFrame.CaptionPanel.Height = 234;
 				return;
