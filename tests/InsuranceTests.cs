@@ -267,6 +267,8 @@ namespace Tests
 			{
 				TVEEInsuranceDetailFrame detail = Detail(screen, 1002);
 				Assert.Equal("53170885S013", detail.InsuranceNoVEdit.Text);
+				Form(screen).mEEInsuranceDetailState.SetTotalRateToVNIView(1);
+				Assert.Equal("3,40", detail.TotalRateToVNIViewVNumberField.Text);
 				detail.ProcessNoVEdit.Text = "V-77";
 				detail.StreetEdit.Text = "Neue Straße";
 				detail.TypeOfPensionComboBox.SelectedIndex = 2;

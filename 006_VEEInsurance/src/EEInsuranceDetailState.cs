@@ -190,7 +190,7 @@ namespace VEEInsurance
 			if (new VFixed(mFrame.CapitalPaymentVNumberField.GetFixed()) > 0)
 			{
 				if (mFrame.BeginCapitalPaymentVDateField.GetVDate().IsEmpty() || mFrame.EndCapitalPaymentVDateField.GetVDate().IsEmpty() || mFrame.DateCapitalPaymentVDateField.GetVDate().IsEmpty())
-					throw new VException("Priravio", mStringList.Strings[1] + "Auszahlungs-, Beginn- und Beginndatum Kapitalleistung sind Pflichteingaben", 0);
+					throw new VException("Priravio", mStringList.Strings[1] + "Auszahlungs-, Beginn- und Enddatum Kapitalleistung sind Pflichteingaben", 0);
 				
 				if (!mFrame.BeginCapitalPaymentVDateField.GetVDate().op_LessThan(mFrame.EndCapitalPaymentVDateField.GetVDate()))
 					throw new VException("Priravio", mStringList.Strings[1] + "Beginndatum Kapitalleistung muss vor dem Enddatum Kapitalleistung liegen", 0);
@@ -1167,7 +1167,7 @@ namespace VEEInsurance
 			{
 				mFrame.TotalRateToVNIViewVNumberField.Visible = true;
 				mFrame.TotalRateToVNIViewEuroVLabel.Visible = true;
-				if (mController.GetContributionScaleVNIEnumStringList().GetEnum(index) == ContributionScaleVNIEnum.contribution2VNI)
+				if (mController.GetContributionScaleVNIEnumStringList().GetEnum(index) == ContributionScaleVNIEnum.Allgemein)
 				{
 					Master master = null;
 					GetMaster(ref master);

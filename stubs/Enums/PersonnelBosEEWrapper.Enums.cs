@@ -141,7 +141,6 @@ namespace PersonnelBosEEWrapper
 	{
 		Keiner = 0,
 		Allgemein = 1,
-		contribution2VNI = 2,
 	}
 
 	public enum ControlOvertimeHourEnum
