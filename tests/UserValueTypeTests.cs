@@ -373,6 +373,9 @@ namespace Tests
 				Assert.Equal(new[] { "SV-Beitragspflicht" }, Column(g, 0));
 				Assert.Equal(new[] { "2000 KV-Beitrag AN" }, Column(g, 1));
 				d.PTopPanel1.VDateField.Text = VDate.Today().GetFirstDayOfMonth().ToString();
+				Edit(g, 0, 0, "Lohnsteuerpflicht");
+				screen.Run("SaveAction");
+				Assert.Equal("Die Wertart der Einordnung ist nicht vorhanden in Zeile 1", TVMessageDialog.Shown.Last());
 
 				d.New1.PerformClick();
 				g.CurrentCell = g.Rows[1].Cells[1];

@@ -157,7 +157,7 @@ public partial class UserValueTypeDetailState : VDetailState<ValueType,EmptyData
 			mClassificationValueTypes.Clear();
 
 			//hier erfolgt die Kontrolle der Wertartenklassifikationen
-			for(lCounter = 0; lCounter < mFrame.ClassificationVGrid.RowCount - 1; ++lCounter)
+			for(lCounter = 0; lCounter < mFrame.ClassificationVGrid.RowCount; ++lCounter)
 				{
 				mClassificationValueType					= new ConsequenceOfValueType();
 
