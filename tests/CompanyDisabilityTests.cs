@@ -118,9 +118,12 @@ namespace Tests
 			{
 				var form = (TVCompanyDisabilityForm)screen.Document;
 				screen.Run("ReloadAction");
+				screen.Run("DetailAction");
+				screen.Run("BackAction");
 				screen.Run("NewAction");
 				var detail = form.VCompanyDisabilityDetailFrame1;
 				Assert.Equal(new VDate(new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1)).ToString(), detail.ValidFromVDateField.Text);
+				Assert.Equal("", detail.EmployerNumberVEdit.Text);
 				TVSearchFormBase.Answer = f => DialogResult.OK;
 				detail.KeyVEditPanel.Text = "3";
 				detail.KeyVEditPanel.PerformButtonClick();
@@ -402,7 +405,7 @@ namespace Tests
 				history.Grid.SelectRow(0);
 				screen.Run("DetailAction");
 				Assert.Equal("KA-2024-17a", detail.ReferenceNumberIntegrationOfficeVEdit.Text);
-				Assert.False(detail.ReferenceNumberIntegrationOfficeVEdit.Enabled);
+				Assert.False(detail.ReferenceNumberIntegrationOfficeVEdit.Enabled || detail.ContactFaxNumberVEdit.Enabled);
 				screen.Run("BackAction");
 				screen.Run("BackAction");
 

@@ -173,6 +173,7 @@ namespace VCompanyDisability
 				{
 					this.mFrame.TypeOfEmployerVEdit.Text = "";
 					this.mFrame.LegalFormVEdit.Text = "";
+					this.mFrame.EmployerNumberVEdit.Text = "";
 				}
 				// The company account list is built only for saved records. For an empty list, or
 				// a history with no account oid, the first entry is selected.
@@ -342,6 +343,7 @@ namespace VCompanyDisability
 			this.mFrame.ContactFormOfAddressVComboBox.Enabled = enabled;
 			this.mFrame.ContactNameVEdit.Enabled = enabled;
 			this.mFrame.ContactTelephoneNumberVEdit.Enabled = enabled;
+			this.mFrame.ContactFaxNumberVEdit.Enabled = enabled;
 			this.mFrame.ContactMailAddressVEditPanel.Enabled = enabled;
 			this.mFrame.ManagerFormOfAddressVComboBox.Enabled = enabled;
 			this.mFrame.ResponsibleVComboBox.Enabled = enabled;

@@ -464,11 +464,10 @@ namespace VCompanyDisability
                     case 4:
                         mFrame.PostalCodeWorkshopVEdit.Text = (mGrid.GetCellValueAsString(4, row));
                         // Emptying the postal code also empties the city, so a row never keeps a
-                        // city without a code. The reverse happens for column 5. The cleared cell
-                        // is written at mPos, not at row.
+                        // city without a code. The reverse happens for column 5.
                         if (mGrid.GetCellValueAsString(4, row).Length == 0)
                         {
-                            mGrid.SetCellValue(5, mPos, "");
+                            mGrid.SetCellValue(5, row, "");
                         }
                         return;
 
@@ -476,7 +475,7 @@ namespace VCompanyDisability
                         mFrame.DomicileWorkshopVEditPanel.Text = (mGrid.GetCellValueAsString(5, row));
                         if (mGrid.GetCellValueAsString(5, row).Length == 0)
                         {
-                            mGrid.SetCellValue(4, mPos, "");
+                            mGrid.SetCellValue(4, row, "");
                         }
                         return;
 

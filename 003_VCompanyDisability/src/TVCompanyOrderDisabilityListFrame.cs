@@ -985,7 +985,7 @@ namespace VCompanyDisability
 
 		/// <summary>
 		/// An empty postal code also clears the city. A code that is too short puts focus back on
-		/// the field, but the grid is still synchronized with the short value.
+		/// the field and returns early, so the grid is not synchronized.
 		/// </summary>
 		private void PostalCodeWorkshopVEditExit(object Sender, EventArgs e)
 		{
@@ -1001,6 +1001,7 @@ namespace VCompanyDisability
 				{
 					VarCom10.TVMessageDialog.ShowMessage(("Bitte mindestens zwei Zeichen eingeben."));
 					PostalCodeWorkshopVEdit.Focus();
+					return;
 				}
 				else
 				{
