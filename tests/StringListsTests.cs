@@ -22,6 +22,9 @@ namespace Tests
 			Assert.Equal(ChoiceOfERAPaymentEnum.EMainPayment, list.GetEnum(2));
 			Assert.Equal(ChoiceOfERAPaymentEnum.ETrainingPayment, list.GetEnum("Ausbildungsentgelt"));
 			Assert.Equal(1, list.GetIndex(ChoiceOfERAPaymentEnum.EStartPayment));
+			Assert.Equal(InsolvencyEntryReasonEnum.IERB_WithoutPayInterruption, new InsolvencyEntryReasonEnumStringList().GetEnum(1));
+			Assert.Equal(ModeOfDeductionEnum.neunundzwanzig, new ModeOfDeductionEnumStringList().GetEnum("AVWL"));
+			Assert.Equal(PersonnelGlobalWrapper.DaysInHoursEnum.DIH_ConstantWeeklyHours, new DaysInHoursEnumStringList().GetEnum("Fest"));
 		}
 
 		[Fact]

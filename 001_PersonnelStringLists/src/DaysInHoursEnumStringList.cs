@@ -7,15 +7,14 @@ using BaseWrapper;
 namespace PersonnelStringLists
 {
 /// <summary>
-/// The texts do not follow the member names: "Fest" stores VariableDailySchedule and "Durchschnitt"
-/// stores ConstantWeeklyHours.
+/// "Fest" stores ConstantWeeklyHours and "Durchschnitt" stores VariableDailySchedule.
 /// </summary>
 public class DaysInHoursEnumStringList : VEnumStringList<DaysInHoursEnum>
 {
 	public override void Initialize()
 	{
-		AddVObject("Fest", DaysInHoursEnum.DIH_VariableDailySchedule);
-		AddVObject("Durchschnitt", DaysInHoursEnum.DIH_ConstantWeeklyHours);
+		AddVObject("Fest", DaysInHoursEnum.DIH_ConstantWeeklyHours);
+		AddVObject("Durchschnitt", DaysInHoursEnum.DIH_VariableDailySchedule);
 	}
 
 }

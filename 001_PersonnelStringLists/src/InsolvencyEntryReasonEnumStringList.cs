@@ -15,10 +15,10 @@ public class InsolvencyEntryReasonEnumStringList : VEnumStringList<InsolvencyEnt
 	public override void Initialize()
 	{
 		AddVObject("kein Grund", InsolvencyEntryReasonEnum.IERB_NoReason);
-		// The pairing here runs opposite to the deregistration list: "alte BNR" maps to
-		// WithPayInterruption and "neue BNR" to WithoutPayInterruption.
-		AddVObject("Weiterbeschäftigung ab Insolvenz (alte BNR) GD 13", InsolvencyEntryReasonEnum.IERB_WithPayInterruption);
-		AddVObject("Weiterbeschäftigung ab Insolvenz (neue BNR) GD 10", InsolvencyEntryReasonEnum.IERB_WithoutPayInterruption);
+		// As in the deregistration list, "alte BNR" maps to WithoutPayInterruption and
+		// "neue BNR" to WithPayInterruption.
+		AddVObject("Weiterbeschäftigung ab Insolvenz (alte BNR) GD 13", InsolvencyEntryReasonEnum.IERB_WithoutPayInterruption);
+		AddVObject("Weiterbeschäftigung ab Insolvenz (neue BNR) GD 10", InsolvencyEntryReasonEnum.IERB_WithPayInterruption);
 		AddVObject("Beginn Freistellung bei Insolvenz", InsolvencyEntryReasonEnum.IERB_BeginningReleaseRequiredByInsolvency);
 	}
 

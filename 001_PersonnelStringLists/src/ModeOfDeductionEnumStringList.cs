@@ -10,16 +10,15 @@ using PersonnelStringLists;
 namespace PersonnelStringLists
 {
     /// <summary>
-    /// Listing order differs from member order: "AVWL" maps to sechzig and "Sonstige" to
-    /// neunundzwanzig, so moving lines must keep each pairing.
+    /// The modes of deduction, listed in member order.
     /// </summary>
     public class ModeOfDeductionEnumStringList : VEnumStringList<ModeOfDeductionEnum>
     {
         public override void Initialize()
         {
             AddVObject("VWL", ModeOfDeductionEnum.einsundzwanzig);
-            AddVObject("AVWL", ModeOfDeductionEnum.sechzig);
-            AddVObject("Sonstige", ModeOfDeductionEnum.neunundzwanzig);
+            AddVObject("AVWL", ModeOfDeductionEnum.neunundzwanzig);
+            AddVObject("Sonstige", ModeOfDeductionEnum.sechzig);
         }
     }
 }

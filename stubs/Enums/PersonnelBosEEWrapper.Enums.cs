@@ -396,8 +396,8 @@ namespace PersonnelBosEEWrapper
 	public enum ModeOfDeductionEnum
 	{
 		einsundzwanzig = 0,
-		sechzig = 1,
-		neunundzwanzig = 2,
+		neunundzwanzig = 1,
+		sechzig = 2,
 	}
 
 	public enum ModeOfPensionEnum
