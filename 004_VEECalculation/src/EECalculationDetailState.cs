@@ -101,8 +101,9 @@ namespace VEECalculation {
 			ttntStringList = new TTntStringList();
 			ttntStringList.Text = this.mFrame.WhatVMemo.Text;
 			for (int i = 0; i < ttntStringList.Count; i++) {
-				// Lines are appended with no separator, so line breaks of the memo are lost in the
-				// body.
+				// A line break goes between the lines, so the body keeps the lines of the memo.
+				if (i > 0)
+					tvmailer.Body += Environment.NewLine;
 				tvmailer.Body += ttntStringList.Strings[i];
 			}
 			// Errors from the dialog, the connection or the sending are swallowed, so a failed

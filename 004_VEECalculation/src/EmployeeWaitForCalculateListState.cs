@@ -237,8 +237,7 @@ namespace VEECalculation {
       VBoolCellFormatter lBoolCellFormatter = null;
       VDateTimeCellFormatter lDateTimeCellFormatter = null;
 
-      // lTextCellFormatter is never created, so text columns 2, 3, 8 to 11, 14 and 15 receive
-      // null.
+      lTextCellFormatter = new VTextCellFormatter();
       lDateCellFormatter = new VDateCellFormatter();
       lIntCellFormatter = new VIntCellFormatter();
       lBoolCellFormatter = new VBoolCellFormatter();

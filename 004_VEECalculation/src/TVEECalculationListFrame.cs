@@ -80,8 +80,7 @@ namespace VEECalculation
         }
 
         /// <summary>
-        /// Must be called before the frame is shown. Actions fired earlier are ignored, and
-        /// DetailActionExecute would throw.
+        /// Must be called before the frame is shown. Actions fired earlier are ignored.
         /// </summary>
         public void SetState(EECalculationListState state)
         {
@@ -934,9 +933,8 @@ namespace VEECalculation
                 else
                 {
                     mState.mController.UpdateActions();
-                    // GetState is called without a null check, so the nested frame must already
-                    // have its state when the user switches to the second tab.
-                    VEmployeeWaitForCalculateListFrame1.GetState().UpdateActions();
+                    if (VEmployeeWaitForCalculateListFrame1.GetState() != null)
+                        VEmployeeWaitForCalculateListFrame1.GetState().UpdateActions();
                 }
                 mState.mController.ClientToolBarRefresh();
             }
