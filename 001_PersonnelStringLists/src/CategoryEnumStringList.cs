@@ -29,7 +29,7 @@ namespace PersonnelStringLists
 			AddVObject("Direktversicherung aus Einmalzahlung (AN)", CategoryEnum.SingleDirectInsurance);
 			AddVObject("Direktversicherung aus Barlohnumwandlung (AN)", CategoryEnum.PayMinorationDirectInsurance);
 			AddVObject("Direktversicherung als Zusatzleistung (AG)", CategoryEnum.ExtraServiceDirectInsurance);
-			AddVObject("steuer- und Sv-pflichtige AG-Leistungen", CategoryEnum.TaxAndAnnuityFreeServiceOfEmployer);
+			AddVObject("steuer- und Sv-pflichtige AG-Leistungen", CategoryEnum.EArAkSvStpflLst);
 			AddVObject("Persönlicher Bezug", CategoryEnum.PersonalAmount);
 			AddVObject("Persönlicher Abzug", CategoryEnum.PersonalDeduction);
 			AddVObject("nur für Kostenrechnung", CategoryEnum.CostBilling);

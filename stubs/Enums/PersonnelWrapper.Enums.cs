@@ -115,7 +115,6 @@ namespace PersonnelWrapper
 		NetSalaryEmployee = EEntitledToNettobezugAN,
 		GrossGoodsValue = EEntitledToBruttosachbezug,
 		ExtraServiceDirectInsurance = EDirektversicherungZusatzleistungAG,
-		TaxAndAnnuityFreeServiceOfEmployer = EArAkSvStpflLst,
 		PersonalAmount = EPersoenlicherBezug,
 		CostBilling = EDirecktZahlung,
 		Information = ENurInformation,
